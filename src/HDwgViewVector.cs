@@ -1,0 +1,9 @@
+/// <summary>
+/// Values run 0 to 3 in declaration order. DwgTopView is the default.
+/// </summary>
+public enum HDwgViewVector {
+				DwgTopView,
+				DwgIsoView,
+				DwgViewportInherit,
+				DwgSceneInherit
+}

@@ -1,0 +1,5 @@
+public enum HGraphPlotType {
+  PlotTypeScatter = 1,
+  PlotTypeLine,
+  PlotTypeBar
+}
