@@ -1,0 +1,110 @@
+/* Stand-in for the native HCSMVO library (see standin.h): the database, the model and the view
+ * (job 1). */
+#include "standin.h"
+
+typedef struct Database {
+  void *director[1];
+} Database;
+
+static Database *the_database;
+static int unique_id;
+static char *driver_type;
+
+EXPORT Database *new_HDB(void) {
+  Database *db = calloc(1, sizeof *db);
+  if (!the_database) the_database = db;
+  return db;
+}
+
+EXPORT void delete_HDB(Database *db) {
+  if (db == the_database) the_database = NULL;
+  free(db);
+}
+
+EXPORT void HDB_director_connect(Database *db, void *d0) {
+  CONNECT(db->director, d0);
+}
+
+EXPORT void HDB_Init(Database *db) {
+  if (db->director[0]) ((void (*)(void))db->director[0])();
+}
+
+EXPORT void HDB_InitSwigExplicitHDB(Database *db) {
+  (void)db;
+}
+
+EXPORT Database *HDB_GetHDB(void) {
+  return the_database;
+}
+
+EXPORT int HDB_GetUniqueID(void) {
+  return ++unique_id;
+}
+
+EXPORT void HDB_SetDriverType(const char *type) {
+  free(driver_type);
+  driver_type = strdup(type ? type : "");
+}
+
+EXPORT char *HDB_GetDriverType(void) {
+  return standin_strdup(driver_type);
+}
+
+EXPORT void *HDB_GetHIOManager(void) {
+  return standin_io_manager();
+}
+
+EXPORT void *HDB_GetHTManager(void) {
+  return standin_timer_manager();
+}
+
+EXPORT Model *new_HBaseModel__SWIG_1(void) {
+  return calloc(1, sizeof(Model));
+}
+
+EXPORT void delete_HBaseModel(Model *model) {
+  free(model);
+}
+
+EXPORT void HBaseModel_director_connect(Model *model, void *d0, void *d1, void *d2, void *d3, void *d4, void *d5, void *d6, void *d7, void *d8, void *d9, void *d10, void *d11, void *d12, void *d13, void *d14, void *d15, void *d16, void *d17, void *d18, void *d19, void *d20, void *d21, void *d22, void *d23, void *d24, void *d25, void *d26, void *d27, void *d28, void *d29, void *d30, void *d31, void *d32, void *d33, void *d34, void *d35, void *d36, void *d37, void *d38, void *d39, void *d40, void *d41, void *d42, void *d43, void *d44, void *d45) {
+  CONNECT(model->director, d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22, d23, d24, d25, d26, d27, d28, d29, d30, d31, d32, d33, d34, d35, d36, d37, d38, d39, d40, d41, d42, d43, d44, d45);
+}
+
+/* Init makes the model's segment with its include and bounding-box segments beside it. */
+EXPORT void HBaseModel_Init(Model *model) {
+  model->model_key = standin_insert(0, KIND_SEGMENT);
+  model->include_key = standin_insert(0, KIND_SEGMENT);
+  model->bbox_key = standin_insert(model->model_key, KIND_SEGMENT);
+}
+
+EXPORT long long HBaseModel_GetModelKey(Model *model) { return model->model_key; }
+EXPORT long long HBaseModel_GetModelIncludeKey(Model *model) { return model->include_key; }
+EXPORT long long HBaseModel_GetBBoxKey(Model *model) { return model->bbox_key; }
+
+EXPORT void HBaseModel_SetStaticModel(Model *model, int value) { model->static_model = value; }
+EXPORT int HBaseModel_GetStaticModel(Model *model) { return model->static_model; }
+EXPORT void HBaseModel_SetObjectCheck(Model *model, int value) { model->object_check = value; }
+EXPORT int HBaseModel_GetObjectCheck(Model *model) { return model->object_check; }
+EXPORT void HBaseModel_SetLMVModel(Model *model, int value) { model->lmv_model = value; }
+EXPORT int HBaseModel_GetLMVModel(Model *model) { return model->lmv_model; }
+EXPORT void HBaseModel_SetFirstFitComplete(Model *model, int value) { model->first_fit_complete = value; }
+EXPORT int HBaseModel_GetFirstFitComplete(Model *model) { return model->first_fit_complete; }
+EXPORT void HBaseModel_SetFileLoadComplete__SWIG_1(Model *model, int value) { model->file_load_complete = value; }
+EXPORT int HBaseModel_GetFileLoadComplete(Model *model) { return model->file_load_complete; }
+EXPORT void HBaseModel_SetBRepGeometry(Model *model, int value) { model->brep_geometry = value; }
+EXPORT int HBaseModel_IsBRepGeometry(Model *model) { return model->brep_geometry; }
+EXPORT void HBaseModel_SetFEAGeometry(Model *model, int value) { model->fea_geometry = value; }
+EXPORT int HBaseModel_IsFEAGeometry(Model *model) { return model->fea_geometry; }
+EXPORT void HBaseModel_SetVectorGeometry(Model *model, int value) { model->vector_geometry = value; }
+EXPORT int HBaseModel_IsVectorGeometry(Model *model) { return model->vector_geometry; }
+
+EXPORT View *new_HBaseView(Model *model) {
+  View *view = calloc(1, sizeof *view);
+  view->model = model;
+  view->scene_key = standin_insert(0, KIND_SEGMENT);
+  return view;
+}
+
+EXPORT void delete_HBaseView(View *view) {
+  free(view);
+}

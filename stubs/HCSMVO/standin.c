@@ -1,0 +1,89 @@
+/* Stand-in for the native HCSMVO library (see standin.h): the exception callback that the wrapper
+ * registers, the keys of segments and geometry, and the plain list that the other files use. */
+#include "standin.h"
+
+typedef void (*ArgumentCallback)(const char *message, const char *param_name);
+static ArgumentCallback argument_null_callback;
+
+EXPORT void SWIGRegisterExceptionArgumentCallbacks_HCSMVO(ArgumentCallback argument_null) {
+  argument_null_callback = argument_null;
+}
+
+void standin_null_argument(const char *name) {
+  if (argument_null_callback) argument_null_callback("null reference argument", name);
+}
+
+char *standin_strdup(const char *s) {
+  return strdup(s ? s : "");
+}
+
+static List items;
+static long long next_key = 0x1000;
+static long long open_segment;
+
+long long standin_insert(long long owner, int kind) {
+  Item *item = calloc(1, sizeof *item);
+  item->key = next_key++;
+  item->owner = owner;
+  item->kind = kind;
+  list_add(&items, item);
+  return item->key;
+}
+
+Item *standin_item(long long key) {
+  for (int i = 0; i < items.count; i++)
+    if (((Item *)items.items[i])->key == key) return items.items[i];
+  return NULL;
+}
+
+int standin_item_count(void) {
+  return items.count;
+}
+
+Item *standin_item_at(int index) {
+  return items.items[index];
+}
+
+long long standin_open_segment(void) {
+  return open_segment;
+}
+
+void standin_set_open_segment(long long key) {
+  open_segment = key;
+}
+
+void list_insert(List *list, int index, void *item) {
+  if (list->count == list->capacity) {
+    list->capacity = list->capacity ? 2 * list->capacity : 8;
+    list->items = realloc(list->items, list->capacity * sizeof *list->items);
+  }
+  memmove(list->items + index + 1, list->items + index, (list->count - index) * sizeof *list->items);
+  list->items[index] = item;
+  list->count++;
+}
+
+void list_add(List *list, void *item) {
+  list_insert(list, list->count, item);
+}
+
+int list_index(const List *list, const void *item) {
+  for (int i = 0; i < list->count; i++)
+    if (list->items[i] == item) return i;
+  return -1;
+}
+
+void list_remove_at(List *list, int index) {
+  memmove(list->items + index, list->items + index + 1, (list->count - index - 1) * sizeof *list->items);
+  list->count--;
+}
+
+int list_remove(List *list, const void *item) {
+  int index = list_index(list, item);
+  if (index < 0) return 0;
+  list_remove_at(list, index);
+  return 1;
+}
+
+void list_clear(List *list) {
+  list->count = 0;
+}

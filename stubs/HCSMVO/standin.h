@@ -1,0 +1,71 @@
+/* Stand-in for the native HCSMVO library: the maker's engine, which cannot be had here. It is a
+ * plain C replacement that keeps what the wrapper hands it, so that the C# wrapper runs; nothing
+ * is drawn. This header holds what its files share. */
+#ifndef STANDIN_H
+#define STANDIN_H
+
+#include <stdlib.h>
+#include <string.h>
+
+#define EXPORT __attribute__((visibility("default")))
+
+/* Fills slots with the director callbacks that a *_director_connect call was given. */
+#define CONNECT(slots, ...) do { void *given_[] = { __VA_ARGS__ }; memcpy((slots), given_, sizeof given_); } while (0)
+
+/* Raises ArgumentNullException through the callback that the wrapper registered. */
+void standin_null_argument(const char *name);
+
+/* A string that the runtime frees after it has read it. */
+char *standin_strdup(const char *s);
+
+/* Keys for segments and geometry: handed out in increasing order and remembered. */
+enum { KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER };
+typedef struct Item {
+  long long key;
+  long long owner;
+  int kind;
+  int point_count;
+  float *points;
+  int face_list_length;
+  int *face_list;
+  char *text;
+} Item;
+
+long long standin_insert(long long owner, int kind);
+Item *standin_item(long long key);
+int standin_item_count(void);
+Item *standin_item_at(int index);
+long long standin_open_segment(void);
+void standin_set_open_segment(long long key);
+
+/* A growable list of pointers, the plain list that stands for each list the engine keeps. */
+typedef struct List {
+  int count;
+  int capacity;
+  void **items;
+} List;
+
+void list_add(List *list, void *item);
+void list_insert(List *list, int index, void *item);
+int list_index(const List *list, const void *item);
+int list_remove(List *list, const void *item);
+void list_remove_at(List *list, int index);
+void list_clear(List *list);
+
+/* The model and the view that most classes are handed. */
+typedef struct Model {
+  void *director[46];
+  long long model_key, include_key, bbox_key;
+  int static_model, object_check, lmv_model, first_fit_complete, file_load_complete;
+  int brep_geometry, fea_geometry, vector_geometry;
+} Model;
+
+typedef struct View {
+  Model *model;
+  long long scene_key;
+} View;
+
+void *standin_io_manager(void);
+void *standin_timer_manager(void);
+
+#endif
