@@ -16,6 +16,18 @@ public static class Program {
     HBaseView view = new HBaseView(model);
     Console.WriteLine("view: " + (HBaseView.getCPtr(view).Handle != IntPtr.Zero));
 
+    // An operator drag: press, move with the left button held, release.
+    HOpCameraZoom zoom = new HOpCameraZoom(view);
+    HEventInfo e = new HEventInfo(view);
+    e.SetPoint(HEventType.HE_LButtonDown, 10, 20, 1);
+    zoom.OnLButtonDown(e);
+    e.SetPoint(HEventType.HE_MouseMove, 30, 40, 1);
+    zoom.OnMouseMove(e);
+    Console.WriteLine(zoom.GetName() + " started: " + zoom.OperatorStarted() + ", from (" + zoom.GetFirstPoint().x + ", " + zoom.GetFirstPoint().y + ") to (" + zoom.GetNewPoint().x + ", " + zoom.GetNewPoint().y + ")");
+    e.SetPoint(HEventType.HE_LButtonUp, 30, 40, 0);
+    zoom.OnLButtonUp(e);
+    Console.WriteLine(zoom.GetName() + " started after release: " + zoom.OperatorStarted());
+
     view.Dispose();
     model.Dispose();
     db.Dispose();

@@ -52,6 +52,13 @@ int list_remove(List *list, const void *item);
 void list_remove_at(List *list, int index);
 void list_clear(List *list);
 
+/* A point, as HPoint holds it. */
+typedef struct Point {
+  float x, y, z;
+} Point;
+
+Point *standin_new_point(Point p);
+
 /* The model and the view that most classes are handed. */
 typedef struct Model {
   void *director[46];

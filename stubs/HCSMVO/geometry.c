@@ -1,0 +1,20 @@
+/* Stand-in for the native HCSMVO library (see standin.h): points, planes, cameras and the other
+ * geometry values, with the arithmetic that their names state (job 10). */
+#include "standin.h"
+
+Point *standin_new_point(Point p) {
+  Point *point = malloc(sizeof *point);
+  *point = p;
+  return point;
+}
+
+EXPORT Point *new_HPoint__SWIG_0(void) { return standin_new_point((Point){0, 0, 0}); }
+EXPORT Point *new_HPoint__SWIG_1(float x, float y, float z) { return standin_new_point((Point){x, y, z}); }
+EXPORT Point *new_HPoint__SWIG_2(float x, float y) { return standin_new_point((Point){x, y, 0}); }
+EXPORT void delete_HPoint(Point *p) { free(p); }
+EXPORT void HPoint_x_set(Point *p, float value) { p->x = value; }
+EXPORT float HPoint_x_get(Point *p) { return p->x; }
+EXPORT void HPoint_y_set(Point *p, float value) { p->y = value; }
+EXPORT float HPoint_y_get(Point *p) { return p->y; }
+EXPORT void HPoint_z_set(Point *p, float value) { p->z = value; }
+EXPORT float HPoint_z_get(Point *p) { return p->z; }
