@@ -16,6 +16,13 @@ public static class Program {
     HBaseView view = new HBaseView(model);
     Console.WriteLine("view: " + (HBaseView.getCPtr(view).Handle != IntPtr.Zero));
 
+    // A selection of two keys.
+    HSelectionSet selection = new HSelectionSet(view);
+    selection.Init();
+    selection.Select(model.GetModelKey(), 0, null);
+    selection.Select(model.GetBBoxKey(), 0, null);
+    Console.WriteLine("selected: " + selection.GetSize() + " (" + selection.GetAt(0) + ", " + selection.GetAt(1) + "), " + selection.GetSelectionItem(selection.GetAt(0)).GetName());
+
     // An operator drag: press, move with the left button held, release.
     HOpCameraZoom zoom = new HOpCameraZoom(view);
     HEventInfo e = new HEventInfo(view);

@@ -18,3 +18,17 @@ EXPORT void HPoint_y_set(Point *p, float value) { p->y = value; }
 EXPORT float HPoint_y_get(Point *p) { return p->y; }
 EXPORT void HPoint_z_set(Point *p, float value) { p->z = value; }
 EXPORT float HPoint_z_get(Point *p) { return p->z; }
+
+EXPORT Pixel *new_HPixelRGBA__SWIG_0(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
+  Pixel *pixel = malloc(sizeof *pixel);
+  *pixel = (Pixel){r, g, b, a};
+  return pixel;
+}
+
+EXPORT Pixel *new_HPixelRGBA__SWIG_1(void) { return new_HPixelRGBA__SWIG_0(0, 0, 0, 0); }
+EXPORT void delete_HPixelRGBA(Pixel *pixel) { free(pixel); }
+EXPORT Pixel *HPixelRGBAUpcast(Pixel *pixel) { return pixel; }
+EXPORT unsigned char HPixelRGB_r__SWIG_0(Pixel *pixel) { return pixel->r; }
+EXPORT unsigned char HPixelRGB_g__SWIG_0(Pixel *pixel) { return pixel->g; }
+EXPORT unsigned char HPixelRGB_b__SWIG_0(Pixel *pixel) { return pixel->b; }
+EXPORT unsigned char HPixelRGBA_a__SWIG_0(Pixel *pixel) { return pixel->a; }

@@ -12,6 +12,10 @@
 /* Fills slots with the director callbacks that a *_director_connect call was given. */
 #define CONNECT(slots, ...) do { void *given_[] = { __VA_ARGS__ }; memcpy((slots), given_, sizeof given_); } while (0)
 
+/* Ten director slots at a time, for the classes with many: d<n>0 to d<n>9. */
+#define SLOTS10(n) void *d##n##0, void *d##n##1, void *d##n##2, void *d##n##3, void *d##n##4, void *d##n##5, void *d##n##6, void *d##n##7, void *d##n##8, void *d##n##9
+#define ARGS10(n) d##n##0, d##n##1, d##n##2, d##n##3, d##n##4, d##n##5, d##n##6, d##n##7, d##n##8, d##n##9
+
 /* Raises ArgumentNullException through the callback that the wrapper registered. */
 void standin_null_argument(const char *name);
 
@@ -58,6 +62,11 @@ typedef struct Point {
 } Point;
 
 Point *standin_new_point(Point p);
+
+/* A colour, as HPixelRGBA holds it; an HPixelRGB is its first three channels. */
+typedef struct Pixel {
+  unsigned char r, g, b, a;
+} Pixel;
 
 /* The model and the view that most classes are handed. */
 typedef struct Model {
