@@ -68,6 +68,14 @@ typedef struct Pixel {
   unsigned char r, g, b, a;
 } Pixel;
 
+/* A camera, as HCamera holds it. */
+typedef struct Camera {
+  int valid;
+  Point position, target, up_vector;
+  float field_width, field_height;
+  char *projection;
+} Camera;
+
 /* The model and the view that most classes are handed. */
 typedef struct Model {
   void *director[46];
@@ -79,6 +87,7 @@ typedef struct Model {
 typedef struct View {
   Model *model;
   long long scene_key;
+  Camera camera;
 } View;
 
 void *standin_io_manager(void);

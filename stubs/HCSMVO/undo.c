@@ -1,0 +1,132 @@
+/* Stand-in for the native HCSMVO library (see standin.h): the undo manager, a plain list of undo
+ * items with the position of the next one to undo, and its item kinds (job 7). */
+#include "standin.h"
+
+enum { SLOT_UNDO = 0, SLOT_REDO = 2, SLOT_NAME = 4 };
+
+typedef struct UndoItem {
+  void *director[5];
+  const char *name;
+  int count;
+  long long *keys;
+  float *matrices;
+  Camera camera;
+} UndoItem;
+
+typedef struct UndoManager {
+  List items;
+  int done;
+  int iteration;
+} UndoManager;
+
+static UndoItem *new_item(const char *name) {
+  UndoItem *item = calloc(1, sizeof *item);
+  item->name = name;
+  return item;
+}
+
+static void delete_item(UndoItem *item) {
+  free(item->keys);
+  free(item->matrices);
+  free(item);
+}
+
+EXPORT UndoItem *new_HUndoItem(void) { return new_item("HUndoItem"); }
+EXPORT void delete_HUndoItem(UndoItem *item) { delete_item(item); }
+
+EXPORT void HUndoItem_director_connect(UndoItem *item, void *d0, void *d1, void *d2, void *d3, void *d4) {
+  CONNECT(item->director, d0, d1, d2, d3, d4);
+}
+
+EXPORT char *HUndoItem_GetName(UndoItem *item) {
+  if (item->director[SLOT_NAME]) return strdup(((char *(*)(void))item->director[SLOT_NAME])());
+  return standin_strdup(item->name);
+}
+
+/* Undo and Redo reach the item's C# override; the items kept here have nothing else to do. */
+static void call_item(UndoItem *item, int slot) {
+  if (item->director[slot]) ((void (*)(int))item->director[slot])(0);
+}
+
+EXPORT UndoManager *new_HUndoManager(void) { return calloc(1, sizeof(UndoManager)); }
+
+static void flush(UndoManager *manager) {
+  for (int i = 0; i < manager->items.count; i++) delete_item(manager->items.items[i]);
+  list_clear(&manager->items);
+  manager->done = 0;
+}
+
+EXPORT void delete_HUndoManager(UndoManager *manager) {
+  flush(manager);
+  free(manager->items.items);
+  free(manager);
+}
+
+EXPORT void HUndoManager_Flush(UndoManager *manager) { flush(manager); }
+
+/* A new item drops the items that were undone, then becomes the next one to undo. */
+EXPORT void HUndoManager_AddUndoItemInternal(UndoManager *manager, UndoItem *item) {
+  while (manager->items.count > manager->done) {
+    delete_item(manager->items.items[manager->items.count - 1]);
+    list_remove_at(&manager->items, manager->items.count - 1);
+  }
+  list_add(&manager->items, item);
+  manager->done = manager->items.count;
+}
+
+static int undo(UndoManager *manager, int steps) {
+  int done = 0;
+  for (; done < steps && manager->done > 0; done++) call_item(manager->items.items[--manager->done], SLOT_UNDO);
+  return done;
+}
+
+static int redo(UndoManager *manager, int steps) {
+  int done = 0;
+  for (; done < steps && manager->done < manager->items.count; done++) call_item(manager->items.items[manager->done++], SLOT_REDO);
+  return done;
+}
+
+EXPORT int HUndoManager_Undo__SWIG_2(UndoManager *manager, int steps) { return undo(manager, steps); }
+EXPORT int HUndoManager_Undo__SWIG_3(UndoManager *manager) { return undo(manager, 1); }
+EXPORT int HUndoManager_Redo__SWIG_3(UndoManager *manager) { return redo(manager, 1); }
+
+EXPORT UndoItem *HUndoManager_Peek(UndoManager *manager) {
+  return manager->done > 0 ? manager->items.items[manager->done - 1] : NULL;
+}
+
+/* The iteration walks the items that can be undone, newest first. */
+EXPORT void HUndoManager_BeginUndoItemIteration(UndoManager *manager) { manager->iteration = manager->done; }
+EXPORT void HUndoManager_EndUndoItemIteration(UndoManager *manager) { manager->iteration = 0; }
+
+EXPORT UndoItem *HUndoManager_GetNextUndoItem(UndoManager *manager) {
+  return manager->iteration > 0 ? manager->items.items[--manager->iteration] : NULL;
+}
+
+/* The matrix item keeps the keys and their 4x4 matrices it was given. */
+EXPORT UndoItem *new_HUndoItemMatrix(View *view, int count, long long *keys, float *matrices) {
+  UndoItem *item = new_item("HUndoItemMatrix");
+  item->count = count;
+  item->keys = malloc(count * sizeof *keys);
+  memcpy(item->keys, keys, count * sizeof *keys);
+  item->matrices = malloc(16 * count * sizeof *matrices);
+  memcpy(item->matrices, matrices, 16 * count * sizeof *matrices);
+  return item;
+}
+
+EXPORT void delete_HUndoItemMatrix(UndoItem *item) { delete_item(item); }
+EXPORT UndoItem *HUndoItemMatrixUpcast(UndoItem *item) { return item; }
+EXPORT int HUndoItemMatrix_GetCount(UndoItem *item) { return item->count; }
+EXPORT void HUndoItemMatrix_GetKey(UndoItem *item, long long *keys) { memcpy(keys, item->keys, item->count * sizeof *keys); }
+EXPORT void HUndoItemMatrix_GetMatrix(UndoItem *item, float *matrices) { memcpy(matrices, item->matrices, 16 * item->count * sizeof *matrices); }
+EXPORT char *HUndoItemMatrix_GetName(UndoItem *item) { return standin_strdup(item->name); }
+
+/* The camera item keeps the view's camera as it was when the item was made. */
+EXPORT UndoItem *new_HUndoItemCamera(View *view) {
+  UndoItem *item = new_item("HUndoItemCamera");
+  item->camera = view->camera;
+  return item;
+}
+
+EXPORT void delete_HUndoItemCamera(UndoItem *item) { delete_item(item); }
+EXPORT UndoItem *HUndoItemCameraUpcast(UndoItem *item) { return item; }
+EXPORT Camera *HUndoItemCamera_GetCamera(UndoItem *item) { return &item->camera; }
