@@ -32,3 +32,10 @@ EXPORT unsigned char HPixelRGB_r__SWIG_0(Pixel *pixel) { return pixel->r; }
 EXPORT unsigned char HPixelRGB_g__SWIG_0(Pixel *pixel) { return pixel->g; }
 EXPORT unsigned char HPixelRGB_b__SWIG_0(Pixel *pixel) { return pixel->b; }
 EXPORT unsigned char HPixelRGBA_a__SWIG_0(Pixel *pixel) { return pixel->a; }
+
+EXPORT float *new_HQuat__SWIG_0(void) { return calloc(4, sizeof(float)); }
+EXPORT void delete_HQuat(float *quat) { free(quat); }
+EXPORT float HQuat_x_get(float *quat) { return quat[0]; }
+EXPORT float HQuat_y_get(float *quat) { return quat[1]; }
+EXPORT float HQuat_z_get(float *quat) { return quat[2]; }
+EXPORT float HQuat_w_get(float *quat) { return quat[3]; }
