@@ -22,6 +22,13 @@ void standin_null_argument(const char *name);
 /* A string that the runtime frees after it has read it. */
 char *standin_strdup(const char *s);
 
+/* A point, as HPoint holds it. */
+typedef struct Point {
+  float x, y, z;
+} Point;
+
+Point *standin_new_point(Point p);
+
 /* Keys for segments and geometry: handed out in increasing order and remembered. */
 enum { KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER };
 typedef struct Item {
@@ -29,7 +36,7 @@ typedef struct Item {
   long long owner;
   int kind;
   int point_count;
-  float *points;
+  Point *points;
   int face_list_length;
   int *face_list;
   char *text;
@@ -55,13 +62,6 @@ int list_index(const List *list, const void *item);
 int list_remove(List *list, const void *item);
 void list_remove_at(List *list, int index);
 void list_clear(List *list);
-
-/* A point, as HPoint holds it. */
-typedef struct Point {
-  float x, y, z;
-} Point;
-
-Point *standin_new_point(Point p);
 
 /* A colour, as HPixelRGBA holds it; an HPixelRGB is its first three channels. */
 typedef struct Pixel {
@@ -91,6 +91,7 @@ typedef struct View {
 } View;
 
 void *standin_io_manager(void);
+void HUtility_GenerateCuboidPoints(Point *max, Point *min, Point *points);
 void *standin_timer_manager(void);
 
 #endif

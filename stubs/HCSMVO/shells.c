@@ -1,0 +1,322 @@
+/* Stand-in for the native HCSMVO library (see standin.h): the quad tree, the shell-to-region
+ * mapper, BREP topology, boxes inserted as shells into the open segment, the shell, region and
+ * face views of a shell, and the model statistics counted over the segments held here
+ * (jobs 12, 13 and 14). */
+#include "standin.h"
+
+enum { INSERT_SUCCESS = 2, INSERT_BAD_FIT = 4 };
+
+typedef struct Rectangle {
+  float left, bottom, right, top;
+} Rectangle;
+
+typedef struct QuadTree {
+  Rectangle bounds;
+  List items;
+} QuadTree;
+
+EXPORT QuadTree *new_HQuadTree__SWIG_3(float left, float bottom, float right, float top) {
+  QuadTree *tree = calloc(1, sizeof *tree);
+  tree->bounds = (Rectangle){left, bottom, right, top};
+  return tree;
+}
+
+EXPORT void delete_HQuadTree(QuadTree *tree) {
+  free(tree->items.items);
+  free(tree);
+}
+
+EXPORT void *HQuadTreeUpcast(void *p) { return p; }
+EXPORT void *HQuadTreeNodeUpcast(void *p) { return p; }
+EXPORT void *HQuadTreeItemUpcast(void *p) { return p; }
+
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_2(float left, float bottom, float right, float top) {
+  Rectangle *item = malloc(sizeof *item);
+  *item = (Rectangle){left, bottom, right, top};
+  return item;
+}
+
+EXPORT void delete_HQuadTreeItem(Rectangle *item) { free(item); }
+
+/* An item fits when it lies within the tree's bounds. */
+EXPORT int HQuadTree_Insert(QuadTree *tree, Rectangle *item) {
+  Rectangle *b = &tree->bounds;
+  if (item->left < b->left || item->right > b->right || item->bottom < b->bottom || item->top > b->top) return INSERT_BAD_FIT;
+  list_add(&tree->items, item);
+  return INSERT_SUCCESS;
+}
+
+/* The shell-to-region mapper: which original shell each (shell, region) pair came from. */
+
+typedef struct Mapping {
+  long long original, shell;
+  int region;
+} Mapping;
+
+typedef struct Mapper {
+  List mappings;
+} Mapper;
+
+EXPORT Mapper *new_ShellToRegionMapper(void) { return calloc(1, sizeof(Mapper)); }
+
+EXPORT void delete_ShellToRegionMapper(Mapper *mapper) {
+  for (int i = 0; i < mapper->mappings.count; i++) free(mapper->mappings.items[i]);
+  free(mapper->mappings.items);
+  free(mapper);
+}
+
+EXPORT void ShellToRegionMapper_AddRegion__SWIG_1(Mapper *mapper, long long original, long long shell, int region) {
+  Mapping *mapping = malloc(sizeof *mapping);
+  *mapping = (Mapping){original, shell, region};
+  list_add(&mapper->mappings, mapping);
+}
+
+EXPORT long long ShellToRegionMapper_GetOriginalShell(Mapper *mapper, long long shell, int region) {
+  for (int i = 0; i < mapper->mappings.count; i++) {
+    Mapping *mapping = mapper->mappings.items[i];
+    if (mapping->shell == shell && mapping->region == region) return mapping->original;
+  }
+  return 0;
+}
+
+/* The new shells are handed back in an array that the call allocates, the regions in the caller's. */
+EXPORT int ShellToRegionMapper_GetRegionsFromOriginalShell(Mapper *mapper, long long original, long long **shells, int *regions) {
+  int count = 0;
+  long long *found = malloc((mapper->mappings.count + 1) * sizeof *found);
+  for (int i = 0; i < mapper->mappings.count; i++) {
+    Mapping *mapping = mapper->mappings.items[i];
+    if (mapping->original != original) continue;
+    found[count] = mapping->shell;
+    if (regions) regions[count] = mapping->region;
+    count++;
+  }
+  if (shells) *shells = found;
+  else free(found);
+  return count;
+}
+
+/* BREP topology: faces by key, edges and vertices by the ids they were added with. */
+
+typedef struct Edge {
+  long long key, vertex1, vertex2;
+  void *id;
+} Edge;
+
+typedef struct Face {
+  long long key;
+  List coedges;
+} Face;
+
+typedef struct Vertex {
+  void *id;
+  long long key;
+  Point position;
+} Vertex;
+
+typedef struct Topology {
+  List faces, edges, vertices;
+} Topology;
+
+EXPORT Topology *new_BREP_Topology(void) { return calloc(1, sizeof(Topology)); }
+EXPORT void delete_BREP_Topology(Topology *topology) { free(topology); }
+
+EXPORT Face *BREP_Topology_GetFace(Topology *topology, long long key) {
+  for (int i = 0; i < topology->faces.count; i++)
+    if (((Face *)topology->faces.items[i])->key == key) return topology->faces.items[i];
+  return NULL;
+}
+
+EXPORT Face *BREP_Topology_AddFace(Topology *topology, long long key) {
+  Face *face = calloc(1, sizeof *face);
+  face->key = key;
+  list_add(&topology->faces, face);
+  return face;
+}
+
+EXPORT Edge *BREP_Topology_FindEdge(Topology *topology, void *id) {
+  for (int i = 0; i < topology->edges.count; i++)
+    if (((Edge *)topology->edges.items[i])->id == id) return topology->edges.items[i];
+  return NULL;
+}
+
+EXPORT Edge *BREP_Topology_AddEdge(Topology *topology, void *id, long long key) {
+  Edge *edge = calloc(1, sizeof *edge);
+  edge->id = id;
+  edge->key = key;
+  list_add(&topology->edges, edge);
+  return edge;
+}
+
+/* A vertex gets a key of its own. */
+EXPORT long long BREP_Topology_AddVertex(Topology *topology, void *id, Point *position) {
+  Vertex *vertex = calloc(1, sizeof *vertex);
+  vertex->id = id;
+  vertex->key = standin_insert(0, KIND_MARKER);
+  if (position) vertex->position = *position;
+  list_add(&topology->vertices, vertex);
+  return vertex->key;
+}
+
+EXPORT long long BREP_Topology_FindVertex(Topology *topology, void *id) {
+  for (int i = 0; i < topology->vertices.count; i++)
+    if (((Vertex *)topology->vertices.items[i])->id == id) return ((Vertex *)topology->vertices.items[i])->key;
+  return 0;
+}
+
+/* A co-edge uses the topology's edge with that id, adding it when there is none. */
+EXPORT Edge *BREP_Face_AddCoEdge(Face *face, Topology *topology, void *id, long long key) {
+  Edge *edge = BREP_Topology_FindEdge(topology, id);
+  if (!edge) edge = BREP_Topology_AddEdge(topology, id, key);
+  list_add(&face->coedges, edge);
+  return edge;
+}
+
+EXPORT long long BREP_Edge_m_edgekey_get(Edge *edge) { return edge->key; }
+
+/* Segments and boxes */
+
+EXPORT long long HUtility_OpenSegmentFromKey(long long key, char *segment) {
+  standin_set_open_segment(key);
+  return key;
+}
+
+/* A box is a shell of 8 corner points and 6 four-sided faces in the open segment. */
+EXPORT long long HUtility_InsertBox(Point *max, Point *min) {
+  static const int faces[6][4] = {{0, 3, 2, 1}, {4, 5, 6, 7}, {0, 1, 5, 4}, {1, 2, 6, 5}, {2, 3, 7, 6}, {3, 0, 4, 7}};
+  long long key = standin_insert(standin_open_segment(), KIND_SHELL);
+  Item *shell = standin_item(key);
+  shell->point_count = 8;
+  shell->points = malloc(8 * sizeof(Point));
+  HUtility_GenerateCuboidPoints(max, min, shell->points);
+  shell->face_list_length = 30;
+  shell->face_list = malloc(30 * sizeof(int));
+  for (int f = 0; f < 6; f++) {
+    shell->face_list[5 * f] = 4;
+    memcpy(shell->face_list + 5 * f + 1, faces[f], sizeof faces[f]);
+  }
+  return key;
+}
+
+static int face_count(Item *shell) {
+  int count = 0;
+  for (int i = 0; shell && i < shell->face_list_length; i += 1 + abs(shell->face_list[i])) count++;
+  return count;
+}
+
+static int triangle_count(Item *shell) {
+  int count = 0;
+  for (int i = 0; shell && i < shell->face_list_length; i += 1 + abs(shell->face_list[i])) count += abs(shell->face_list[i]) - 2;
+  return count;
+}
+
+EXPORT void HUtility_CountShellData__SWIG_1(long long key, int *faces, int *vertices, int *triangles) {
+  Item *shell = standin_item(key);
+  faces[0] = face_count(shell);
+  vertices[0] = shell ? shell->point_count : 0;
+  triangles[0] = triangle_count(shell);
+}
+
+/* The shell, its regions (one, holding every face) and its faces */
+
+typedef struct ShellObject {
+  Item *shell;
+} ShellObject;
+
+typedef struct ShellFace {
+  Item *shell;
+  int index;
+} ShellFace;
+
+static int face_start(Item *shell, int index) {
+  int i = 0;
+  for (int f = 0; f < index && i < shell->face_list_length; f++) i += 1 + abs(shell->face_list[i]);
+  return i;
+}
+
+EXPORT ShellObject *new_HShellObject__SWIG_0(long long key) {
+  ShellObject *object = malloc(sizeof *object);
+  object->shell = standin_item(key);
+  return object;
+}
+
+EXPORT void delete_HShellObject(ShellObject *object) { free(object); }
+EXPORT int HShellObject_GetFaceCount(ShellObject *object) { return face_count(object->shell); }
+EXPORT long long HShellObject_GetKey(ShellObject *object) { return object->shell ? object->shell->key : 0; }
+EXPORT int HShellObject_GetFlistLen(ShellObject *object) { return object->shell ? object->shell->face_list_length : 0; }
+EXPORT int HShellObject_GetFaceFlistIndex(ShellObject *object, int index) { return face_start(object->shell, index); }
+
+EXPORT void HShellObject_GetFlist__SWIG_1(ShellObject *object, int *face_list) {
+  memcpy(face_list, object->shell->face_list, object->shell->face_list_length * sizeof *face_list);
+}
+
+EXPORT ShellObject *HShellObject_GetRegion(ShellObject *object, int index) {
+  ShellObject *region = malloc(sizeof *region);
+  region->shell = index == 0 ? object->shell : NULL;
+  return region;
+}
+
+EXPORT void delete_HShellRegion(ShellObject *region) { free(region); }
+EXPORT int HShellRegion_GetFaceCount(ShellObject *region) { return face_count(region->shell); }
+
+EXPORT ShellFace *HShellRegion_GetFace(ShellObject *region, int index) {
+  ShellFace *face = malloc(sizeof *face);
+  *face = (ShellFace){region->shell, index};
+  return face;
+}
+
+EXPORT void delete_HShellFace(ShellFace *face) { free(face); }
+
+EXPORT int HShellFace_GetPointCount(ShellFace *face) {
+  return face->shell ? abs(face->shell->face_list[face_start(face->shell, face->index)]) : 0;
+}
+
+EXPORT int HShellFace_GetEdgeCount(ShellFace *face) { return HShellFace_GetPointCount(face); }
+
+/* An edge of a face joins two of its points in turn. */
+typedef struct ShellEdge {
+  int vertex1, vertex2;
+} ShellEdge;
+
+EXPORT ShellEdge *HShellFace_GetEdge(ShellFace *face, int index) {
+  int start = face_start(face->shell, face->index), count = abs(face->shell->face_list[start]);
+  ShellEdge *edge = malloc(sizeof *edge);
+  edge->vertex1 = face->shell->face_list[start + 1 + index % count];
+  edge->vertex2 = face->shell->face_list[start + 1 + (index + 1) % count];
+  return edge;
+}
+
+EXPORT void delete_HShellEdge(ShellEdge *edge) { free(edge); }
+
+/* Model statistics: the segments and shells at or below a segment key. */
+
+typedef struct ModelInfo {
+  int segments, shells, faces, vertices;
+} ModelInfo;
+
+static int is_below(long long key, long long top) {
+  for (Item *item = standin_item(key); item; item = standin_item(item->owner))
+    if (item->key == top) return 1;
+  return 0;
+}
+
+EXPORT ModelInfo *new_HModelInfo__SWIG_0(long long key) { return calloc(1, sizeof(ModelInfo)); }
+EXPORT void delete_HModelInfo(ModelInfo *info) { free(info); }
+
+EXPORT void HModelInfo_ComputeModelInfo__SWIG_1(ModelInfo *info, long long key) {
+  memset(info, 0, sizeof *info);
+  for (int i = 0; i < standin_item_count(); i++) {
+    Item *item = standin_item_at(i);
+    if (!is_below(item->key, key)) continue;
+    if (item->kind == KIND_SEGMENT) info->segments++;
+    if (item->kind == KIND_SHELL) {
+      info->shells++;
+      info->faces += face_count(item);
+      info->vertices += item->point_count;
+    }
+  }
+}
+
+EXPORT int HModelInfo_GetTotalSegments(ModelInfo *info) { return info->segments; }
+EXPORT int HModelInfo_GetTotalShell(ModelInfo *info) { return info->shells; }
+EXPORT int HModelInfo_GetTotalFaces(ModelInfo *info) { return info->faces; }
+EXPORT int HModelInfo_GetTotalVertices(ModelInfo *info) { return info->vertices; }
