@@ -29,10 +29,6 @@ EXPORT void HDB_Init(Database *db) {
   if (db->director[0]) ((void (*)(void))db->director[0])();
 }
 
-EXPORT void HDB_InitSwigExplicitHDB(Database *db) {
-  (void)db;
-}
-
 EXPORT Database *HDB_GetHDB(void) {
   return the_database;
 }
@@ -85,18 +81,9 @@ EXPORT void HBaseModel_SetStaticModel(Model *model, int value) { model->static_m
 EXPORT int HBaseModel_GetStaticModel(Model *model) { return model->static_model; }
 EXPORT void HBaseModel_SetObjectCheck(Model *model, int value) { model->object_check = value; }
 EXPORT int HBaseModel_GetObjectCheck(Model *model) { return model->object_check; }
-EXPORT void HBaseModel_SetLMVModel(Model *model, int value) { model->lmv_model = value; }
-EXPORT int HBaseModel_GetLMVModel(Model *model) { return model->lmv_model; }
-EXPORT void HBaseModel_SetFirstFitComplete(Model *model, int value) { model->first_fit_complete = value; }
-EXPORT int HBaseModel_GetFirstFitComplete(Model *model) { return model->first_fit_complete; }
-EXPORT void HBaseModel_SetFileLoadComplete__SWIG_1(Model *model, int value) { model->file_load_complete = value; }
-EXPORT int HBaseModel_GetFileLoadComplete(Model *model) { return model->file_load_complete; }
 EXPORT void HBaseModel_SetBRepGeometry(Model *model, int value) { model->brep_geometry = value; }
 EXPORT int HBaseModel_IsBRepGeometry(Model *model) { return model->brep_geometry; }
-EXPORT void HBaseModel_SetFEAGeometry(Model *model, int value) { model->fea_geometry = value; }
 EXPORT int HBaseModel_IsFEAGeometry(Model *model) { return model->fea_geometry; }
-EXPORT void HBaseModel_SetVectorGeometry(Model *model, int value) { model->vector_geometry = value; }
-EXPORT int HBaseModel_IsVectorGeometry(Model *model) { return model->vector_geometry; }
 
 EXPORT View *new_HBaseView(Model *model) {
   View *view = calloc(1, sizeof *view);

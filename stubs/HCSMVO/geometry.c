@@ -11,13 +11,9 @@ Point *standin_new_point(Point p) {
 
 EXPORT Point *new_HPoint__SWIG_0(void) { return standin_new_point((Point){0, 0, 0}); }
 EXPORT Point *new_HPoint__SWIG_1(float x, float y, float z) { return standin_new_point((Point){x, y, z}); }
-EXPORT Point *new_HPoint__SWIG_2(float x, float y) { return standin_new_point((Point){x, y, 0}); }
 EXPORT void delete_HPoint(Point *p) { free(p); }
-EXPORT void HPoint_x_set(Point *p, float value) { p->x = value; }
 EXPORT float HPoint_x_get(Point *p) { return p->x; }
-EXPORT void HPoint_y_set(Point *p, float value) { p->y = value; }
 EXPORT float HPoint_y_get(Point *p) { return p->y; }
-EXPORT void HPoint_z_set(Point *p, float value) { p->z = value; }
 EXPORT float HPoint_z_get(Point *p) { return p->z; }
 
 EXPORT Pixel *new_HPixelRGBA__SWIG_0(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
@@ -46,8 +42,6 @@ EXPORT float *new_HQuat__SWIG_1(float x, float y, float z, float w) {
   return quat;
 }
 
-EXPORT void HQuat_x_set(float *quat, float value) { quat[0] = value; }
-EXPORT void HQuat_w_set(float *quat, float value) { quat[3] = value; }
 
 EXPORT void HPoint_Set__SWIG_0(Point *p, float x, float y, float z) { *p = (Point){x, y, z}; }
 EXPORT void HPoint_Add__SWIG_0(Point *p, float x, float y, float z) { p->x += x, p->y += y, p->z += z; }
@@ -72,7 +66,6 @@ EXPORT Plane *new_HPlane__SWIG_0(float a, float b, float c, float d) {
 }
 
 EXPORT void delete_HPlane(Plane *plane) { free(plane); }
-EXPORT float HPlane_a__SWIG_0(Plane *plane) { return plane->a; }
 EXPORT float HPlane_d__SWIG_0(Plane *plane) { return plane->d; }
 
 EXPORT double HPlane_ClassifyPoint(Plane *plane, Point *p) {
@@ -103,17 +96,12 @@ EXPORT void delete_HCamera(Camera *camera) {
 }
 
 EXPORT void HCamera_position_set(Camera *camera, Point *p) { camera->position = *p; }
-EXPORT Point *HCamera_position_get(Camera *camera) { return &camera->position; }
-EXPORT void HCamera_target_set(Camera *camera, Point *p) { camera->target = *p; }
 EXPORT void HCamera_field_width_set(Camera *camera, float value) { camera->field_width = value; }
-EXPORT float HCamera_field_width_get(Camera *camera) { return camera->field_width; }
 
 EXPORT void HCamera_projection_set(Camera *camera, const char *projection) {
   free(camera->projection);
   camera->projection = strdup(projection ? projection : "");
 }
-
-EXPORT char *HCamera_projection_get(Camera *camera) { return standin_strdup(camera->projection); }
 
 static int points_differ(Point a, Point b) {
   return a.x != b.x || a.y != b.y || a.z != b.z;

@@ -61,7 +61,6 @@ EXPORT void HEventInfo_SetTimer(EventInfo *event, int type, unsigned timer_id) {
 EXPORT Point *HEventInfo_GetMousePixelPos(EventInfo *event) { return &event->pixel; }
 EXPORT int HEventInfo_GetEventType(EventInfo *event) { return event->type; }
 EXPORT View *HEventInfo_GetView(EventInfo *event) { return event->view; }
-EXPORT unsigned HEventInfo_GetFlags(EventInfo *event) { return event->flags; }
 EXPORT unsigned HEventInfo_GetChar(EventInfo *event) { return event->character; }
 EXPORT unsigned HEventInfo_GetCharRepCount(EventInfo *event) { return event->repeat_count; }
 EXPORT unsigned HEventInfo_GetTimerId(EventInfo *event) { return event->timer_id; }
@@ -154,9 +153,6 @@ static char *name(Operator *op, int slot) {
 
 OPERATOR(HBaseOperator, new_HBaseOperator__SWIG_2)
 CONNECT26(HBaseOperator)
-HANDLER(HBaseOperator, OnLButtonDown, 1, press)
-HANDLER(HBaseOperator, OnLButtonUp, 3, release)
-HANDLER(HBaseOperator, OnMouseMove, 2, move)
 EXPLICIT_HANDLER(HBaseOperator, OnLButtonDown, press)
 EXPLICIT_HANDLER(HBaseOperator, OnLButtonUp, release)
 EXPLICIT_HANDLER(HBaseOperator, OnMouseMove, move)
@@ -164,7 +160,6 @@ EXPLICIT_HANDLER(HBaseOperator, OnLButtonDownAndMove, drag)
 EXPORT char *HBaseOperator_GetNameSwigExplicitHBaseOperator(Operator *op) { return name(op, NO_SLOT); }
 EXPORT Operator *HBaseOperator_CloneSwigExplicitHBaseOperator(Operator *op) { return clone(op); }
 EXPORT Operator *HMouseListenerUpcast(Operator *op) { return op; }
-EXPORT int HBaseOperator_OperatorStarted(Operator *op) { return op->started; }
 EXPORT int HBaseOperator_OperatorStartedSwigExplicitHBaseOperator(Operator *op) { return op->started; }
 EXPORT Point *HBaseOperator_GetFirstPoint(Operator *op) { return standin_new_point(op->first); }
 EXPORT Point *HBaseOperator_GetNewPoint(Operator *op) { return standin_new_point(op->latest); }
@@ -175,7 +170,6 @@ CONNECT26(HOpCameraZoom)
 HANDLER(HOpCameraZoom, OnLButtonDown, 1, press)
 HANDLER(HOpCameraZoom, OnLButtonUp, 3, release)
 EXPLICIT_HANDLER(HOpCameraZoom, OnLButtonDown, press)
-EXPLICIT_HANDLER(HOpCameraZoom, OnLButtonUp, release)
 EXPORT void HOpCameraZoom_SetLightFollowsCamera(Operator *op, int follow) { op->light_follows_camera = follow; }
 EXPORT int HOpCameraZoom_GetLightFollowsCamera(Operator *op) { return op->light_follows_camera; }
 
@@ -195,7 +189,6 @@ CONNECT26(HOpMarkupAnnotate)
 HANDLER(HOpMarkupAnnotate, OnLButtonDown, 1, press)
 HANDLER(HOpMarkupAnnotate, OnLButtonUp, 3, release)
 EXPORT void HOpMarkupAnnotate_SetBackgroundType(Operator *op, int type) { op->background_type = type; }
-EXPORT int HOpMarkupAnnotate_GetBackgroundType(Operator *op) { return op->background_type; }
 EXPORT int HOpMarkupAnnotate_m_iBackgroundType_get(Operator *op) { return op->background_type; }
 EXPORT void HOpMarkupAnnotate_SetNoteKey(Operator *op, long long key) { op->note_key = key; }
 EXPORT long long HOpMarkupAnnotate_GetNoteKey(Operator *op) { return op->note_key; }
@@ -213,8 +206,6 @@ OPERATOR(HOpNetwork, new_HOpNetwork)
 CONNECT26(HOpNetwork)
 HANDLER(HOpNetwork, OnLButtonDown, 1, press)
 HANDLER(HOpNetwork, OnLButtonUp, 3, release)
-EXPLICIT_HANDLER(HOpNetwork, OnLButtonDown, press)
-EXPLICIT_HANDLER(HOpNetwork, OnLButtonUp, release)
 EXPORT void HOpNetwork_m_NetworkKey_set(Operator *op, long long key) { op->network_key = key; }
 EXPORT long long HOpNetwork_m_NetworkKey_get(Operator *op) { return op->network_key; }
 EXPORT void HOpNetwork_m_NodesKey_set(Operator *op, long long key) { op->nodes_key = key; }

@@ -78,7 +78,6 @@ static void deselect(Selection *selection, long long key) {
   free(item);
 }
 
-EXPORT void HSelectionSet_DeSelect__SWIG_0(Selection *selection, long long key, int emit_message) { deselect(selection, key); }
 EXPORT void HSelectionSet_DeSelectSwigExplicitHSelectionSet__SWIG_0(Selection *selection, long long key, int emit_message) { deselect(selection, key); }
 EXPORT void HSelectionSet_DeSelect__SWIG_1(Selection *selection, long long key) { deselect(selection, key); }
 

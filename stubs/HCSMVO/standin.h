@@ -80,8 +80,7 @@ typedef struct Camera {
 typedef struct Model {
   void *director[46];
   long long model_key, include_key, bbox_key;
-  int static_model, object_check, lmv_model, first_fit_complete, file_load_complete;
-  int brep_geometry, fea_geometry, vector_geometry;
+  int static_model, object_check, brep_geometry, fea_geometry;
 } Model;
 
 typedef struct View {

@@ -32,7 +32,6 @@ static void delete_item(UndoItem *item) {
 }
 
 EXPORT UndoItem *new_HUndoItem(void) { return new_item("HUndoItem"); }
-EXPORT void delete_HUndoItem(UndoItem *item) { delete_item(item); }
 
 EXPORT void HUndoItem_director_connect(UndoItem *item, void *d0, void *d1, void *d2, void *d3, void *d4) {
   CONNECT(item->director, d0, d1, d2, d3, d4);

@@ -308,7 +308,6 @@ static SimpType *new_simp_type(int type, int min, int max) {
   return s;
 }
 
-EXPORT void delete_HConstFRSimpType(SimpType *s) { free(s); }
 EXPORT int HConstFRSimpType_GetFRType(SimpType *s) { return s->type; }
 EXPORT int HConstFRSimpType_GetMinSimpLevel(SimpType *s) { return s->min; }
 EXPORT int HConstFRSimpType_GetMaxSimpLevel(SimpType *s) { return s->max; }
