@@ -23,14 +23,17 @@ void *standin_timer_manager(void) {
 }
 
 EXPORT void HTManager_RegisterClient(TimerManager *manager, TimerClient *client) {
+  GUARD;
   if (list_index(&manager->clients, client) < 0) list_add(&manager->clients, client);
 }
 
 EXPORT void HTManager_UnRegisterClient(TimerManager *manager, TimerClient *client) {
+  GUARD;
   list_remove(&manager->clients, client);
 }
 
 EXPORT void HTManager_Tick(TimerManager *manager, float time) {
+  GUARD;
   for (int i = 0; i < manager->clients.count; i++) {
     TimerClient *client = manager->clients.items[i];
     if (client->tick) client->tick(client, time);

@@ -39,6 +39,7 @@ void *standin_io_manager(void) {
 }
 
 static Handler *find_handler(List *list, const char *type) {
+  GUARD;
   for (int i = 0; i < list->count; i++) {
     Registration *r = list->items[i];
     if (strcasecmp(r->type, type) == 0) return r->handler;
@@ -47,6 +48,7 @@ static Handler *find_handler(List *list, const char *type) {
 }
 
 static Handler *register_handler(List *list, const char *type, Handler *handler) {
+  GUARD;
   for (int i = 0; i < list->count; i++) {
     Registration *r = list->items[i];
     if (strcasecmp(r->type, type) == 0) {
@@ -74,6 +76,7 @@ static void unregister_handler(List *list, Handler *handler) {
 
 /* The registered types, separated by semicolons. */
 static char *list_types(List *list) {
+  GUARD;
   size_t length = 1;
   for (int i = 0; i < list->count; i++) length += strlen(((Registration *)list->items[i])->type) + 1;
   char *types = calloc(length, 1);
@@ -127,6 +130,7 @@ static Handler *new_handler(const char *name, const char *types) {
 }
 
 static void delete_handler(Handler *handler) {
+  GUARD;
   unregister_handler(&the_io_manager.inputs, handler);
   unregister_handler(&the_io_manager.outputs, handler);
   free(handler);

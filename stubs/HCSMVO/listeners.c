@@ -29,6 +29,7 @@ static Listener *new_listener(void) {
 }
 
 static void delete_listener(Listener *listener) {
+  GUARD;
   for (int i = 0; i < managers.count; i++) {
     Manager *manager = managers.items[i];
     for (int j = manager->entries.count - 1; j >= 0; j--) {
@@ -43,6 +44,7 @@ static void delete_listener(Listener *listener) {
 }
 
 EXPORT void HEventListener_ConvertToManager(Listener *listener) {
+  GUARD;
   if (listener->manager) return;
   listener->manager = calloc(1, sizeof(Manager));
   list_add(&managers, listener->manager);
@@ -53,6 +55,7 @@ EXPORT void HEventListener_SetRequestedPriority(Listener *listener, int priority
 EXPORT int HEventListener_GetRequestedPriority(Listener *listener) { return listener->requested_priority; }
 
 EXPORT void HEventListenerManager_AddEventListener(Manager *manager, Listener *listener, int priority) {
+  GUARD;
   Entry *entry = malloc(sizeof *entry);
   entry->listener = listener;
   entry->priority = priority;
@@ -62,6 +65,7 @@ EXPORT void HEventListenerManager_AddEventListener(Manager *manager, Listener *l
 }
 
 EXPORT int HEventListenerManager_RemoveEventListener(Manager *manager, Listener *listener) {
+  GUARD;
   for (int i = 0; i < manager->entries.count; i++) {
     Entry *entry = manager->entries.items[i];
     if (entry->listener == listener) {
@@ -78,6 +82,7 @@ EXPORT void HEventListenerManager_StartQuery(Manager *manager) {
 }
 
 EXPORT Listener *HEventListenerManager_GetEventListener(Manager *manager) {
+  GUARD;
   if (manager->query >= manager->entries.count) return NULL;
   return ((Entry *)manager->entries.items[manager->query++])->listener;
 }
@@ -85,6 +90,7 @@ EXPORT Listener *HEventListenerManager_GetEventListener(Manager *manager) {
 /* A manager hands the event to each of its listeners; a listener with a C# override in the slot
  * gets the call, one without has nothing to do. */
 #define FAN_OUT(listener, slot, type, ...) do { \
+    GUARD; \
     if (!(listener)->manager) return 0; \
     List *entries_ = &(listener)->manager->entries; \
     for (int i_ = 0; i_ < entries_->count; i_++) { \

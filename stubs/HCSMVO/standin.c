@@ -1,6 +1,21 @@
-/* Stand-in for the native HCSMVO library (see standin.h): the exception callback that the wrapper
- * registers, the keys of segments and geometry, and the plain list that the other files use. */
+/* Stand-in for the native HCSMVO library (see standin.h): the lock, the exception callback that
+ * the wrapper registers, the keys of segments and geometry, and the plain list that the other
+ * files use. */
+#define _GNU_SOURCE
+#include <pthread.h>
 #include "standin.h"
+
+static pthread_mutex_t lock = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP;
+
+int standin_lock(void) {
+  pthread_mutex_lock(&lock);
+  return 0;
+}
+
+void standin_unlock(int *guard) {
+  (void)guard;
+  pthread_mutex_unlock(&lock);
+}
 
 typedef void (*ArgumentCallback)(const char *message, const char *param_name);
 static ArgumentCallback argument_null_callback;

@@ -19,6 +19,12 @@
 /* Raises ArgumentNullException through the callback that the wrapper registered. */
 void standin_null_argument(const char *name);
 
+/* The runtime's finalizer thread deletes objects while other calls run; the shared lists that a
+ * deletion reaches are guarded by one lock, which a function holds from GUARD to its end. */
+int standin_lock(void);
+void standin_unlock(int *guard);
+#define GUARD __attribute__((cleanup(standin_unlock))) int guard_ = standin_lock()
+
 /* A string that the runtime frees after it has read it. */
 char *standin_strdup(const char *s);
 
