@@ -28,6 +28,7 @@ typedef struct Operator {
   long long note_key;
   long long network_key, nodes_key;
   Point recent;
+  int temporary_selection;
 } Operator;
 
 /* Event information */
@@ -217,6 +218,8 @@ HANDLER(HOpObjectTranslate, OnLButtonDown, 1, press)
 HANDLER(HOpObjectTranslate, OnLButtonUp, 3, release)
 EXPORT void HOpObjectTranslate_m_ptRecent_set(Operator *op, Point *p) { op->recent = *p; }
 EXPORT Point *HOpObjectTranslate_m_ptRecent_get(Operator *op) { return &op->recent; }
+EXPORT void HOpObjectTranslate_m_bTemporarySelection_set(Operator *op, int value) { op->temporary_selection = value; }
+EXPORT int HOpObjectTranslate_m_bTemporarySelection_get(Operator *op) { return op->temporary_selection; }
 
 OPERATOR(HOpSelectPolygon, new_HOpSelectPolygon__SWIG_2)
 CONNECT26(HOpSelectPolygon)

@@ -102,6 +102,11 @@ public class OperatorTests {
     public long[] Keys(long network, long nodes) { m_NetworkKey = network; m_NodesKey = nodes; return new[] { m_NetworkKey, m_NodesKey }; }
   }
 
+  class Translate : HOpObjectTranslate {
+    public Translate(HBaseView view) : base(view) { }
+    public bool Temporary(bool value) { m_bTemporarySelection = value; return m_bTemporarySelection; }
+  }
+
   class Zoom : HOpCameraZoom {
     public int Drags;
     public Zoom(HBaseView view) : base(view) { }
@@ -119,9 +124,10 @@ public class OperatorTests {
     Assert.Equal(2, annotate.Background());
     Assert.Equal(77, annotate.Note());
     Assert.Equal(new long[] { 11, 12 }, new Network(view).Keys(11, 12));
-    HOpObjectTranslate translate = new HOpObjectTranslate(view);
+    Translate translate = new Translate(view);
     translate.m_ptRecent = new HPoint(1, 2, 3);
     Assert.Equal(3, translate.m_ptRecent.z);
+    Assert.True(translate.Temporary(true));
 
     Zoom sub = new Zoom(view);
     sub.OnLButtonDown(Event(view, HEventType.HE_LButtonDown, 1, 1, LButton));
