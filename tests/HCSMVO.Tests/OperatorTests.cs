@@ -5,12 +5,6 @@ using Xunit;
 public class OperatorTests {
   const uint LButton = 1, Shift = 4, Control = 8;
 
-  static HBaseView NewView() {
-    HBaseModel model = new HBaseModel();
-    model.Init();
-    return new HBaseView(model);
-  }
-
   static HEventInfo Event(HBaseView view, HEventType type, int x, int y, uint flags) {
     HEventInfo e = new HEventInfo(view);
     e.SetPoint(type, x, y, flags);
@@ -26,7 +20,7 @@ public class OperatorTests {
 
   [Fact]
   public void EventInfoKeepsWhatItIsGiven() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     HEventInfo e = Event(view, HEventType.HE_LButtonDown, 10, 20, LButton | Shift);
     Assert.Equal(10, e.GetMousePixelPos().x);
     Assert.Equal(20, e.GetMousePixelPos().y);
@@ -45,7 +39,7 @@ public class OperatorTests {
 
   [Fact]
   public void CustomOperatorIsDispatchedByTheButtonsHeld() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     Recorder op = new Recorder(view);
     Assert.Equal("HBaseOperator", op.GetName());
     Assert.Equal(HBaseView.getCPtr(view).Handle, HBaseView.getCPtr(op.GetView()).Handle);
@@ -69,7 +63,7 @@ public class OperatorTests {
 
   [Fact]
   public void BuiltInOperatorsPressDragAndRelease() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     HBaseOperator[] ops = {
       new HOpCameraZoom(view), new HOpConstructCuboid(view), new HOpCreateNurbsCurve(view),
       new HOpMarkupAnnotate(view), new HOpMarkupCircle(view), new HOpNavCube(view),
@@ -115,7 +109,7 @@ public class OperatorTests {
 
   [Fact]
   public void OperatorSettingsRoundTripAndOverridesAreCalledBack() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     HOpCameraZoom zoom = new HOpCameraZoom(view);
     zoom.SetLightFollowsCamera(true);
     Assert.True(zoom.GetLightFollowsCamera());

@@ -2,12 +2,6 @@ using System.Collections.Generic;
 using Xunit;
 
 public class SelectionTests {
-  static HBaseView NewView() {
-    HBaseModel model = new HBaseModel();
-    model.Init();
-    return new HBaseView(model);
-  }
-
   class Watched : HSelectionSet {
     public List<long> Removed = new List<long>();
     public Watched(HBaseView view) : base(view) { }
@@ -16,7 +10,7 @@ public class SelectionTests {
 
   [Fact]
   public void SelectsAndDeselectsKeys() {
-    HSelectionSet selection = new HSelectionSet(NewView());
+    HSelectionSet selection = new HSelectionSet(StartTests.NewView());
     selection.Init();
     selection.Select(101, 0, null);
     selection.Select(102, 0, null);
@@ -46,7 +40,7 @@ public class SelectionTests {
 
   [Fact]
   public void SettingsRoundTrip() {
-    HSelectionSet selection = new HSelectionSet(NewView());
+    HSelectionSet selection = new HSelectionSet(StartTests.NewView());
     selection.SetSelectionLevel(HSelectLevel.HSelectEntity);
     Assert.Equal(HSelectLevel.HSelectEntity, selection.GetSelectionLevel());
     selection.SetHighlightMode(HSelectionHighlightMode.HighlightQuickmoves);
@@ -62,7 +56,7 @@ public class SelectionTests {
 
   [Fact]
   public void DeselectAllCallsTheOverrideForEachItem() {
-    Watched selection = new Watched(NewView());
+    Watched selection = new Watched(StartTests.NewView());
     selection.Init();
     selection.Select(201, 0, null);
     selection.Select(202, 0, null);

@@ -3,6 +3,15 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class StartTests {
+  /// <summary>
+  /// A view over a new, initialized model, for the tests that need one.
+  /// </summary>
+  public static HBaseView NewView() {
+    HBaseModel model = new HBaseModel();
+    model.Init();
+    return new HBaseView(model);
+  }
+
   [Fact]
   public void DatabaseModelAndViewStart() {
     HDB db = new HDB();

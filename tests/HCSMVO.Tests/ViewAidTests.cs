@@ -3,15 +3,9 @@ using System.Text;
 using Xunit;
 
 public class ViewAidTests {
-  static HBaseView NewView() {
-    HBaseModel model = new HBaseModel();
-    model.Init();
-    return new HBaseView(model);
-  }
-
   [Fact]
   public void SnapGridAbsoluteWindowAndTouches() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     HSnapGrid grid = new HSnapGrid(view);
     Assert.True(grid.Create(new HPoint(0, 0, 0), new HPoint(2, 0, 0), new HPoint(0, 2, 0), 10, 10));
     HPoint p = new HPoint(2.9f, 5.2f, 1);
@@ -41,7 +35,7 @@ public class ViewAidTests {
 
   [Fact]
   public void AnnotationsHandlesAndSurfaceVertices() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     foreach (HUtilityAnnotation note in new[] { new HUtilityAnnotation(), new HUtilityAnnotationMeasure() }) {
       long key = note.Insert("note", new HPoint(0, 0, 0), new HPoint(1, 1, 0), 0, view);
       Assert.NotEqual(0, key);
@@ -68,7 +62,7 @@ public class ViewAidTests {
 
   [Fact]
   public void RenderSettingsRoundTrip() {
-    HBaseView view = NewView();
+    HBaseView view = StartTests.NewView();
     foreach (HShadow shadow in new[] { new HShadow(1, 2), new HHardShadow(1, 2) }) {
       shadow.SetShadowLightPos(new HPoint(1, 10, 1));
       HPoint light = new HPoint();
