@@ -38,8 +38,7 @@ EXPORT int HDB_GetUniqueID(void) {
 }
 
 EXPORT void HDB_SetDriverType(const char *type) {
-  free(driver_type);
-  driver_type = strdup(type ? type : "");
+  standin_set_text(&driver_type, type);
 }
 
 EXPORT char *HDB_GetDriverType(void) {
@@ -62,8 +61,8 @@ EXPORT void delete_HBaseModel(Model *model) {
   free(model);
 }
 
-EXPORT void HBaseModel_director_connect(Model *model, void *d0, void *d1, void *d2, void *d3, void *d4, void *d5, void *d6, void *d7, void *d8, void *d9, void *d10, void *d11, void *d12, void *d13, void *d14, void *d15, void *d16, void *d17, void *d18, void *d19, void *d20, void *d21, void *d22, void *d23, void *d24, void *d25, void *d26, void *d27, void *d28, void *d29, void *d30, void *d31, void *d32, void *d33, void *d34, void *d35, void *d36, void *d37, void *d38, void *d39, void *d40, void *d41, void *d42, void *d43, void *d44, void *d45) {
-  CONNECT(model->director, d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22, d23, d24, d25, d26, d27, d28, d29, d30, d31, d32, d33, d34, d35, d36, d37, d38, d39, d40, d41, d42, d43, d44, d45);
+EXPORT void HBaseModel_director_connect(Model *model, SLOTS10(0), SLOTS10(1), SLOTS10(2), SLOTS10(3), void *d40, void *d41, void *d42, void *d43, void *d44, void *d45) {
+  CONNECT(model->director, ARGS10(0), ARGS10(1), ARGS10(2), ARGS10(3), d40, d41, d42, d43, d44, d45);
 }
 
 /* Init makes the model's segment with its include and bounding-box segments beside it. */

@@ -69,10 +69,7 @@ EXPORT void delete_HPlane(Plane *plane) { free(plane); }
 EXPORT float HPlane_d__SWIG_0(Plane *plane) { return plane->d; }
 
 EXPORT double HPlane_ClassifyPoint(Plane *plane, Point *p) {
-  if (!p) {
-    standin_null_argument("p");
-    return 0;
-  }
+  if (!standin_given(p, "p")) return 0;
   return (double)plane->a * p->x + (double)plane->b * p->y + (double)plane->c * p->z + plane->d;
 }
 
@@ -98,20 +95,14 @@ EXPORT void delete_HCamera(Camera *camera) {
 EXPORT void HCamera_position_set(Camera *camera, Point *p) { camera->position = *p; }
 EXPORT void HCamera_field_width_set(Camera *camera, float value) { camera->field_width = value; }
 
-EXPORT void HCamera_projection_set(Camera *camera, const char *projection) {
-  free(camera->projection);
-  camera->projection = strdup(projection ? projection : "");
-}
+EXPORT void HCamera_projection_set(Camera *camera, const char *projection) { standin_set_text(&camera->projection, projection); }
 
 static int points_differ(Point a, Point b) {
   return a.x != b.x || a.y != b.y || a.z != b.z;
 }
 
 EXPORT int HCamera_CameraDifferent(Camera *camera, Camera *other) {
-  if (!other) {
-    standin_null_argument("cam");
-    return 0;
-  }
+  if (!standin_given(other, "cam")) return 0;
   return points_differ(camera->position, other->position) || points_differ(camera->target, other->target) ||
          points_differ(camera->up_vector, other->up_vector) || camera->field_width != other->field_width ||
          camera->field_height != other->field_height ||
@@ -168,10 +159,7 @@ EXPORT void delete_delimiter_full_t(Delimiter *delimiter) {
   free(delimiter);
 }
 
-EXPORT void delimiter_full_t_mc1_set(Delimiter *delimiter, const char *value) {
-  free(delimiter->mc1);
-  delimiter->mc1 = strdup(value ? value : "");
-}
+EXPORT void delimiter_full_t_mc1_set(Delimiter *delimiter, const char *value) { standin_set_text(&delimiter->mc1, value); }
 
 EXPORT char *delimiter_full_t_mc1_get(Delimiter *delimiter) { return standin_strdup(delimiter->mc1); }
 EXPORT void delimiter_full_t_len_set(Delimiter *delimiter, int value) { delimiter->len = value; }

@@ -24,11 +24,6 @@ typedef struct Graph {
   Point origin;
 } Graph;
 
-static void set_text(char **field, const char *value) {
-  free(*field);
-  *field = value ? strdup(value) : NULL;
-}
-
 static void get_text(const char *field, char *out) {
   strcpy(out, field ? field : "");
 }
@@ -94,7 +89,7 @@ EXPORT void HPieChart_RemovePieSlice(Graph *graph, int id) { remove_part(&graph-
 
 EXPORT void HPieChart_AddPieSliceLabel(Graph *graph, int id, const char *text) {
   Part *slice = find_part(&graph->slices, id);
-  if (slice) set_text(&slice->text, text);
+  if (slice) standin_set_text(&slice->text, text);
 }
 
 EXPORT void HPieChart_GetPieSliceLabelContents(Graph *graph, int id, char *out) {
@@ -104,26 +99,22 @@ EXPORT void HPieChart_GetPieSliceLabelContents(Graph *graph, int id, char *out) 
 
 EXPORT void HPieChart_SetPieRadius(Graph *graph, double radius) { graph->radius = radius; }
 EXPORT double HPieChart_GetPieRadius(Graph *graph) { return graph->radius; }
-EXPORT void HPieChart_SetPieColorMap(Graph *graph, const char *map) { set_text(&graph->color_map, map); }
+EXPORT void HPieChart_SetPieColorMap(Graph *graph, const char *map) { standin_set_text(&graph->color_map, map); }
 EXPORT void HPieChart_GetPieColorMap(Graph *graph, char *out) { get_text(graph->color_map, out); }
-EXPORT void HPieChart_SetPieEdgeColor(Graph *graph, const char *color) { set_text(&graph->edge_color, color); }
+EXPORT void HPieChart_SetPieEdgeColor(Graph *graph, const char *color) { standin_set_text(&graph->edge_color, color); }
 EXPORT void HPieChart_GetPieEdgeColor(Graph *graph, char *out) { get_text(graph->edge_color, out); }
 EXPORT void HPieChart_SetPieEdgeVisibility(Graph *graph, int visible) { graph->edge_visibility = visible; }
 EXPORT int HPieChart_GetPieEdgeVisibility(Graph *graph) { return graph->edge_visibility; }
-EXPORT void HPieChart_SetPlotTitle(Graph *graph, const char *title) { set_text(&graph->title, title); }
+EXPORT void HPieChart_SetPlotTitle(Graph *graph, const char *title) { standin_set_text(&graph->title, title); }
 EXPORT void HBaseGraph_GetPlotTitle(Graph *graph, char *out) { get_text(graph->title, out); }
 
 EXPORT void HPieChart_SetPlotOrigin(Graph *graph, Point *origin) {
-  if (!origin) {
-    standin_null_argument("origin");
-    return;
-  }
-  graph->origin = *origin;
+  if (standin_given(origin, "origin")) graph->origin = *origin;
 }
 
 EXPORT int HBaseGraph_AddLabel__SWIG_4(Graph *graph, const char *text, Point *location) {
   Part *label = add_part(graph, &graph->labels);
-  set_text(&label->text, text);
+  standin_set_text(&label->text, text);
   if (location) label->location = *location;
   return label->id;
 }
@@ -142,7 +133,7 @@ EXPORT Point *HBaseGraph_GetLabelLocation(Graph *graph, int id) {
 
 EXPORT void HBaseGraph_SetLabelTextFont(Graph *graph, int id, const char *font) {
   Part *label = find_part(&graph->labels, id);
-  if (label) set_text(&label->font, font);
+  if (label) standin_set_text(&label->font, font);
 }
 
 EXPORT void HBaseGraph_GetLabelTextFont(Graph *graph, int id, char *out) {
@@ -152,8 +143,8 @@ EXPORT void HBaseGraph_GetLabelTextFont(Graph *graph, int id, char *out) {
 
 EXPORT int HBaseGraph_AddLegendEntry__SWIG_1(Graph *graph, const char *text, const char *color) {
   Part *entry = add_part(graph, &graph->legend);
-  set_text(&entry->text, text);
-  set_text(&entry->color, color);
+  standin_set_text(&entry->text, text);
+  standin_set_text(&entry->color, color);
   return entry->id;
 }
 

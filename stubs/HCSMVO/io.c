@@ -74,17 +74,13 @@ static void unregister_handler(List *list, Handler *handler) {
   }
 }
 
-/* The registered types, separated by semicolons. */
+static const char *type_of(const void *registration) {
+  return ((const Registration *)registration)->type;
+}
+
 static char *list_types(List *list) {
   GUARD;
-  size_t length = 1;
-  for (int i = 0; i < list->count; i++) length += strlen(((Registration *)list->items[i])->type) + 1;
-  char *types = calloc(length, 1);
-  for (int i = 0; i < list->count; i++) {
-    if (i) strcat(types, ";");
-    strcat(types, ((Registration *)list->items[i])->type);
-  }
-  return types;
+  return standin_join(list, type_of);
 }
 
 EXPORT Handler *HIOManager_RegisterInputHandler(IOManager *manager, const char *type, Handler *handler) {

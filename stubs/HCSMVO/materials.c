@@ -85,16 +85,12 @@ EXPORT int HMaterialLibrary_RegisterMaterials__SWIG_0(MaterialLibrary *library, 
   return 1;
 }
 
-/* The names of the materials, separated by semicolons. */
+static const char *name_of(const void *material) {
+  return ((const Material *)material)->name;
+}
+
 EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_2(MaterialLibrary *library) {
-  size_t length = 1;
-  for (int i = 0; i < library->materials.count; i++) length += strlen(((Material *)library->materials.items[i])->name) + 1;
-  char *list = calloc(length, 1);
-  for (int i = 0; i < library->materials.count; i++) {
-    if (i) strcat(list, ";");
-    strcat(list, ((Material *)library->materials.items[i])->name);
-  }
-  return list;
+  return standin_join(&library->materials, name_of);
 }
 
 EXPORT int HMaterialLibrary_IsValidMaterial(MaterialLibrary *library, const char *name) {

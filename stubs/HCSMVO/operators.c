@@ -97,10 +97,7 @@ static int release(Operator *op, EventInfo *event) {
 
 /* Calls the C# override in the slot when one is connected, else the default. */
 static int handle(Operator *op, int slot, Default fallback, EventInfo *event) {
-  if (!event) {
-    standin_null_argument("hevent");
-    return HOP_OK;
-  }
+  if (!standin_given(event, "hevent")) return HOP_OK;
   if (slot != NO_SLOT && op->director[slot]) return ((Override)op->director[slot])(event);
   return fallback(op, event);
 }
@@ -131,8 +128,8 @@ static char *name(Operator *op, int slot) {
   return standin_strdup(op->name);
 }
 
-#define SLOTS26 void *d0, void *d1, void *d2, void *d3, void *d4, void *d5, void *d6, void *d7, void *d8, void *d9, void *d10, void *d11, void *d12, void *d13, void *d14, void *d15, void *d16, void *d17, void *d18, void *d19, void *d20, void *d21, void *d22, void *d23, void *d24, void *d25
-#define ARGS26 d0, d1, d2, d3, d4, d5, d6, d7, d8, d9, d10, d11, d12, d13, d14, d15, d16, d17, d18, d19, d20, d21, d22, d23, d24, d25
+#define SLOTS26 SLOTS10(0), SLOTS10(1), void *d20, void *d21, void *d22, void *d23, void *d24, void *d25
+#define ARGS26 ARGS10(0), ARGS10(1), d20, d21, d22, d23, d24, d25
 
 /* What every operator class has: construction over a view, deletion, the upcast, the director
  * slots, its name and its clone. */

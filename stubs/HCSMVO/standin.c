@@ -24,12 +24,18 @@ EXPORT void SWIGRegisterExceptionArgumentCallbacks_HCSMVO(ArgumentCallback argum
   argument_null_callback = argument_null;
 }
 
-void standin_null_argument(const char *name) {
-  if (argument_null_callback) argument_null_callback("null reference argument", name);
+int standin_given(const void *argument, const char *name) {
+  if (!argument && argument_null_callback) argument_null_callback("null reference argument", name);
+  return argument != NULL;
 }
 
 char *standin_strdup(const char *s) {
   return strdup(s ? s : "");
+}
+
+void standin_set_text(char **field, const char *value) {
+  free(*field);
+  *field = value ? strdup(value) : NULL;
 }
 
 static List items;
@@ -101,4 +107,15 @@ int list_remove(List *list, const void *item) {
 
 void list_clear(List *list) {
   list->count = 0;
+}
+
+char *standin_join(const List *list, const char *(*name_of)(const void *item)) {
+  size_t length = 1;
+  for (int i = 0; i < list->count; i++) length += strlen(name_of(list->items[i])) + 1;
+  char *names = calloc(length, 1);
+  for (int i = 0; i < list->count; i++) {
+    if (i) strcat(names, ";");
+    strcat(names, name_of(list->items[i]));
+  }
+  return names;
 }

@@ -16,8 +16,9 @@
 #define SLOTS10(n) void *d##n##0, void *d##n##1, void *d##n##2, void *d##n##3, void *d##n##4, void *d##n##5, void *d##n##6, void *d##n##7, void *d##n##8, void *d##n##9
 #define ARGS10(n) d##n##0, d##n##1, d##n##2, d##n##3, d##n##4, d##n##5, d##n##6, d##n##7, d##n##8, d##n##9
 
-/* Raises ArgumentNullException through the callback that the wrapper registered. */
-void standin_null_argument(const char *name);
+/* True when the argument was given; a null one raises ArgumentNullException through the callback
+ * that the wrapper registered. */
+int standin_given(const void *argument, const char *name);
 
 /* The runtime's finalizer thread deletes objects while other calls run; the shared lists that a
  * deletion reaches are guarded by one lock, which a function holds from GUARD to its end. */
@@ -27,6 +28,9 @@ void standin_unlock(int *guard);
 
 /* A string that the runtime frees after it has read it. */
 char *standin_strdup(const char *s);
+
+/* Replaces a field's own copy of a text. */
+void standin_set_text(char **field, const char *value);
 
 /* A point, as HPoint holds it. */
 typedef struct Point {
@@ -68,6 +72,9 @@ int list_index(const List *list, const void *item);
 int list_remove(List *list, const void *item);
 void list_remove_at(List *list, int index);
 void list_clear(List *list);
+
+/* The names of a list's items, separated by semicolons, in a string that the runtime frees. */
+char *standin_join(const List *list, const char *(*name_of)(const void *item));
 
 /* A colour, as HPixelRGBA holds it; an HPixelRGB is its first three channels. */
 typedef struct Pixel {

@@ -27,10 +27,7 @@ EXPORT void HUtility_NormalizeDoublePrecisionVector(double *a) {
 
 /* The angle between two vectors, in degrees. */
 EXPORT float HUtility_ComputeAngleBetweenVector(Point *p1, Point *p2) {
-  if (!p1 || !p2) {
-    standin_null_argument(p1 ? "p2" : "p1");
-    return 0;
-  }
+  if (!standin_given(p1, "p1") || !standin_given(p2, "p2")) return 0;
   double a[3] = {p1->x, p1->y, p1->z}, b[3] = {p2->x, p2->y, p2->z};
   double lengths = HUtility_ComputeDoublePrecisionVectorLength(a) * HUtility_ComputeDoublePrecisionVectorLength(b);
   if (lengths == 0) return 0;

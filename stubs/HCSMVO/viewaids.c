@@ -22,10 +22,7 @@ EXPORT SnapGrid *new_HSnapGrid(View *view) {
 EXPORT void delete_HSnapGrid(SnapGrid *grid) { free(grid); }
 
 EXPORT int HSnapGrid_Create__SWIG_0(SnapGrid *grid, Point *origin, Point *ref1, Point *ref2, int count1, int count2) {
-  if (!origin || !ref1 || !ref2) {
-    standin_null_argument(!origin ? "origin" : !ref1 ? "ref1" : "ref2");
-    return 0;
-  }
+  if (!standin_given(origin, "origin") || !standin_given(ref1, "ref1") || !standin_given(ref2, "ref2")) return 0;
   grid->origin = *origin;
   grid->u = (Point){ref1->x - origin->x, ref1->y - origin->y, ref1->z - origin->z};
   grid->v = (Point){ref2->x - origin->x, ref2->y - origin->y, ref2->z - origin->z};
@@ -45,10 +42,7 @@ static double snap(double steps, int count) {
 
 /* Moves the point onto the nearest grid point of the grid's plane. */
 EXPORT int HSnapGrid_GetSnappedWorldPos(SnapGrid *grid, Point *p) {
-  if (!p) {
-    standin_null_argument("in_out");
-    return 0;
-  }
+  if (!standin_given(p, "in_out")) return 0;
   Point d = {p->x - grid->origin.x, p->y - grid->origin.y, p->z - grid->origin.z};
   double uu = dot(grid->u, grid->u), uv = dot(grid->u, grid->v), vv = dot(grid->v, grid->v);
   double du = dot(d, grid->u), dv = dot(d, grid->v), det = uu * vv - uv * uv;
@@ -221,10 +215,7 @@ EXPORT void HNurbsSurface_UpdateVertex(NurbsSurface *surface, int index, float x
 }
 
 EXPORT void HNurbsSurface_ShowVertex(NurbsSurface *surface, int index, Point *v) {
-  if (!v) {
-    standin_null_argument("v");
-    return;
-  }
+  if (!standin_given(v, "v")) return;
   *v = index >= 0 && index < surface->vertex_count ? surface->vertices[index] : (Point){0, 0, 0};
 }
 
@@ -249,15 +240,10 @@ EXPORT void delete_HShadow(Shadow *shadow) { free(shadow); }
 EXPORT void delete_HHardShadow(Shadow *shadow) { free(shadow); }
 EXPORT Shadow *HHardShadowUpcast(Shadow *shadow) { return shadow; }
 
-static int given(const void *p, const char *name) {
-  if (!p) standin_null_argument(name);
-  return p != NULL;
-}
-
-EXPORT void HShadow_SetShadowLightPos(Shadow *shadow, Point *p) { if (given(p, "lightpos")) shadow->light = *p; }
-EXPORT void HShadow_GetShadowLightPos(Shadow *shadow, Point *p) { if (given(p, "lightpos")) *p = shadow->light; }
-EXPORT void HShadow_SetShadowGroundPlane(Shadow *shadow, float *plane) { if (given(plane, "plane")) memcpy(shadow->plane, plane, sizeof shadow->plane); }
-EXPORT void HShadow_GetShadowGroundPlane(Shadow *shadow, float *plane) { if (given(plane, "plane")) memcpy(plane, shadow->plane, sizeof shadow->plane); }
+EXPORT void HShadow_SetShadowLightPos(Shadow *shadow, Point *p) { if (standin_given(p, "lightpos")) shadow->light = *p; }
+EXPORT void HShadow_GetShadowLightPos(Shadow *shadow, Point *p) { if (standin_given(p, "lightpos")) *p = shadow->light; }
+EXPORT void HShadow_SetShadowGroundPlane(Shadow *shadow, float *plane) { if (standin_given(plane, "plane")) memcpy(shadow->plane, plane, sizeof shadow->plane); }
+EXPORT void HShadow_GetShadowGroundPlane(Shadow *shadow, float *plane) { if (standin_given(plane, "plane")) memcpy(plane, shadow->plane, sizeof shadow->plane); }
 EXPORT void HShadow_SetShadowBrightness(Shadow *shadow, int brightness) { shadow->brightness = brightness; }
 EXPORT int HShadow_GetShadowBrightness(Shadow *shadow) { return shadow->brightness; }
 
