@@ -220,18 +220,13 @@ EXPORT float HOutputHandlerOptions_m_Window_Width_get(OutputOptions *options) { 
 
 /* The model's Read and Write hand the file to the handler registered for its extension. */
 
-static const char *extension(const char *filename) {
-  const char *dot = strrchr(filename, '.');
-  return dot ? dot + 1 : "";
-}
-
 static int read_file(Model *model, const char *filename, InputOptions *options) {
-  Handler *handler = find_handler(&the_io_manager.inputs, extension(filename));
+  Handler *handler = find_handler(&the_io_manager.inputs, standin_extension(filename));
   return handler ? file_input_by_key(handler, filename, model->model_key, options) : 4;
 }
 
 static int write_file(Model *model, const char *filename, OutputOptions *options) {
-  Handler *handler = find_handler(&the_io_manager.outputs, extension(filename));
+  Handler *handler = find_handler(&the_io_manager.outputs, standin_extension(filename));
   return handler ? file_output_by_key(handler, filename, model->model_key, options) : 4;
 }
 

@@ -33,6 +33,14 @@ char *standin_strdup(const char *s) {
   return strdup(s ? s : "");
 }
 
+const char *standin_extension(const char *path) {
+  const char *name = path;
+  for (const char *c = path; *c; c++)
+    if (*c == '/' || *c == '\\') name = c + 1;
+  const char *dot = strrchr(name, '.');
+  return dot ? dot + 1 : "";
+}
+
 void standin_set_text(char **field, const char *value) {
   free(*field);
   *field = value ? strdup(value) : NULL;

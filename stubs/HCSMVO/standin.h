@@ -29,6 +29,9 @@ void standin_unlock(int *guard);
 /* A string that the runtime frees after it has read it. */
 char *standin_strdup(const char *s);
 
+/* The text after the last dot of a file name, the part of a path after its last / or \. */
+const char *standin_extension(const char *path);
+
 /* Replaces a field's own copy of a text. */
 void standin_set_text(char **field, const char *value);
 

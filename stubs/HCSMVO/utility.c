@@ -37,8 +37,7 @@ EXPORT float HUtility_ComputeAngleBetweenVector(Point *p1, Point *p2) {
 
 /* The text after the last dot of the file name, without the dot. */
 EXPORT void HUtility_FindFileNameExtension__SWIG_1(const char *filename, char *extension) {
-  const char *dot = strrchr(filename, '.');
-  strcpy(extension, dot ? dot + 1 : "");
+  strcpy(extension, standin_extension(filename));
 }
 
 /* Percent-encodes the first n bytes, all but letters, digits and - _ . ~ */

@@ -76,6 +76,8 @@ public class GeometryTests {
     StringBuilder text = new StringBuilder(256);
     HUtility.FindFileNameExtension("dir.v2/part.hsf", text);
     Assert.Equal("hsf", text.ToString());
+    HUtility.FindFileNameExtension("my.folder/Makefile", text);
+    Assert.Equal("", text.ToString());
     HUtility.URIencode("a b/ü", 6, text);
     Assert.Equal("a%20b%2F%C3%BC", text.ToString());
     ulong[] length = new ulong[1];
