@@ -8,7 +8,19 @@ typedef struct Database {
 
 static Database *the_database;
 static int unique_id;
-static char *driver_type;
+static char *driver_type, *instance_base;
+static int clean_include, instance_count, isolated_drivers, owns_system;
+static void *io_manager, *timer_manager, *im_manager;
+
+/* The database's settings, kept for the whole process. */
+#define STATIC_SETGET(SET, GET, TYPE, VARIABLE) \
+  EXPORT void SET(TYPE value) { VARIABLE = value; } \
+  EXPORT TYPE GET(void) { return VARIABLE; }
+
+STATIC_SETGET(HDB_SetCleanInclude, HDB_GetCleanInclude, int, clean_include)
+STATIC_SETGET(HDB_SetInstanceCount, HDB_GetInstanceCount, int, instance_count)
+STATIC_SETGET(HDB_SetIsolatedDrivers, HDB_GetIsolatedDrivers, int, isolated_drivers)
+STATIC_SETGET(HDB_SetOwnsSystem, HDB_GetOwnsSystem, int, owns_system)
 
 EXPORT Database *new_HDB(void) {
   Database *db = calloc(1, sizeof *db);
@@ -29,6 +41,8 @@ EXPORT void HDB_Init(Database *db) {
   if (db->director[0]) ((void (*)(void))db->director[0])();
 }
 
+EXPORT void HDB_InitSwigExplicitHDB(Database *db) {}
+
 EXPORT Database *HDB_GetHDB(void) {
   return the_database;
 }
@@ -45,16 +59,34 @@ EXPORT char *HDB_GetDriverType(void) {
   return standin_strdup(driver_type);
 }
 
-EXPORT void *HDB_GetHIOManager(void) {
-  return standin_io_manager();
+EXPORT void HDB_SetInstanceBase(const char *base) {
+  standin_set_text(&instance_base, base);
 }
 
-EXPORT void *HDB_GetHTManager(void) {
-  return standin_timer_manager();
+EXPORT char *HDB_GetInstanceBase(void) {
+  return standin_strdup(instance_base);
 }
+
+/* The managers: the one that was set, else the database's own. A Set hands back the one before. */
+static void *swap(void **variable, void *value) {
+  void *old = *variable;
+  *variable = value;
+  return old;
+}
+
+EXPORT void *HDB_GetHIOManager(void) { return io_manager ? io_manager : standin_io_manager(); }
+EXPORT void *HDB_SetHIOManager(void *manager) { return swap(&io_manager, manager); }
+EXPORT void *HDB_GetHTManager(void) { return timer_manager ? timer_manager : standin_timer_manager(); }
+EXPORT void *HDB_SetHTManager(void *manager) { return swap(&timer_manager, manager); }
+EXPORT void *HDB_GetHImManager(void) { return im_manager; }
+EXPORT void *HDB_SetHImManager(void *manager) { return swap(&im_manager, manager); }
 
 EXPORT Model *new_HBaseModel__SWIG_1(void) {
   return calloc(1, sizeof(Model));
+}
+
+EXPORT Model *new_HBaseModel__SWIG_0(const char *name) {
+  return new_HBaseModel__SWIG_1();
 }
 
 EXPORT void delete_HBaseModel(Model *model) {
@@ -66,23 +98,51 @@ EXPORT void HBaseModel_director_connect(Model *model, SLOTS10(0), SLOTS10(1), SL
 }
 
 /* Init makes the model's segment with its include and bounding-box segments beside it. */
-EXPORT void HBaseModel_Init(Model *model) {
+static void init(Model *model) {
   model->model_key = standin_insert(0, KIND_SEGMENT);
   model->include_key = standin_insert(0, KIND_SEGMENT);
   model->bbox_key = standin_insert(model->model_key, KIND_SEGMENT);
 }
 
-EXPORT long long HBaseModel_GetModelKey(Model *model) { return model->model_key; }
-EXPORT long long HBaseModel_GetModelIncludeKey(Model *model) { return model->include_key; }
-EXPORT long long HBaseModel_GetBBoxKey(Model *model) { return model->bbox_key; }
+EXPORT void HBaseModel_Init(Model *model) { init(model); }
+EXPORT void HBaseModel_InitSwigExplicitHBaseModel(Model *model) { init(model); }
 
-EXPORT void HBaseModel_SetStaticModel(Model *model, int value) { model->static_model = value; }
-EXPORT int HBaseModel_GetStaticModel(Model *model) { return model->static_model; }
-EXPORT void HBaseModel_SetObjectCheck(Model *model, int value) { model->object_check = value; }
-EXPORT int HBaseModel_GetObjectCheck(Model *model) { return model->object_check; }
-EXPORT void HBaseModel_SetBRepGeometry(Model *model, int value) { model->brep_geometry = value; }
-EXPORT int HBaseModel_IsBRepGeometry(Model *model) { return model->brep_geometry; }
-EXPORT int HBaseModel_IsFEAGeometry(Model *model) { return model->fea_geometry; }
+/* A getter and its explicit twin, which a C# subclass calls. */
+#define MODEL_GETTER(METHOD, TYPE, MEMBER) \
+  GETTER(HBaseModel_##METHOD, Model, TYPE, MEMBER) \
+  GETTER(HBaseModel_##METHOD##SwigExplicitHBaseModel, Model, TYPE, MEMBER)
+
+MODEL_GETTER(GetModelKey, long long, model_key)
+MODEL_GETTER(GetModelIncludeKey, long long, include_key)
+MODEL_GETTER(GetBBoxKey, long long, bbox_key)
+MODEL_GETTER(IsBRepGeometry, int, brep_geometry)
+MODEL_GETTER(IsFEAGeometry, int, fea_geometry)
+FIELD(HBaseModel, m_ModelKey, Model, long long, model_key)
+FIELD(HBaseModel, m_ModelIncludeKey, Model, long long, include_key)
+FIELD(HBaseModel, m_BBoxKey, Model, long long, bbox_key)
+
+SETGET(HBaseModel_SetStaticModel, HBaseModel_GetStaticModel, Model, int, static_model)
+SETGET(HBaseModel_SetObjectCheck, HBaseModel_GetObjectCheck, Model, int, object_check)
+FIELD(HBaseModel, m_bObjectCheck, Model, int, object_check)
+SETTER(HBaseModel_SetBRepGeometry, Model, int, brep_geometry)
+SETTER(HBaseModel_SetBRepGeometrySwigExplicitHBaseModel, Model, int, brep_geometry)
+FIELD(HBaseModel, m_bBRepGeometry, Model, int, brep_geometry)
+SETTER(HBaseModel_SetFEAGeometry, Model, int, fea_geometry)
+FIELD(HBaseModel, m_bFEAGeometry, Model, int, fea_geometry)
+SETGET(HBaseModel_SetVectorGeometry, HBaseModel_IsVectorGeometry, Model, int, vector_geometry)
+FIELD(HBaseModel, m_bVectorGeometry, Model, int, vector_geometry)
+SETGET(HBaseModel_SetLMVModel, HBaseModel_GetLMVModel, Model, int, lmv_model)
+SETGET(HBaseModel_SetFileLoadComplete__SWIG_1, HBaseModel_GetFileLoadComplete, Model, int, file_load_complete)
+EXPORT void HBaseModel_SetFileLoadComplete__SWIG_0(Model *model, int value, View *view) { model->file_load_complete = value; }
+FIELD(HBaseModel, m_bFileLoadComplete, Model, int, file_load_complete)
+SETGET(HBaseModel_SetFirstFitComplete, HBaseModel_GetFirstFitComplete, Model, int, first_fit_complete)
+FIELD(HBaseModel, m_bFirstFitComplete, Model, int, first_fit_complete)
+FIELD(HBaseModel, m_bNeedsStencilBuffer, Model, int, needs_stencil_buffer)
+SETGET(HBaseModel_SetBhvBehaviorManager, HBaseModel_GetBhvBehaviorManager, Model, void *, behavior_manager)
+FIELD(HBaseModel, m_pBhvBehaviorManager, Model, void *, behavior_manager)
+FIELD(HBaseModel, m_pEventManager, Model, void *, event_manager)
+FIELD(HBaseModel, m_pHFile, Model, void *, hfile)
+FIELD(HBaseModel, m_pModelInfo, Model, void *, model_info)
 
 EXPORT View *new_HBaseView(Model *model) {
   View *view = calloc(1, sizeof *view);

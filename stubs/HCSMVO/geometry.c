@@ -12,9 +12,11 @@ Point *standin_new_point(Point p) {
 EXPORT Point *new_HPoint__SWIG_0(void) { return standin_new_point((Point){0, 0, 0}); }
 EXPORT Point *new_HPoint__SWIG_1(float x, float y, float z) { return standin_new_point((Point){x, y, z}); }
 EXPORT void delete_HPoint(Point *p) { free(p); }
-EXPORT float HPoint_x_get(Point *p) { return p->x; }
-EXPORT float HPoint_y_get(Point *p) { return p->y; }
-EXPORT float HPoint_z_get(Point *p) { return p->z; }
+EXPORT Point *new_HPoint__SWIG_2(float x, float y) { return standin_new_point((Point){x, y, 0}); }
+EXPORT Point *new_HPoint__SWIG_3(Point *p) { return standin_new_point(p ? *p : (Point){0, 0, 0}); }
+FIELD(HPoint, x, Point, float, x)
+FIELD(HPoint, y, Point, float, y)
+FIELD(HPoint, z, Point, float, z)
 
 EXPORT Pixel *new_HPixelRGBA__SWIG_0(unsigned char r, unsigned char g, unsigned char b, unsigned char a) {
   Pixel *pixel = malloc(sizeof *pixel);
@@ -25,30 +27,44 @@ EXPORT Pixel *new_HPixelRGBA__SWIG_0(unsigned char r, unsigned char g, unsigned 
 EXPORT Pixel *new_HPixelRGBA__SWIG_1(void) { return new_HPixelRGBA__SWIG_0(0, 0, 0, 0); }
 EXPORT void delete_HPixelRGBA(Pixel *pixel) { free(pixel); }
 EXPORT Pixel *HPixelRGBAUpcast(Pixel *pixel) { return pixel; }
-EXPORT unsigned char HPixelRGB_r__SWIG_0(Pixel *pixel) { return pixel->r; }
-EXPORT unsigned char HPixelRGB_g__SWIG_0(Pixel *pixel) { return pixel->g; }
-EXPORT unsigned char HPixelRGB_b__SWIG_0(Pixel *pixel) { return pixel->b; }
-EXPORT unsigned char HPixelRGBA_a__SWIG_0(Pixel *pixel) { return pixel->a; }
+SETGET(HPixelRGB_r__SWIG_1, HPixelRGB_r__SWIG_0, Pixel, unsigned char, r)
+SETGET(HPixelRGB_g__SWIG_1, HPixelRGB_g__SWIG_0, Pixel, unsigned char, g)
+SETGET(HPixelRGB_b__SWIG_1, HPixelRGB_b__SWIG_0, Pixel, unsigned char, b)
+SETGET(HPixelRGBA_a__SWIG_1, HPixelRGBA_a__SWIG_0, Pixel, unsigned char, a)
 
-EXPORT float *new_HQuat__SWIG_0(void) { return calloc(4, sizeof(float)); }
-EXPORT void delete_HQuat(float *quat) { free(quat); }
-EXPORT float HQuat_x_get(float *quat) { return quat[0]; }
-EXPORT float HQuat_y_get(float *quat) { return quat[1]; }
-EXPORT float HQuat_z_get(float *quat) { return quat[2]; }
-EXPORT float HQuat_w_get(float *quat) { return quat[3]; }
-EXPORT float *new_HQuat__SWIG_1(float x, float y, float z, float w) {
-  float *quat = malloc(4 * sizeof *quat);
-  quat[0] = x, quat[1] = y, quat[2] = z, quat[3] = w;
+/* A quaternion, x y z w. */
+typedef struct Quat {
+  float x, y, z, w;
+} Quat;
+
+EXPORT Quat *new_HQuat__SWIG_0(void) { return calloc(1, sizeof(Quat)); }
+EXPORT void delete_HQuat(Quat *quat) { free(quat); }
+FIELD(HQuat, x, Quat, float, x)
+FIELD(HQuat, y, Quat, float, y)
+FIELD(HQuat, z, Quat, float, z)
+FIELD(HQuat, w, Quat, float, w)
+
+EXPORT Quat *new_HQuat__SWIG_1(float x, float y, float z, float w) {
+  Quat *quat = malloc(sizeof *quat);
+  *quat = (Quat){x, y, z, w};
   return quat;
 }
 
-
 EXPORT void HPoint_Set__SWIG_0(Point *p, float x, float y, float z) { *p = (Point){x, y, z}; }
+EXPORT void HPoint_Set__SWIG_1(Point *p, float x, float y) { *p = (Point){x, y, 0}; }
+EXPORT void HPoint_Set__SWIG_2(Point *p, Point *q) { if (q) *p = *q; }
 EXPORT void HPoint_Add__SWIG_0(Point *p, float x, float y, float z) { p->x += x, p->y += y, p->z += z; }
+EXPORT void HPoint_Add__SWIG_1(Point *p, float x, float y) { HPoint_Add__SWIG_0(p, x, y, 0); }
 
 EXPORT int HPoint_Equal__SWIG_0(Point *p, Point *q, float epsilon) {
   return fabsf(p->x - q->x) <= epsilon && fabsf(p->y - q->y) <= epsilon && fabsf(p->z - q->z) <= epsilon;
 }
+
+EXPORT int HPoint_Equal__SWIG_1(Point *p, Point *q) { return HPoint_Equal__SWIG_0(p, q, 0); }
+
+EXPORT Point *new_HPointKey__SWIG_0(void) { return new_HPoint__SWIG_0(); }
+EXPORT Point *new_HPointKey__SWIG_2(float x, float y) { return new_HPoint__SWIG_2(x, y); }
+EXPORT Point *new_HPointKey__SWIG_3(Point *p) { return new_HPoint__SWIG_3(p); }
 
 EXPORT Point *new_HPointKey__SWIG_1(float x, float y, float z) { return standin_new_point((Point){x, y, z}); }
 EXPORT void delete_HPointKey(Point *p) { free(p); }
@@ -65,8 +81,23 @@ EXPORT Plane *new_HPlane__SWIG_0(float a, float b, float c, float d) {
   return plane;
 }
 
+EXPORT Plane *new_HPlane__SWIG_1(float a, float b, float c) { return new_HPlane__SWIG_0(a, b, c, 0); }
+EXPORT Plane *new_HPlane__SWIG_2(float a, float b) { return new_HPlane__SWIG_0(a, b, 0, 0); }
+EXPORT Plane *new_HPlane__SWIG_3(float a) { return new_HPlane__SWIG_0(a, 0, 0, 0); }
+EXPORT Plane *new_HPlane__SWIG_4(void) { return new_HPlane__SWIG_0(0, 0, 0, 0); }
+
+EXPORT Plane *new_HPlane__SWIG_5(Point *normal, float d) {
+  if (!standin_given(normal, "normal")) return NULL;
+  return new_HPlane__SWIG_0(normal->x, normal->y, normal->z, d);
+}
+
+EXPORT Plane *new_HPlane__SWIG_6(Plane *p) {
+  if (!standin_given(p, "p")) return NULL;
+  return new_HPlane__SWIG_0(p->a, p->b, p->c, p->d);
+}
+
 EXPORT void delete_HPlane(Plane *plane) { free(plane); }
-EXPORT float HPlane_d__SWIG_0(Plane *plane) { return plane->d; }
+SETGET(HPlane_d__SWIG_1, HPlane_d__SWIG_0, Plane, float, d)
 
 EXPORT double HPlane_ClassifyPoint(Plane *plane, Point *p) {
   if (!standin_given(p, "p")) return 0;
@@ -85,6 +116,9 @@ EXPORT int HPlane_Equal__SWIG_0(Plane *plane, Plane *other, float normal_epsilon
          fabsf(plane->c - other->c) <= normal_epsilon && fabsf(plane->d - other->d) <= offset_epsilon;
 }
 
+EXPORT int HPlane_Equal__SWIG_1(Plane *plane, Plane *other, float normal_epsilon) { return HPlane_Equal__SWIG_0(plane, other, normal_epsilon, 0); }
+EXPORT int HPlane_Equal__SWIG_2(Plane *plane, Plane *other) { return HPlane_Equal__SWIG_0(plane, other, 0, 0); }
+
 EXPORT Camera *new_HCamera(void) { return calloc(1, sizeof(Camera)); }
 
 EXPORT void delete_HCamera(Camera *camera) {
@@ -92,10 +126,13 @@ EXPORT void delete_HCamera(Camera *camera) {
   free(camera);
 }
 
-EXPORT void HCamera_position_set(Camera *camera, Point *p) { camera->position = *p; }
-EXPORT void HCamera_field_width_set(Camera *camera, float value) { camera->field_width = value; }
-
-EXPORT void HCamera_projection_set(Camera *camera, const char *projection) { standin_set_text(&camera->projection, projection); }
+VALUE_FIELD(HCamera, position, Camera, Point, position)
+VALUE_FIELD(HCamera, target, Camera, Point, target)
+VALUE_FIELD(HCamera, up_vector, Camera, Point, up_vector)
+FIELD(HCamera, field_width, Camera, float, field_width)
+FIELD(HCamera, field_height, Camera, float, field_height)
+TEXT_FIELD(HCamera, projection, Camera, projection)
+FIELD(HCamera, valid, Camera, int, valid)
 
 static int points_differ(Point a, Point b) {
   return a.x != b.x || a.y != b.y || a.z != b.z;
@@ -110,6 +147,15 @@ EXPORT int HCamera_CameraDifferent(Camera *camera, Camera *other) {
 }
 
 EXPORT Pixel *new_HPixelRGB__SWIG_0(unsigned char r, unsigned char g, unsigned char b) { return new_HPixelRGBA__SWIG_0(r, g, b, 0); }
+EXPORT Pixel *new_HPixelRGB__SWIG_1(unsigned char r, unsigned char g) { return new_HPixelRGBA__SWIG_0(r, g, 0, 0); }
+EXPORT Pixel *new_HPixelRGB__SWIG_2(unsigned char r) { return new_HPixelRGBA__SWIG_0(r, 0, 0, 0); }
+EXPORT Pixel *new_HPixelRGB__SWIG_3(void) { return new_HPixelRGBA__SWIG_0(0, 0, 0, 0); }
+
+EXPORT Pixel *new_HPixelRGB__SWIG_4(Pixel *p) {
+  if (!standin_given(p, "p")) return NULL;
+  return new_HPixelRGBA__SWIG_0(p->r, p->g, p->b, 0);
+}
+
 EXPORT void delete_HPixelRGB(Pixel *pixel) { free(pixel); }
 
 /* Channels given as fractions from 0 to 1. */
@@ -123,16 +169,22 @@ typedef struct IntRectangle {
 
 EXPORT IntRectangle *new_HIntRectangle(void) { return calloc(1, sizeof(IntRectangle)); }
 EXPORT void delete_HIntRectangle(IntRectangle *r) { free(r); }
-EXPORT void HIntRectangle_left_set(IntRectangle *r, int value) { r->left = value; }
-EXPORT int HIntRectangle_left_get(IntRectangle *r) { return r->left; }
-EXPORT void HIntRectangle_top_set(IntRectangle *r, int value) { r->top = value; }
-EXPORT int HIntRectangle_top_get(IntRectangle *r) { return r->top; }
+FIELD(HIntRectangle, left, IntRectangle, int, left)
+FIELD(HIntRectangle, right, IntRectangle, int, right)
+FIELD(HIntRectangle, bottom, IntRectangle, int, bottom)
+FIELD(HIntRectangle, top, IntRectangle, int, top)
 
-EXPORT double *new_HBSurfVertex(void) { return calloc(4, sizeof(double)); }
-EXPORT void delete_HBSurfVertex(double *v) { free(v); }
-EXPORT void HBSurfVertex_Set(double *v, double x, double y, double z, double w) { v[0] = x, v[1] = y, v[2] = z, v[3] = w; }
-EXPORT double HBSurfVertex_x_get(double *v) { return v[0]; }
-EXPORT double HBSurfVertex_w_get(double *v) { return v[3]; }
+typedef struct BSurfVertex {
+  double x, y, z, w;
+} BSurfVertex;
+
+EXPORT BSurfVertex *new_HBSurfVertex(void) { return calloc(1, sizeof(BSurfVertex)); }
+EXPORT void delete_HBSurfVertex(BSurfVertex *v) { free(v); }
+EXPORT void HBSurfVertex_Set(BSurfVertex *v, double x, double y, double z, double w) { *v = (BSurfVertex){x, y, z, w}; }
+FIELD(HBSurfVertex, x, BSurfVertex, double, x)
+FIELD(HBSurfVertex, y, BSurfVertex, double, y)
+FIELD(HBSurfVertex, z, BSurfVertex, double, z)
+FIELD(HBSurfVertex, w, BSurfVertex, double, w)
 
 typedef struct Polyline {
   int point_count;
@@ -156,14 +208,15 @@ EXPORT Delimiter *new_delimiter_full_t(void) { return calloc(1, sizeof(Delimiter
 
 EXPORT void delete_delimiter_full_t(Delimiter *delimiter) {
   free(delimiter->mc1);
+  free(delimiter->mc2);
   free(delimiter);
 }
 
-EXPORT void delimiter_full_t_mc1_set(Delimiter *delimiter, const char *value) { standin_set_text(&delimiter->mc1, value); }
-
-EXPORT char *delimiter_full_t_mc1_get(Delimiter *delimiter) { return standin_strdup(delimiter->mc1); }
-EXPORT void delimiter_full_t_len_set(Delimiter *delimiter, int value) { delimiter->len = value; }
-EXPORT int delimiter_full_t_len_get(Delimiter *delimiter) { return delimiter->len; }
+TEXT_FIELD(delimiter_full_t, mc1, Delimiter, mc1)
+TEXT_FIELD(delimiter_full_t, mc2, Delimiter, mc2)
+FIELD(delimiter_full_t, i1, Delimiter, int, i1)
+FIELD(delimiter_full_t, i2, Delimiter, int, i2)
+FIELD(delimiter_full_t, len, Delimiter, int, len)
 
 /* A colour piece keeps its own copy of the indices it was given. */
 typedef struct ColorPiece {
@@ -186,5 +239,6 @@ EXPORT void delete_ColorPiece(ColorPiece *piece) {
 }
 
 EXPORT int *ColorPiece_m_uvindex_get(ColorPiece *piece) { return piece->uv_index; }
-EXPORT int ColorPiece_m_len_get(ColorPiece *piece) { return piece->len; }
-EXPORT int ColorPiece_m_col_get(ColorPiece *piece) { return piece->col; }
+FIELD(ColorPiece, m_len, ColorPiece, int, len)
+FIELD(ColorPiece, m_col, ColorPiece, int, col)
+FIELD(ColorPiece, m_done, ColorPiece, int, done)

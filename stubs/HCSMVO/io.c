@@ -1,5 +1,8 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the file I/O manager, input and output
- * handlers registered by file extension, their options and progress notices (job 2). */
+ * handlers registered by file extension, their options, and their progress and information
+ * notices (job 2). A handler's virtual calls reach the C# override in its director slot when one
+ * is connected; else, and in their explicit twins, the handler's own default: its stored name and
+ * types, style 0, and a file that is not handled. */
 #include <strings.h>
 #include "standin.h"
 
@@ -9,17 +12,53 @@ typedef struct Notice {
 
 typedef struct Handler {
   void *director[9];
-  Notice *progress_notice;
+  Notice *progress_notice, *information_notice;
+  unsigned short *progress, *information;
+  unsigned ops;
   const char *name;
   const char *types;
 } Handler;
 
+/* The options: one line a field, of a value, a text or a point. */
+#define INPUT_OPTIONS(VALUE, TEXT, POINT) \
+  VALUE(int, m_bLocal) VALUE(double, m_Deviation) VALUE(int, m_bAttachDWGHandles) VALUE(int, m_bDGNImportAllModels) \
+  VALUE(int, m_bDGNRebaselineModel) VALUE(int, m_bDWFRebaselineModel) VALUE(int, m_bDWGInsertMeshesAsShells) \
+  VALUE(int, m_bDisableDWFDrawOrder) VALUE(int, m_bDisableDWGDrawOrder) VALUE(int, m_bDwgDepthRangeDrawOrder) \
+  VALUE(int, m_bForceReimport) VALUE(int, m_bIgnoreOffEntities) VALUE(int, m_bImportAllLayouts) \
+  VALUE(int, m_bImportMetadata) VALUE(int, m_bImportThumbnail) VALUE(int, m_bImportWireframeForBrep) \
+  VALUE(int, m_bInputViaHSF) VALUE(int, m_bLegacyOptimize) VALUE(int, m_bLogging) VALUE(int, m_bOptimizeSegmentTree) \
+  VALUE(int, m_bPRCCreatePRCFileOnly) VALUE(int, m_bPRCMergeFaces) VALUE(int, m_pPRCDeleteModelFile) \
+  VALUE(double, m_coneFactor) VALUE(double, m_depth_range) VALUE(double, m_factorForSmartSolids) \
+  VALUE(double, m_numIsolines) VALUE(double, m_z_separation) VALUE(int, m_eDwgViewVector) \
+  VALUE(int, m_iDGNCellHeaderOption) VALUE(void *, m_listDWGLayouts) VALUE(void *, m_listEntityType) \
+  VALUE(void *, m_listRegAppNames) VALUE(void *, m_pConnector) VALUE(void *, m_pExtendedData) \
+  VALUE(View *, m_pHBaseView) VALUE(void *, m_pPRCAsmModelFile) VALUE(void *, m_pPRCMultiModelSelectionCallback) \
+  VALUE(void *, m_pPRCPMIConnector) VALUE(void *, m_pPRCTopologyManager) VALUE(void *, m_tk) \
+  TEXT(m_pImageFormat) TEXT(m_pImageName) POINT(Point, m_sDwgContrastColorRgb)
+
+#define OUTPUT_OPTIONS(VALUE, TEXT, POINT) \
+  VALUE(float, m_Window_Width) VALUE(float, m_Window_Height) VALUE(int, m_ForceGrayscale) VALUE(int, m_b3dOutput) \
+  VALUE(int, m_bActivateOnPageOpen) VALUE(int, m_bAscii) VALUE(int, m_bConserveMemory) VALUE(int, m_bFastPrint) \
+  VALUE(int, m_bStlNormals) VALUE(int, m_bUseSubscreen) VALUE(int, m_bUseWindowColor) VALUE(int, m_bWindowFrame) \
+  VALUE(int, m_bWriteAnimations) VALUE(int, m_Image_Dpi) VALUE(int, m_OutputType) VALUE(int, m_Paper_Dpi) \
+  VALUE(int, m_Version) VALUE(long long, m_Key) VALUE(float, m_Paper_Height) VALUE(float, m_Paper_Width) \
+  VALUE(float, m_fAnnotBottom) VALUE(float, m_fAnnotLeft) VALUE(float, m_fAnnotRight) VALUE(float, m_fAnnotTop) \
+  VALUE(void *, m_pBehaviorManager) VALUE(void *, m_pCamera) VALUE(void *, m_pExtendedData) \
+  VALUE(Model *, m_pHBaseModel) VALUE(View *, m_pHBaseView) VALUE(void *, m_pPRCAsmModelFile) \
+  VALUE(void *, m_pWindowColor) TEXT(m_pDWFModelName) TEXT(m_pHSRAOptions)
+
+#define MEMBER(TYPE, NAME) TYPE NAME;
+#define TEXT_MEMBER(NAME) char *NAME;
+#define NO_TEXT(NAME)
+#define COPY_TEXT(NAME) copy->NAME = options->NAME ? strdup(options->NAME) : NULL;
+#define FREE_TEXT(NAME) free(options->NAME);
+
 typedef struct InputOptions {
-  int local;
+  INPUT_OPTIONS(MEMBER, TEXT_MEMBER, MEMBER)
 } InputOptions;
 
 typedef struct OutputOptions {
-  float window_width;
+  OUTPUT_OPTIONS(MEMBER, TEXT_MEMBER, MEMBER)
 } OutputOptions;
 
 typedef struct Registration {
@@ -129,6 +168,8 @@ static void delete_handler(Handler *handler) {
   GUARD;
   unregister_handler(&the_io_manager.inputs, handler);
   unregister_handler(&the_io_manager.outputs, handler);
+  free(handler->progress);
+  free(handler->information);
   free(handler);
 }
 
@@ -138,9 +179,34 @@ static Notice *set_notice(Handler *handler, Notice *notice) {
   return old;
 }
 
-static void report(Handler *handler, const char *text) {
-  Notice *notice = handler->progress_notice;
-  if (notice && notice->director[0]) ((void (*)(const char *))notice->director[0])(text);
+static Notice *set_information_notice(Handler *handler, Notice *notice) {
+  Notice *old = handler->information_notice;
+  handler->information_notice = notice;
+  return old;
+}
+
+EXPORT void HIONoticeCallback_Notice__SWIG_0(Notice *notice, const char *text) {
+  if (notice->director[0]) ((void (*)(const char *))notice->director[0])(text);
+}
+
+/* A report keeps the text, as the handler's latest, and hands it to the notice callback. */
+static void report(unsigned short **latest, Notice *notice, const char *text) {
+  free(*latest);
+  *latest = standin_utf16(text);
+  if (notice) HIONoticeCallback_Notice__SWIG_0(notice, text);
+}
+
+enum { NOT_HANDLED = 4 };
+typedef int (*FileByKey)(const char *filename, long long key, void *options);
+typedef int (*ToImageKey)(const char *filename, long long *image_key, long long key, void *options);
+typedef int (*FromImageKey)(const char *filename, long long image_key, void *options);
+
+/* The plain call: the C# override in the slot when one is connected, else the default. */
+#define BY_SLOT(handler, slot, type, fallback, ...) ((handler)->director[slot] ? ((type)(handler)->director[slot])(__VA_ARGS__) : (fallback))
+
+/* The text that a C# override returns is handed on, for the runtime to free. */
+static char *handler_text(Handler *handler, int slot, const char *text) {
+  return handler->director[slot] ? ((char *(*)(void))handler->director[slot])() : standin_strdup(text);
 }
 
 EXPORT Handler *new_HInputHandler(void) { return new_handler("", ""); }
@@ -150,20 +216,36 @@ EXPORT void HInputHandler_director_connect(Handler *handler, void *d0, void *d1,
   CONNECT(handler->director, d0, d1, d2, d3, d4, d5, d6, d7);
 }
 
-EXPORT Notice *HInputHandler_SetInputProgressNoticeCallback(Handler *handler, Notice *notice) {
-  return set_notice(handler, notice);
-}
+EXPORT Notice *HInputHandler_SetInputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(handler, notice); }
+EXPORT Notice *HInputHandler_SetInputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_information_notice(handler, notice); }
+EXPORT void HInputHandler_ReportInputProgress__SWIG_0(Handler *handler, const char *text) { report(&handler->progress, handler->progress_notice, text); }
+EXPORT void HInputHandler_ReportInputInformation__SWIG_0(Handler *handler, const char *text) { report(&handler->information, handler->information_notice, text); }
+EXPORT unsigned short *HInputHandler_GetInputProgress(Handler *handler) { return handler->progress; }
+EXPORT unsigned short *HInputHandler_GetInputInformation(Handler *handler) { return handler->information; }
+SETGET(HInputHandler_SetInputOps, HInputHandler_GetInputOps, Handler, unsigned, ops)
+FIELD(HInputHandler, m_InputOps, Handler, unsigned, ops)
+EXPORT char *HInputHandler_GetInputName(Handler *handler) { return handler_text(handler, 0, handler->name); }
+EXPORT char *HInputHandler_GetInputTypesString(Handler *handler) { return handler_text(handler, 7, handler->types); }
+EXPORT int HInputHandler_GetInputStyle(Handler *handler) { return BY_SLOT(handler, 2, int (*)(void), 0); }
 
-EXPORT void HInputHandler_ReportInputProgress__SWIG_0(Handler *handler, const char *text) {
-  report(handler, text);
-}
-
-typedef int (*FileByKey)(const char *filename, long long key, void *options);
-
-/* FileInputByKey: the C# override when one is connected, else the file is not handled. */
 static int file_input_by_key(Handler *handler, const char *filename, long long key, InputOptions *options) {
-  if (handler->director[3]) return ((FileByKey)handler->director[3])(filename, key, options);
-  return 4;
+  return BY_SLOT(handler, 3, FileByKey, NOT_HANDLED, filename, key, options);
+}
+
+EXPORT int HInputHandler_FileInputByKey__SWIG_0(Handler *handler, const char *filename, long long key, InputOptions *options) {
+  return file_input_by_key(handler, filename, key, options);
+}
+
+EXPORT int HInputHandler_FileInputByKeySwigExplicitHInputHandler__SWIG_0(Handler *handler, const char *filename, long long key, InputOptions *options) {
+  return NOT_HANDLED;
+}
+
+EXPORT int HInputHandler_FileInputToImageKey__SWIG_0(Handler *handler, const char *filename, long long *image_key, long long key, InputOptions *options) {
+  return BY_SLOT(handler, 5, ToImageKey, NOT_HANDLED, filename, image_key, key, options);
+}
+
+EXPORT int HInputHandler_FileInputToImageKeySwigExplicitHInputHandler__SWIG_0(Handler *handler, const char *filename, long long *image_key, long long key, InputOptions *options) {
+  return NOT_HANDLED;
 }
 
 EXPORT Handler *new_HOutputHandler(void) { return new_handler("", ""); }
@@ -173,17 +255,36 @@ EXPORT void HOutputHandler_director_connect(Handler *handler, void *d0, void *d1
   CONNECT(handler->director, d0, d1, d2, d3, d4, d5, d6, d7, d8);
 }
 
-EXPORT Notice *HOutputHandler_SetOutputProgressNoticeCallback(Handler *handler, Notice *notice) {
-  return set_notice(handler, notice);
-}
-
-EXPORT void HOutputHandler_ReportOutputProgress(Handler *handler, const char *text) {
-  report(handler, text);
-}
+EXPORT Notice *HOutputHandler_SetOutputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(handler, notice); }
+EXPORT Notice *HOutputHandler_SetOutputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_information_notice(handler, notice); }
+EXPORT void HOutputHandler_ReportOutputProgress(Handler *handler, const char *text) { report(&handler->progress, handler->progress_notice, text); }
+EXPORT void HOutputHandler_ReportOutputInformation(Handler *handler, const char *text) { report(&handler->information, handler->information_notice, text); }
+EXPORT char *HOutputHandler_GetOutputProgress(Handler *handler) { return handler->progress ? standin_utf8(handler->progress) : NULL; }
+EXPORT unsigned short *HOutputHandler_GetOutputInformation(Handler *handler) { return handler->information; }
+SETGET(HOutputHandler_SetOutputOps, HOutputHandler_GetOutputOps, Handler, unsigned, ops)
+FIELD(HOutputHandler, m_OutputOps, Handler, unsigned, ops)
+EXPORT char *HOutputHandler_GetOutputName(Handler *handler) { return handler_text(handler, 0, handler->name); }
+EXPORT char *HOutputHandler_GetOutputTypesString(Handler *handler) { return handler_text(handler, 6, handler->types); }
+EXPORT int HOutputHandler_GetOutputStyle(Handler *handler) { return BY_SLOT(handler, 7, int (*)(void), 0); }
 
 static int file_output_by_key(Handler *handler, const char *filename, long long key, OutputOptions *options) {
-  if (handler->director[2]) return ((FileByKey)handler->director[2])(filename, key, options);
-  return 4;
+  return BY_SLOT(handler, 2, FileByKey, NOT_HANDLED, filename, key, options);
+}
+
+EXPORT int HOutputHandler_FileOutputByKey__SWIG_0(Handler *handler, const char *filename, long long key, OutputOptions *options) {
+  return file_output_by_key(handler, filename, key, options);
+}
+
+EXPORT int HOutputHandler_FileOutputByKeySwigExplicitHOutputHandler__SWIG_0(Handler *handler, const char *filename, long long key, OutputOptions *options) {
+  return NOT_HANDLED;
+}
+
+EXPORT int HOutputHandler_FileOutputFromImageKey__SWIG_0(Handler *handler, const char *filename, long long image_key, OutputOptions *options) {
+  return BY_SLOT(handler, 4, FromImageKey, NOT_HANDLED, filename, image_key, options);
+}
+
+EXPORT int HOutputHandler_FileOutputFromImageKeySwigExplicitHOutputHandler__SWIG_0(Handler *handler, const char *filename, long long image_key, OutputOptions *options) {
+  return NOT_HANDLED;
 }
 
 /* The PDF output handler: it registers itself for its type, and writes nothing. */
@@ -206,42 +307,86 @@ EXPORT void HIONoticeCallback_director_connect(Notice *notice, void *d0, void *d
   CONNECT(notice->director, d0, d1);
 }
 
-/* Options */
+/* Options: a copy has its own texts. */
+
+#define INPUT_FIELD(TYPE, NAME) FIELD(HInputHandlerOptions, NAME, InputOptions, TYPE, NAME)
+#define INPUT_TEXT_FIELD(NAME) TEXT_FIELD(HInputHandlerOptions, NAME, InputOptions, NAME)
+#define INPUT_POINT_FIELD(TYPE, NAME) VALUE_FIELD(HInputHandlerOptions, NAME, InputOptions, TYPE, NAME)
+#define OUTPUT_FIELD(TYPE, NAME) FIELD(HOutputHandlerOptions, NAME, OutputOptions, TYPE, NAME)
+#define OUTPUT_TEXT_FIELD(NAME) TEXT_FIELD(HOutputHandlerOptions, NAME, OutputOptions, NAME)
+#define NO_VALUE(TYPE, NAME)
 
 EXPORT InputOptions *new_HInputHandlerOptions__SWIG_0(void) { return calloc(1, sizeof(InputOptions)); }
-EXPORT void delete_HInputHandlerOptions(InputOptions *options) { free(options); }
-EXPORT void HInputHandlerOptions_m_bLocal_set(InputOptions *options, int value) { options->local = value; }
-EXPORT int HInputHandlerOptions_m_bLocal_get(InputOptions *options) { return options->local; }
+
+EXPORT InputOptions *new_HInputHandlerOptions__SWIG_1(InputOptions *options) {
+  InputOptions *copy = new_HInputHandlerOptions__SWIG_0();
+  if (!options) return copy;
+  *copy = *options;
+  INPUT_OPTIONS(NO_VALUE, COPY_TEXT, NO_VALUE)
+  return copy;
+}
+
+EXPORT void delete_HInputHandlerOptions(InputOptions *options) {
+  INPUT_OPTIONS(NO_VALUE, FREE_TEXT, NO_VALUE)
+  free(options);
+}
+
+INPUT_OPTIONS(INPUT_FIELD, INPUT_TEXT_FIELD, INPUT_POINT_FIELD)
 
 EXPORT OutputOptions *new_HOutputHandlerOptions__SWIG_0(void) { return calloc(1, sizeof(OutputOptions)); }
-EXPORT void delete_HOutputHandlerOptions(OutputOptions *options) { free(options); }
-EXPORT void HOutputHandlerOptions_m_Window_Width_set(OutputOptions *options, float value) { options->window_width = value; }
-EXPORT float HOutputHandlerOptions_m_Window_Width_get(OutputOptions *options) { return options->window_width; }
+
+EXPORT OutputOptions *new_HOutputHandlerOptions__SWIG_1(OutputOptions *options) {
+  OutputOptions *copy = new_HOutputHandlerOptions__SWIG_0();
+  if (!options) return copy;
+  *copy = *options;
+  OUTPUT_OPTIONS(NO_VALUE, COPY_TEXT, NO_VALUE)
+  return copy;
+}
+
+EXPORT void delete_HOutputHandlerOptions(OutputOptions *options) {
+  OUTPUT_OPTIONS(NO_VALUE, FREE_TEXT, NO_VALUE)
+  free(options);
+}
+
+OUTPUT_OPTIONS(OUTPUT_FIELD, OUTPUT_TEXT_FIELD, NO_VALUE)
 
 /* The model's Read and Write hand the file to the handler registered for its extension. */
 
 static int read_file(Model *model, const char *filename, InputOptions *options) {
   Handler *handler = find_handler(&the_io_manager.inputs, standin_extension(filename));
-  return handler ? file_input_by_key(handler, filename, model->model_key, options) : 4;
+  return handler ? file_input_by_key(handler, filename, model->model_key, options) : NOT_HANDLED;
 }
 
 static int write_file(Model *model, const char *filename, OutputOptions *options) {
   Handler *handler = find_handler(&the_io_manager.outputs, standin_extension(filename));
-  return handler ? file_output_by_key(handler, filename, model->model_key, options) : 4;
+  return handler ? file_output_by_key(handler, filename, model->model_key, options) : NOT_HANDLED;
 }
 
-EXPORT int HBaseModel_Read__SWIG_0(Model *model, const char *filename, View *view, int clean_include, InputOptions *options) {
-  return read_file(model, filename, options);
+/* A Read or a Write, and its explicit twin, which a C# subclass of the model calls. */
+#define MODEL_IO(NAME, TWIN, PARAMETERS, CALL) \
+  EXPORT int NAME PARAMETERS { return CALL; } \
+  EXPORT int TWIN PARAMETERS { return CALL; }
+
+MODEL_IO(HBaseModel_Read__SWIG_0, HBaseModel_ReadSwigExplicitHBaseModel__SWIG_0,
+         (Model *model, const char *filename, View *view, int clean_include, InputOptions *options), read_file(model, filename, options))
+MODEL_IO(HBaseModel_Read__SWIG_2, HBaseModel_ReadSwigExplicitHBaseModel__SWIG_2,
+         (Model *model, const char *filename, View *view), read_file(model, filename, NULL))
+MODEL_IO(HBaseModel_Write__SWIG_2, HBaseModel_WriteSwigExplicitHBaseModel__SWIG_2,
+         (Model *model, const char *filename, View *view), write_file(model, filename, NULL))
+MODEL_IO(HBaseModel_WriteWithOptions__SWIG_0, HBaseModel_WriteWithOptionsSwigExplicitHBaseModel__SWIG_0,
+         (Model *model, const char *filename, View *view, OutputOptions *options), write_file(model, filename, options))
+EXPORT int HBaseModel_Read__SWIG_1(Model *model, const char *filename, View *view, int clean_include) { return read_file(model, filename, NULL); }
+EXPORT int HBaseModel_Read__SWIG_3(Model *model, const char *filename) { return read_file(model, filename, NULL); }
+EXPORT int HBaseModel_WriteWithOptions__SWIG_1(Model *model, const char *filename, View *view) { return write_file(model, filename, NULL); }
+EXPORT int HBaseModel_WriteWithOptions__SWIG_2(Model *model, const char *filename) { return write_file(model, filename, NULL); }
+EXPORT int HBaseModel_Write__SWIG_3(Model *model, const char *filename) { return write_file(model, filename, NULL); }
+
+/* A width and a height given to Write reach the handler as the options' window size. */
+EXPORT int HBaseModel_Write__SWIG_0(Model *model, const char *filename, View *view, float width, float height) {
+  OutputOptions options = {.m_Window_Width = width, .m_Window_Height = height};
+  return write_file(model, filename, &options);
 }
 
-EXPORT int HBaseModel_Read__SWIG_2(Model *model, const char *filename, View *view) {
-  return read_file(model, filename, NULL);
-}
-
-EXPORT int HBaseModel_Write__SWIG_2(Model *model, const char *filename, View *view) {
-  return write_file(model, filename, NULL);
-}
-
-EXPORT int HBaseModel_WriteWithOptions__SWIG_0(Model *model, const char *filename, View *view, OutputOptions *options) {
-  return write_file(model, filename, options);
+EXPORT int HBaseModel_Write__SWIG_1(Model *model, const char *filename, View *view, float width) {
+  return HBaseModel_Write__SWIG_0(model, filename, view, width, 0);
 }

@@ -1,12 +1,21 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event information, the base operator
  * and the built-in operators (jobs 3 and 4). Every operator shares the base operator's handling:
- * a button press starts it and records the first point, a move records the new point, a release
- * ends it. A move is dispatched by the buttons held, to the C# override when one is connected. */
+ * a button press starts it and records the first and the new point, a drag records the new
+ * point, a release or a double click records it and ends the operator; keys, the wheel, the timer
+ * and touches change nothing. A move is dispatched by the buttons held. Each handler calls the C#
+ * override in its director slot when one is connected; its explicit twin, which a C# subclass
+ * calls, does the operator's own work. */
 #include "standin.h"
 
 enum { LBUTTON = 1, RBUTTON = 2, SHIFT = 4, CONTROL = 8, MBUTTON = 16 };
 enum { HOP_OK = 0 };
-enum { SLOT_CLONE = 17, SLOT_STARTED = 18, SLOT_NAME = 19, SLOT_L_MOVE = 20, SLOT_M_MOVE, SLOT_R_MOVE, SLOT_LR_MOVE, SLOT_NO_MOVE };
+enum {
+  SLOT_OnLButtonDown = 1, SLOT_OnMouseMove, SLOT_OnLButtonUp, SLOT_OnLButtonDblClk, SLOT_OnMButtonDown,
+  SLOT_OnMButtonUp, SLOT_OnMButtonDblClk, SLOT_OnRButtonDown, SLOT_OnRButtonUp, SLOT_OnRButtonDblClk,
+  SLOT_OnMouseWheel, SLOT_OnKeyDown, SLOT_OnKeyUp, SLOT_OnTouchesDown, SLOT_OnTouchesMove, SLOT_OnTouchesUp,
+  SLOT_CLONE, SLOT_STARTED, SLOT_NAME, SLOT_OnLButtonDownAndMove, SLOT_OnMButtonDownAndMove,
+  SLOT_OnRButtonDownAndMove, SLOT_OnLRButtonDownAndMove, SLOT_OnNoButtonDownAndMove, SLOT_OnTimer
+};
 enum { NO_SLOT = -1 };
 
 typedef struct EventInfo {
@@ -23,12 +32,16 @@ typedef struct Operator {
   View *view;
   int started;
   Point first, latest;
+  int do_repeat, do_capture, temp_cut_geometry_visibility, temp_shadow_mode, map_touches;
   int light_follows_camera;
-  int background_type;
+  int add_to_layer, create_new_notes, hide_overlapped_text, touched_text, background_type;
+  void *annotation;
   long long note_key;
-  long long network_key, nodes_key;
-  Point recent;
-  int temporary_selection;
+  long long network_key, nodes_key, selected_line_key, selected_node_key;
+  Point recent, recent_vp, last, edge;
+  int temporary_selection, initial_matrix;
+  Point *point_list;
+  int *face_list;
 } Operator;
 
 /* Event information */
@@ -95,6 +108,10 @@ static int release(Operator *op, EventInfo *event) {
   return HOP_OK;
 }
 
+static int nothing(Operator *op, EventInfo *event) {
+  return HOP_OK;
+}
+
 /* Calls the C# override in the slot when one is connected, else the default. */
 static int handle(Operator *op, int slot, Default fallback, EventInfo *event) {
   if (!standin_given(event, "hevent")) return HOP_OK;
@@ -104,14 +121,41 @@ static int handle(Operator *op, int slot, Default fallback, EventInfo *event) {
 
 static int move(Operator *op, EventInfo *event) {
   int left = event->flags & LBUTTON, right = event->flags & RBUTTON;
-  int slot = left && right ? SLOT_LR_MOVE : left ? SLOT_L_MOVE : right ? SLOT_R_MOVE : event->flags & MBUTTON ? SLOT_M_MOVE : SLOT_NO_MOVE;
+  int slot = left && right ? SLOT_OnLRButtonDownAndMove : left ? SLOT_OnLButtonDownAndMove : right ? SLOT_OnRButtonDownAndMove
+           : event->flags & MBUTTON ? SLOT_OnMButtonDownAndMove : SLOT_OnNoButtonDownAndMove;
   return handle(op, slot, drag, event);
 }
 
-static Operator *new_operator(View *view, const char *name) {
+/* The work of each handler. */
+#define WORK_OnLButtonDown press
+#define WORK_OnMButtonDown press
+#define WORK_OnRButtonDown press
+#define WORK_OnMouseMove move
+#define WORK_OnLButtonDownAndMove drag
+#define WORK_OnMButtonDownAndMove drag
+#define WORK_OnRButtonDownAndMove drag
+#define WORK_OnLRButtonDownAndMove drag
+#define WORK_OnNoButtonDownAndMove drag
+#define WORK_OnLButtonUp release
+#define WORK_OnMButtonUp release
+#define WORK_OnRButtonUp release
+#define WORK_OnLButtonDblClk release
+#define WORK_OnMButtonDblClk release
+#define WORK_OnRButtonDblClk release
+#define WORK_OnMouseWheel nothing
+#define WORK_OnKeyDown nothing
+#define WORK_OnKeyUp nothing
+#define WORK_OnTimer nothing
+#define WORK_OnTouchesDown nothing
+#define WORK_OnTouchesMove nothing
+#define WORK_OnTouchesUp nothing
+
+static Operator *new_operator(View *view, const char *name, int do_repeat, int do_capture) {
   Operator *op = calloc(1, sizeof *op);
   op->view = view;
   op->name = name;
+  op->do_repeat = do_repeat;
+  op->do_capture = do_capture;
   return op;
 }
 
@@ -131,94 +175,173 @@ static char *name(Operator *op, int slot) {
 #define SLOTS26 SLOTS10(0), SLOTS10(1), void *d20, void *d21, void *d22, void *d23, void *d24, void *d25
 #define ARGS26 ARGS10(0), ARGS10(1), d20, d21, d22, d23, d24, d25
 
-/* What every operator class has: construction over a view, deletion, the upcast, the director
- * slots, its name and its clone. */
-#define OPERATOR(X, NEW) \
-  EXPORT Operator *NEW(View *view) { return new_operator(view, #X); } \
+/* What every operator class has: deletion, the upcast and the director slots. */
+#define OPERATOR(X) \
   EXPORT void delete_##X(Operator *op) { free(op); } \
   EXPORT Operator *X##Upcast(Operator *op) { return op; } \
-  EXPORT char *X##_GetName(Operator *op) { return name(op, SLOT_NAME); } \
-  EXPORT Operator *X##_Clone(Operator *op) { return clone(op); }
-
-#define CONNECT26(X) \
   EXPORT void X##_director_connect(Operator *op, SLOTS26) { CONNECT(op->director, ARGS26); }
 
-/* A handler of the class X: the virtual form, and the explicit one that a C# subclass calls. */
-#define HANDLER(X, METHOD, SLOT, FALLBACK) \
-  EXPORT int X##_##METHOD(Operator *op, EventInfo *event) { return handle(op, SLOT, FALLBACK, event); }
-#define EXPLICIT_HANDLER(X, METHOD, FALLBACK) \
-  EXPORT int X##_##METHOD##SwigExplicit##X(Operator *op, EventInfo *event) { return handle(op, NO_SLOT, FALLBACK, event); }
+/* Construction over a view, with DoRepeat and DoCapture or without them, its name and its clone. */
+#define NAMED_OPERATOR(X) \
+  EXPORT Operator *new_##X##__SWIG_0(View *view, int do_repeat, int do_capture) { return new_operator(view, #X, do_repeat, do_capture); } \
+  EXPORT Operator *new_##X##__SWIG_1(View *view, int do_repeat) { return new_operator(view, #X, do_repeat, 0); } \
+  EXPORT Operator *new_##X##__SWIG_2(View *view) { return new_operator(view, #X, 0, 0); } \
+  EXPORT char *X##_GetName(Operator *op) { return name(op, SLOT_NAME); } \
+  EXPORT char *X##_GetNameSwigExplicit##X(Operator *op) { return name(op, NO_SLOT); } \
+  EXPORT Operator *X##_Clone(Operator *op) { return clone(op); } \
+  EXPORT Operator *X##_CloneSwigExplicit##X(Operator *op) { return clone(op); }
 
-OPERATOR(HBaseOperator, new_HBaseOperator__SWIG_2)
-CONNECT26(HBaseOperator)
-EXPLICIT_HANDLER(HBaseOperator, OnLButtonDown, press)
-EXPLICIT_HANDLER(HBaseOperator, OnLButtonUp, release)
-EXPLICIT_HANDLER(HBaseOperator, OnMouseMove, move)
-EXPLICIT_HANDLER(HBaseOperator, OnLButtonDownAndMove, drag)
-EXPORT char *HBaseOperator_GetNameSwigExplicitHBaseOperator(Operator *op) { return name(op, NO_SLOT); }
-EXPORT Operator *HBaseOperator_CloneSwigExplicitHBaseOperator(Operator *op) { return clone(op); }
+/* A handler of the class X: the virtual form, and the explicit one that a C# subclass calls. */
+#define HANDLERS(X, METHOD) \
+  EXPORT int X##_##METHOD(Operator *op, EventInfo *event) { return handle(op, SLOT_##METHOD, WORK_##METHOD, event); } \
+  EXPORT int X##_##METHOD##SwigExplicit##X(Operator *op, EventInfo *event) { return handle(op, NO_SLOT, WORK_##METHOD, event); }
+
+OPERATOR(HBaseOperator)
+NAMED_OPERATOR(HBaseOperator)
+HANDLERS(HBaseOperator, OnLButtonDown)
+HANDLERS(HBaseOperator, OnLButtonUp)
+HANDLERS(HBaseOperator, OnLButtonDblClk)
+HANDLERS(HBaseOperator, OnMButtonDown)
+HANDLERS(HBaseOperator, OnMButtonUp)
+HANDLERS(HBaseOperator, OnMButtonDblClk)
+HANDLERS(HBaseOperator, OnRButtonDown)
+HANDLERS(HBaseOperator, OnRButtonUp)
+HANDLERS(HBaseOperator, OnRButtonDblClk)
+HANDLERS(HBaseOperator, OnMouseMove)
+HANDLERS(HBaseOperator, OnLButtonDownAndMove)
+HANDLERS(HBaseOperator, OnMButtonDownAndMove)
+HANDLERS(HBaseOperator, OnRButtonDownAndMove)
+HANDLERS(HBaseOperator, OnLRButtonDownAndMove)
+HANDLERS(HBaseOperator, OnNoButtonDownAndMove)
+HANDLERS(HBaseOperator, OnMouseWheel)
+HANDLERS(HBaseOperator, OnKeyDown)
+HANDLERS(HBaseOperator, OnKeyUp)
+HANDLERS(HBaseOperator, OnTimer)
+HANDLERS(HBaseOperator, OnTouchesDown)
+HANDLERS(HBaseOperator, OnTouchesMove)
+HANDLERS(HBaseOperator, OnTouchesUp)
 EXPORT Operator *HMouseListenerUpcast(Operator *op) { return op; }
+
+EXPORT int HBaseOperator_OperatorStarted(Operator *op) {
+  if (op->director[SLOT_STARTED]) return ((int (*)(void))op->director[SLOT_STARTED])();
+  return op->started;
+}
+
 EXPORT int HBaseOperator_OperatorStartedSwigExplicitHBaseOperator(Operator *op) { return op->started; }
 EXPORT Point *HBaseOperator_GetFirstPoint(Operator *op) { return standin_new_point(op->first); }
 EXPORT Point *HBaseOperator_GetNewPoint(Operator *op) { return standin_new_point(op->latest); }
-EXPORT View *HBaseOperator_GetView(Operator *op) { return op->view; }
+EXPORT void HBaseOperator_SetFirstPoint(Operator *op, Point *p) { if (standin_given(p, "new_point")) op->first = *p; }
+EXPORT void HBaseOperator_SetNewPoint(Operator *op, Point *p) { if (standin_given(p, "new_point")) op->latest = *p; }
+SETGET(HBaseOperator_SetView, HBaseOperator_GetView, Operator, View *, view)
+FIELD(HBaseOperator, m_pView, Operator, View *, view)
+FIELD(HBaseOperator, m_bOpStarted, Operator, int, started)
+VALUE_FIELD(HBaseOperator, m_ptFirst, Operator, Point, first)
+VALUE_FIELD(HBaseOperator, m_ptNew, Operator, Point, latest)
+FIELD(HBaseOperator, m_doRepeat, Operator, int, do_repeat)
+FIELD(HBaseOperator, m_doCapture, Operator, int, do_capture)
+FIELD(HBaseOperator, m_TempCutGeometryVisibility, Operator, int, temp_cut_geometry_visibility)
+FIELD(HBaseOperator, m_TempShadowMode, Operator, int, temp_shadow_mode)
+FIELD(HBaseOperator, m_bMapTouchesToMouseEvents, Operator, int, map_touches)
 
-OPERATOR(HOpCameraZoom, new_HOpCameraZoom__SWIG_2)
-CONNECT26(HOpCameraZoom)
-HANDLER(HOpCameraZoom, OnLButtonDown, 1, press)
-HANDLER(HOpCameraZoom, OnLButtonUp, 3, release)
-EXPLICIT_HANDLER(HOpCameraZoom, OnLButtonDown, press)
-EXPORT void HOpCameraZoom_SetLightFollowsCamera(Operator *op, int follow) { op->light_follows_camera = follow; }
-EXPORT int HOpCameraZoom_GetLightFollowsCamera(Operator *op) { return op->light_follows_camera; }
+OPERATOR(HOpCameraZoom)
+NAMED_OPERATOR(HOpCameraZoom)
+HANDLERS(HOpCameraZoom, OnLButtonDown)
+HANDLERS(HOpCameraZoom, OnLButtonDownAndMove)
+HANDLERS(HOpCameraZoom, OnLButtonUp)
+SETGET(HOpCameraZoom_SetLightFollowsCamera, HOpCameraZoom_GetLightFollowsCamera, Operator, int, light_follows_camera)
 
-OPERATOR(HOpConstructCuboid, new_HOpConstructCuboid__SWIG_2)
+/* The cuboid operator has two director slots more than the others. */
+EXPORT void delete_HOpConstructCuboid(Operator *op) { free(op); }
+EXPORT Operator *HOpConstructCuboidUpcast(Operator *op) { return op; }
 EXPORT void HOpConstructCuboid_director_connect(Operator *op, SLOTS26, void *d26, void *d27) {
   CONNECT(op->director, ARGS26, d26, d27);
 }
-HANDLER(HOpConstructCuboid, OnLButtonDown, 1, press)
-HANDLER(HOpConstructCuboid, OnLButtonUp, 3, release)
+NAMED_OPERATOR(HOpConstructCuboid)
+HANDLERS(HOpConstructCuboid, OnLButtonDown)
+HANDLERS(HOpConstructCuboid, OnLButtonDownAndMove)
+HANDLERS(HOpConstructCuboid, OnNoButtonDownAndMove)
+HANDLERS(HOpConstructCuboid, OnLButtonUp)
+VALUE_FIELD(HOpConstructCuboid, m_ptEdge, Operator, Point, edge)
+FIELD(HOpConstructCuboid, m_ptPointList, Operator, Point *, point_list)
+FIELD(HOpConstructCuboid, m_FaceList, Operator, int *, face_list)
 
-OPERATOR(HOpCreateNurbsCurve, new_HOpCreateNurbsCurve__SWIG_2)
-CONNECT26(HOpCreateNurbsCurve)
+OPERATOR(HOpCreateNurbsCurve)
+NAMED_OPERATOR(HOpCreateNurbsCurve)
+HANDLERS(HOpCreateNurbsCurve, OnLButtonDblClk)
 EXPORT Operator *HOpConstructNurbsCurveUpcast(Operator *op) { return op; }
 
-OPERATOR(HOpMarkupAnnotate, new_HOpMarkupAnnotate__SWIG_4)
-CONNECT26(HOpMarkupAnnotate)
-HANDLER(HOpMarkupAnnotate, OnLButtonDown, 1, press)
-HANDLER(HOpMarkupAnnotate, OnLButtonUp, 3, release)
-EXPORT void HOpMarkupAnnotate_SetBackgroundType(Operator *op, int type) { op->background_type = type; }
-EXPORT int HOpMarkupAnnotate_m_iBackgroundType_get(Operator *op) { return op->background_type; }
-EXPORT void HOpMarkupAnnotate_SetNoteKey(Operator *op, long long key) { op->note_key = key; }
-EXPORT long long HOpMarkupAnnotate_GetNoteKey(Operator *op) { return op->note_key; }
+OPERATOR(HOpMarkupAnnotate)
+EXPORT Operator *new_HOpMarkupAnnotate__SWIG_0(View *view, int add_to_layer, int do_repeat, int do_capture, int create_new_notes) {
+  Operator *op = new_operator(view, "HOpMarkupAnnotate", do_repeat, do_capture);
+  op->add_to_layer = add_to_layer;
+  op->create_new_notes = create_new_notes;
+  return op;
+}
+EXPORT Operator *new_HOpMarkupAnnotate__SWIG_1(View *view, int add_to_layer, int do_repeat, int do_capture) { return new_HOpMarkupAnnotate__SWIG_0(view, add_to_layer, do_repeat, do_capture, 0); }
+EXPORT Operator *new_HOpMarkupAnnotate__SWIG_2(View *view, int add_to_layer, int do_repeat) { return new_HOpMarkupAnnotate__SWIG_0(view, add_to_layer, do_repeat, 0, 0); }
+EXPORT Operator *new_HOpMarkupAnnotate__SWIG_3(View *view, int add_to_layer) { return new_HOpMarkupAnnotate__SWIG_0(view, add_to_layer, 0, 0, 0); }
+EXPORT Operator *new_HOpMarkupAnnotate__SWIG_4(View *view) { return new_HOpMarkupAnnotate__SWIG_0(view, 0, 0, 0, 0); }
+EXPORT char *HOpMarkupAnnotate_GetName(Operator *op) { return name(op, SLOT_NAME); }
+EXPORT char *HOpMarkupAnnotate_GetNameSwigExplicitHOpMarkupAnnotate(Operator *op) { return name(op, NO_SLOT); }
+EXPORT Operator *HOpMarkupAnnotate_Clone(Operator *op) { return clone(op); }
+EXPORT Operator *HOpMarkupAnnotate_CloneSwigExplicitHOpMarkupAnnotate(Operator *op) { return clone(op); }
+HANDLERS(HOpMarkupAnnotate, OnLButtonDown)
+HANDLERS(HOpMarkupAnnotate, OnLButtonDownAndMove)
+HANDLERS(HOpMarkupAnnotate, OnLButtonUp)
+HANDLERS(HOpMarkupAnnotate, OnRButtonDown)
+HANDLERS(HOpMarkupAnnotate, OnKeyDown)
+SETGET(HOpMarkupAnnotate_SetBackgroundType, HOpMarkupAnnotate_GetBackgroundType, Operator, int, background_type)
+FIELD(HOpMarkupAnnotate, m_iBackgroundType, Operator, int, background_type)
+SETGET(HOpMarkupAnnotate_SetNoteKey, HOpMarkupAnnotate_GetNoteKey, Operator, long long, note_key)
+FIELD(HOpMarkupAnnotate, m_pNoteKey, Operator, long long, note_key)
+SETGET(HOpMarkupAnnotate_SetAddToLayer, HOpMarkupAnnotate_GetAddToLayer, Operator, int, add_to_layer)
+FIELD(HOpMarkupAnnotate, m_bAddToLayer, Operator, int, add_to_layer)
+SETGET(HOpMarkupAnnotate_SetCreateNewNotes, HOpMarkupAnnotate_GetCreateNewNotes, Operator, int, create_new_notes)
+FIELD(HOpMarkupAnnotate, m_bCreateNewNotes, Operator, int, create_new_notes)
+SETGET(HOpMarkupAnnotate_SetHideOverlappedText, HOpMarkupAnnotate_GetHideOverlappedText, Operator, int, hide_overlapped_text)
+FIELD(HOpMarkupAnnotate, m_bHideOverlappedText, Operator, int, hide_overlapped_text)
+SETGET(HOpMarkupAnnotate_SetTouchedText, HOpMarkupAnnotate_GetTouchedText, Operator, int, touched_text)
+FIELD(HOpMarkupAnnotate, m_bTouchedText, Operator, int, touched_text)
+EXPORT void HOpMarkupAnnotate_SetAnnotation(Operator *op, void *annotation) { if (standin_given(annotation, "rNote")) op->annotation = annotation; }
+GETTER(HOpMarkupAnnotate_GetAnnotation, Operator, void *, annotation)
+FIELD(HOpMarkupAnnotate, m_Annotation, Operator, void *, annotation)
 
-OPERATOR(HOpMarkupCircle, new_HOpMarkupCircle__SWIG_2)
-CONNECT26(HOpMarkupCircle)
-HANDLER(HOpMarkupCircle, OnLButtonUp, 3, release)
+OPERATOR(HOpMarkupCircle)
+NAMED_OPERATOR(HOpMarkupCircle)
+HANDLERS(HOpMarkupCircle, OnLButtonUp)
 EXPORT Operator *HOpConstructCircleUpcast(Operator *op) { return op; }
 
-OPERATOR(HOpNavCube, new_HOpNavCube__SWIG_2)
-CONNECT26(HOpNavCube)
-HANDLER(HOpNavCube, OnLButtonDown, 1, press)
+OPERATOR(HOpNavCube)
+NAMED_OPERATOR(HOpNavCube)
+HANDLERS(HOpNavCube, OnLButtonDown)
 
-OPERATOR(HOpNetwork, new_HOpNetwork)
-CONNECT26(HOpNetwork)
-HANDLER(HOpNetwork, OnLButtonDown, 1, press)
-HANDLER(HOpNetwork, OnLButtonUp, 3, release)
-EXPORT void HOpNetwork_m_NetworkKey_set(Operator *op, long long key) { op->network_key = key; }
-EXPORT long long HOpNetwork_m_NetworkKey_get(Operator *op) { return op->network_key; }
-EXPORT void HOpNetwork_m_NodesKey_set(Operator *op, long long key) { op->nodes_key = key; }
-EXPORT long long HOpNetwork_m_NodesKey_get(Operator *op) { return op->nodes_key; }
+OPERATOR(HOpNetwork)
+EXPORT Operator *new_HOpNetwork(View *view) { return new_operator(view, "HOpNetwork", 0, 0); }
+HANDLERS(HOpNetwork, OnLButtonDown)
+HANDLERS(HOpNetwork, OnLButtonDownAndMove)
+HANDLERS(HOpNetwork, OnLButtonUp)
+HANDLERS(HOpNetwork, OnRButtonDown)
+HANDLERS(HOpNetwork, OnRButtonDownAndMove)
+HANDLERS(HOpNetwork, OnRButtonUp)
+FIELD(HOpNetwork, m_NetworkKey, Operator, long long, network_key)
+FIELD(HOpNetwork, m_NodesKey, Operator, long long, nodes_key)
+FIELD(HOpNetwork, m_SelectedLineKey, Operator, long long, selected_line_key)
+FIELD(HOpNetwork, m_SelectedNodeKey, Operator, long long, selected_node_key)
 
-OPERATOR(HOpObjectTranslate, new_HOpObjectTranslate__SWIG_2)
-CONNECT26(HOpObjectTranslate)
-HANDLER(HOpObjectTranslate, OnLButtonDown, 1, press)
-HANDLER(HOpObjectTranslate, OnLButtonUp, 3, release)
-EXPORT void HOpObjectTranslate_m_ptRecent_set(Operator *op, Point *p) { op->recent = *p; }
-EXPORT Point *HOpObjectTranslate_m_ptRecent_get(Operator *op) { return &op->recent; }
-EXPORT void HOpObjectTranslate_m_bTemporarySelection_set(Operator *op, int value) { op->temporary_selection = value; }
-EXPORT int HOpObjectTranslate_m_bTemporarySelection_get(Operator *op) { return op->temporary_selection; }
+OPERATOR(HOpObjectTranslate)
+NAMED_OPERATOR(HOpObjectTranslate)
+HANDLERS(HOpObjectTranslate, OnLButtonDown)
+HANDLERS(HOpObjectTranslate, OnLButtonDownAndMove)
+HANDLERS(HOpObjectTranslate, OnLButtonUp)
+HANDLERS(HOpObjectTranslate, OnLButtonDblClk)
+VALUE_FIELD(HOpObjectTranslate, m_ptRecent, Operator, Point, recent)
+VALUE_FIELD(HOpObjectTranslate, m_ptRecentVP, Operator, Point, recent_vp)
+VALUE_FIELD(HOpObjectTranslate, m_ptLast, Operator, Point, last)
+FIELD(HOpObjectTranslate, m_bTemporarySelection, Operator, int, temporary_selection)
+FIELD(HOpObjectTranslate, m_bInitialMatrix, Operator, int, initial_matrix)
 
-OPERATOR(HOpSelectPolygon, new_HOpSelectPolygon__SWIG_2)
-CONNECT26(HOpSelectPolygon)
-HANDLER(HOpSelectPolygon, OnLButtonDown, 1, press)
+OPERATOR(HOpSelectPolygon)
+NAMED_OPERATOR(HOpSelectPolygon)
+HANDLERS(HOpSelectPolygon, OnLButtonDown)
+HANDLERS(HOpSelectPolygon, OnLButtonDblClk)
 EXPORT Operator *HOpConstructPolylineUpcast(Operator *op) { return op; }

@@ -1,5 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the selection set, a plain list of
- * selection items, and its highlight settings (job 6). */
+ * selection items (its m_pSelItemsList), and its highlight settings (job 6). Items are selected
+ * and deselected by key; the include path given with a key is not kept. */
 #include "standin.h"
 
 enum { SLOT_DESELECT = 15 };
@@ -9,26 +10,39 @@ typedef struct SelectionItem {
   long long key;
   int face_count;
   int *faces;
+  float time_stamp;
+  int highlight_mode;
 } SelectionItem;
 
 typedef struct Selection {
   void *director[95];
   View *view;
-  List items;
-  int level, highlight_mode;
-  float edge_weight, marker_size;
-  Pixel face_color;
+  List *items;
+  int level, highlight_mode, reference_selection;
+  float edge_weight, marker_size, transmission;
+  Pixel face_color, edge_color, marker_color, cut_edge_color, cut_face_color;
+  long long selection_segment, transparency_style, highlight_style;
+  int allow_displacement, allow_entity_selection, allow_region_selection, allow_subentity_deselection;
+  int allow_subentity_selection, invisible, notify, sort_list, subentity_edge_selection, subentity_face_selection;
+  int subentity_tracking, subentity_vertex_selection, subwindow_penetration, force_gray_scale;
+  int highlight_annotations, highlight_region_edges, region_edges_auto_visibility, region_faces_auto_visibility;
+  void *show_cache, *highlight_segments;
 } Selection;
 
-EXPORT Selection *new_HSelectionSet__SWIG_1(View *view) {
+EXPORT Selection *new_HSelectionSet__SWIG_0(View *view, int reference_selection) {
   Selection *selection = calloc(1, sizeof *selection);
   selection->view = view;
+  selection->items = calloc(1, sizeof(List));
+  selection->reference_selection = reference_selection;
   return selection;
 }
 
+EXPORT Selection *new_HSelectionSet__SWIG_1(View *view) { return new_HSelectionSet__SWIG_0(view, 0); }
+
 EXPORT void delete_HSelectionSet(Selection *selection) {
-  for (int i = 0; i < selection->items.count; i++) free(selection->items.items[i]);
-  free(selection->items.items);
+  for (int i = 0; i < selection->items->count; i++) free(selection->items->items[i]);
+  free(selection->items->items);
+  free(selection->items);
   free(selection);
 }
 
@@ -41,8 +55,8 @@ EXPORT void HSelectionSet_Init(Selection *selection) { init(selection); }
 EXPORT void HSelectionSet_InitSwigExplicitHSelectionSet(Selection *selection) { init(selection); }
 
 static SelectionItem *find(Selection *selection, long long key) {
-  for (int i = 0; i < selection->items.count; i++) {
-    SelectionItem *item = selection->items.items[i];
+  for (int i = 0; i < selection->items->count; i++) {
+    SelectionItem *item = selection->items->items[i];
     if (item->key == key) return item;
   }
   return NULL;
@@ -52,7 +66,7 @@ static SelectionItem *add(Selection *selection, const char *name, long long key)
   SelectionItem *item = calloc(1, sizeof *item);
   item->name = name;
   item->key = key;
-  list_add(&selection->items, item);
+  list_add(selection->items, item);
   return item;
 }
 
@@ -60,32 +74,77 @@ static void select_key(Selection *selection, long long key) {
   if (!find(selection, key)) add(selection, "HSmartSelItem", key);
 }
 
+EXPORT void HSelectionSet_Select__SWIG_0(Selection *selection, long long key, int include_count, long long *include_keys, int emit_message) { select_key(selection, key); }
 EXPORT void HSelectionSet_Select__SWIG_1(Selection *selection, long long key, int include_count, long long *include_keys) { select_key(selection, key); }
 EXPORT void HSelectionSet_SelectSwigExplicitHSelectionSet__SWIG_1(Selection *selection, long long key, int include_count, long long *include_keys) { select_key(selection, key); }
+EXPORT void HSelectionSet_Select__SWIG_4(Selection *selection, long long key, const char *segpath, long long include_key, long long includer_key, int emit_message) { select_key(selection, key); }
+EXPORT void HSelectionSet_Select__SWIG_5(Selection *selection, long long key, const char *segpath, long long include_key, long long includer_key) { select_key(selection, key); }
+
+/* An item handed in selects its key, with its faces. */
+static void select_item(Selection *selection, SelectionItem *given) {
+  if (!given || find(selection, given->key)) return;
+  SelectionItem *item = add(selection, given->name, given->key);
+  item->face_count = given->faces ? given->face_count : 0;
+  item->faces = malloc((item->face_count + 1) * sizeof *item->faces);
+  if (given->faces) memcpy(item->faces, given->faces, item->face_count * sizeof *item->faces);
+}
+
+EXPORT void HSelectionSet_Select__SWIG_2(Selection *selection, SelectionItem *item, int emit_message) { select_item(selection, item); }
+EXPORT void HSelectionSet_Select__SWIG_3(Selection *selection, SelectionItem *item) { select_item(selection, item); }
+
+static void select_subentity(Selection *selection, long long key, int count, int *faces) {
+  SelectionItem *item = add(selection, "HSubentitySelItem", key);
+  item->face_count = faces ? count : 0;
+  item->faces = malloc((item->face_count + 1) * sizeof *item->faces);
+  if (faces) memcpy(item->faces, faces, count * sizeof *faces);
+}
+
+EXPORT void HSelectionSet_SelectSubentity__SWIG_0(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces, int *vertex1, int *vertex2, int emit_message) {
+  select_subentity(selection, key, count, faces);
+}
+
+EXPORT void HSelectionSet_SelectSubentity__SWIG_1(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces, int *vertex1, int *vertex2) {
+  select_subentity(selection, key, count, faces);
+}
+
+EXPORT void HSelectionSet_SelectSubentity__SWIG_2(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces, int *vertex1) {
+  select_subentity(selection, key, count, faces);
+}
 
 EXPORT void HSelectionSet_SelectSubentity__SWIG_3(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces) {
-  SelectionItem *item = add(selection, "HSubentitySelItem", key);
-  item->face_count = count;
-  item->faces = malloc(count * sizeof *faces);
-  memcpy(item->faces, faces, count * sizeof *faces);
+  select_subentity(selection, key, count, faces);
+}
+
+EXPORT void HSelectionSet_SelectSubentitySwigExplicitHSelectionSet__SWIG_3(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces) {
+  select_subentity(selection, key, count, faces);
+}
+
+EXPORT void HSelectionSet_SelectSubentity__SWIG_4(Selection *selection, long long key, int include_count, long long *include_keys, int count) {
+  select_subentity(selection, key, count, NULL);
 }
 
 static void deselect(Selection *selection, long long key) {
   SelectionItem *item = find(selection, key);
   if (!item) return;
-  list_remove(&selection->items, item);
+  list_remove(selection->items, item);
   free(item->faces);
   free(item);
 }
 
+EXPORT void HSelectionSet_DeSelect__SWIG_0(Selection *selection, long long key, int emit_message) { deselect(selection, key); }
 EXPORT void HSelectionSet_DeSelectSwigExplicitHSelectionSet__SWIG_0(Selection *selection, long long key, int emit_message) { deselect(selection, key); }
 EXPORT void HSelectionSet_DeSelect__SWIG_1(Selection *selection, long long key) { deselect(selection, key); }
+EXPORT void HSelectionSet_DeSelectSwigExplicitHSelectionSet__SWIG_1(Selection *selection, long long key) { deselect(selection, key); }
+EXPORT void HSelectionSet_DeSelect__SWIG_2(Selection *selection, long long key, int include_count, long long *include_keys, int emit_message) { deselect(selection, key); }
+EXPORT void HSelectionSet_DeSelect__SWIG_3(Selection *selection, long long key, int include_count, long long *include_keys) { deselect(selection, key); }
+EXPORT void HSelectionSet_DeSelect__SWIG_4(Selection *selection, SelectionItem *item, int emit_message) { if (item) deselect(selection, item->key); }
+EXPORT void HSelectionSet_DeSelect__SWIG_5(Selection *selection, SelectionItem *item) { if (item) deselect(selection, item->key); }
 
 /* Removes each item through DeSelect, the C# override when one is connected. */
 static void deselect_all(Selection *selection) {
-  int count = selection->items.count;
+  int count = selection->items->count;
   long long *keys = malloc((count + 1) * sizeof *keys);
-  for (int i = 0; i < count; i++) keys[i] = ((SelectionItem *)selection->items.items[i])->key;
+  for (int i = 0; i < count; i++) keys[i] = ((SelectionItem *)selection->items->items[i])->key;
   for (int i = 0; i < count; i++) {
     if (selection->director[SLOT_DESELECT]) ((void (*)(long long, int))selection->director[SLOT_DESELECT])(keys[i], 0);
     else deselect(selection, keys[i]);
@@ -97,24 +156,79 @@ EXPORT void HSelectionSet_DeSelectAll(Selection *selection) { deselect_all(selec
 EXPORT void HSelectionSet_DeSelectAllSwigExplicitHSelectionSet(Selection *selection) { deselect_all(selection); }
 
 EXPORT int HSelectionSet_IsSelected__SWIG_0(Selection *selection, long long key) { return find(selection, key) != NULL; }
-EXPORT unsigned HSelectionSet_GetSize(Selection *selection) { return selection->items.count; }
+EXPORT int HSelectionSet_IsSelectedSwigExplicitHSelectionSet__SWIG_0(Selection *selection, long long key) { return find(selection, key) != NULL; }
+EXPORT int HSelectionSet_IsSelected__SWIG_1(Selection *selection, long long key, int include_count, long long *include_keys) { return find(selection, key) != NULL; }
+EXPORT int HSelectionSet_IsSelected__SWIG_2(Selection *selection, SelectionItem *item) { return item && find(selection, item->key) != NULL; }
+EXPORT unsigned HSelectionSet_GetSize(Selection *selection) { return selection->items->count; }
 
-EXPORT long long HSelectionSet_GetAt(Selection *selection, unsigned index) {
-  return index < (unsigned)selection->items.count ? ((SelectionItem *)selection->items.items[index])->key : 0;
+static long long get_at(Selection *selection, unsigned index) {
+  return index < (unsigned)selection->items->count ? ((SelectionItem *)selection->items->items[index])->key : 0;
 }
 
+EXPORT long long HSelectionSet_GetAt(Selection *selection, unsigned index) { return get_at(selection, index); }
+EXPORT long long HSelectionSet_GetAtSwigExplicitHSelectionSet(Selection *selection, unsigned index) { return get_at(selection, index); }
 EXPORT SelectionItem *HSelectionSet_GetSelectionItem(Selection *selection, long long key) { return find(selection, key); }
 
-EXPORT void HSelectionSet_SetSelectionLevel(Selection *selection, int level) { selection->level = level; }
-EXPORT int HSelectionSet_GetSelectionLevel(Selection *selection) { return selection->level; }
-EXPORT void HSelectionSet_SetHighlightMode(Selection *selection, int mode) { selection->highlight_mode = mode; }
-EXPORT int HSelectionSet_GetHighlightMode(Selection *selection) { return selection->highlight_mode; }
-EXPORT void HSelectionSet_SetSelectionEdgeWeight(Selection *selection, float weight) { selection->edge_weight = weight; }
-EXPORT float HSelectionSet_GetSelectionEdgeWeight(Selection *selection) { return selection->edge_weight; }
-EXPORT void HSelectionSet_SetSelectionMarkerSize(Selection *selection, float size) { selection->marker_size = size; }
-EXPORT float HSelectionSet_GetSelectionMarkerSize(Selection *selection) { return selection->marker_size; }
-EXPORT void HSelectionSet_SetSelectionFaceColor(Selection *selection, Pixel *color) { selection->face_color = *color; }
-EXPORT void HSelectionSet_GetSelectionFaceColor(Selection *selection, Pixel *color) { *color = selection->face_color; }
+/* The settings: a Set/Get pair and its explicit twins, and the field that holds the same value. */
+#define SETTING(METHOD, TYPE, MEMBER) \
+  SETGET(HSelectionSet_Set##METHOD, HSelectionSet_Get##METHOD, Selection, TYPE, MEMBER) \
+  SETGET(HSelectionSet_Set##METHOD##SwigExplicitHSelectionSet, HSelectionSet_Get##METHOD##SwigExplicitHSelectionSet, Selection, TYPE, MEMBER)
+
+SETTING(SelectionLevel, int, level)
+SETTING(HighlightMode, int, highlight_mode)
+FIELD(HSelectionSet, m_HighlightMode, Selection, int, highlight_mode)
+SETTING(SelectionEdgeWeight, float, edge_weight)
+FIELD(HSelectionSet, m_fselectedEdgeWeight, Selection, float, edge_weight)
+SETTING(SelectionMarkerSize, float, marker_size)
+FIELD(HSelectionSet, m_fselectedMarkerSize, Selection, float, marker_size)
+SETGET(HSelectionSet_SetAllowDisplacement, HSelectionSet_GetAllowDisplacement, Selection, int, allow_displacement)
+FIELD(HSelectionSet, m_bAllowDisplacement, Selection, int, allow_displacement)
+SETGET(HSelectionSet_SetAllowEntitySelection, HSelectionSet_GetAllowEntitySelection, Selection, int, allow_entity_selection)
+SETGET(HSelectionSet_SetAllowRegionSelection, HSelectionSet_GetAllowRegionSelection, Selection, int, allow_region_selection)
+SETGET(HSelectionSet_SetAllowSubentityDeselection, HSelectionSet_GetAllowSubentityDeselection, Selection, int, allow_subentity_deselection)
+SETGET(HSelectionSet_SetAllowSubentitySelection, HSelectionSet_GetAllowSubentitySelection, Selection, int, allow_subentity_selection)
+SETGET(HSelectionSet_SetHighlightStyle, HSelectionSet_GetHighlightStyle, Selection, long long, highlight_style)
+SETGET(HSelectionSet_SetInvisible, HSelectionSet_GetInvisible, Selection, int, invisible)
+FIELD(HSelectionSet, m_bForceInvisible, Selection, int, invisible)
+SETGET(HSelectionSet_SetPShowCache, HSelectionSet_GetPShowCache, Selection, void *, show_cache)
+SETGET(HSelectionSet_SetReferenceSelection, HSelectionSet_GetReferenceSelection, Selection, int, reference_selection)
+SETGET(HSelectionSet_SetSelectWillNotify, HSelectionSet_GetSelectWillNotify, Selection, int, notify)
+FIELD(HSelectionSet, m_bNotify, Selection, int, notify)
+SETGET(HSelectionSet_SetSortSelectionList, HSelectionSet_GetSortSelectionList, Selection, int, sort_list)
+FIELD(HSelectionSet, m_bSortSelectionList, Selection, int, sort_list)
+SETGET(HSelectionSet_SetSubentityEdgeSelection, HSelectionSet_GetSubentityEdgeSelection, Selection, int, subentity_edge_selection)
+SETGET(HSelectionSet_SetSubentityFaceSelection, HSelectionSet_GetSubentityFaceSelection, Selection, int, subentity_face_selection)
+SETGET(HSelectionSet_SetSubentityTracking, HSelectionSet_GetSubentityTracking, Selection, int, subentity_tracking)
+SETGET(HSelectionSet_SetSubentityVertexSelection, HSelectionSet_GetSubentityVertexSelection, Selection, int, subentity_vertex_selection)
+SETGET(HSelectionSet_SetSubwindowPenetration, HSelectionSet_GetSubwindowPenetration, Selection, int, subwindow_penetration)
+FIELD(HSelectionSet, m_pView, Selection, View *, view)
+FIELD(HSelectionSet, m_pSelItemsList, Selection, List *, items)
+FIELD(HSelectionSet, m_pHighlightSegsHash, Selection, void *, highlight_segments)
+FIELD(HSelectionSet, m_SelectionSegment, Selection, long long, selection_segment)
+FIELD(HSelectionSet, m_TransparencyStyle, Selection, long long, transparency_style)
+FIELD(HSelectionSet, m_fTransmission, Selection, float, transmission)
+FIELD(HSelectionSet, m_bForceGrayScale, Selection, int, force_gray_scale)
+FIELD(HSelectionSet, m_bHighlightAnnotations, Selection, int, highlight_annotations)
+FIELD(HSelectionSet, m_bHighlightRegionEdges, Selection, int, highlight_region_edges)
+FIELD(HSelectionSet, m_bHighlightRegionEdgesAutoVisibility, Selection, int, region_edges_auto_visibility)
+FIELD(HSelectionSet, m_bHighlightRegionFacesAutoVisibility, Selection, int, region_faces_auto_visibility)
+
+/* A colour is copied into the caller's HPixelRGBA, and from it. */
+#define COLOR(SET, GET, MEMBER) \
+  EXPORT void SET(Selection *selection, Pixel *color) { if (standin_given(color, "rgba")) selection->MEMBER = *color; } \
+  EXPORT void GET(Selection *selection, Pixel *color) { if (standin_given(color, "rgba")) *color = selection->MEMBER; }
+
+COLOR(HSelectionSet_SetSelectionFaceColor, HSelectionSet_GetSelectionFaceColor, face_color)
+COLOR(HSelectionSet_SetSelectionFaceColorSwigExplicitHSelectionSet, HSelectionSet_GetSelectionFaceColorSwigExplicitHSelectionSet, face_color)
+VALUE_FIELD(HSelectionSet, m_selectedFaceColor, Selection, Pixel, face_color)
+COLOR(HSelectionSet_SetSelectionEdgeColor, HSelectionSet_GetSelectionEdgeColor, edge_color)
+VALUE_FIELD(HSelectionSet, m_selectedEdgeColor, Selection, Pixel, edge_color)
+COLOR(HSelectionSet_SetSelectionMarkerColor, HSelectionSet_GetSelectionMarkerColor, marker_color)
+VALUE_FIELD(HSelectionSet, m_selectedMarkerColor, Selection, Pixel, marker_color)
+COLOR(HSelectionSet_SetSelectionCutEdgeColor, HSelectionSet_GetSelectionCutEdgeColor, cut_edge_color)
+VALUE_FIELD(HSelectionSet, m_selectedCutEdgeColor, Selection, Pixel, cut_edge_color)
+COLOR(HSelectionSet_SetSelectionCutFaceColor, HSelectionSet_GetSelectionCutFaceColor, cut_face_color)
+VALUE_FIELD(HSelectionSet, m_selectedCutFaceColor, Selection, Pixel, cut_face_color)
 
 /* Selection items */
 
@@ -126,3 +240,5 @@ EXPORT SelectionItem *HSmartSelItemUpcast(SelectionItem *item) { return item; }
 EXPORT SelectionItem *HSubentitySelItemUpcast(SelectionItem *item) { return item; }
 EXPORT int HSubentitySelItem_GetFaceCount(SelectionItem *item) { return item->face_count; }
 EXPORT void HSubentitySelItem_GetFaces(SelectionItem *item, int *faces) { memcpy(faces, item->faces, item->face_count * sizeof *faces); }
+SETGET(HSelectionItem_SetTimeStamp, HSelectionItem_GetTimeStamp, SelectionItem, float, time_stamp)
+SETGET(HSmartSelItem_SetHighlightMode, HSmartSelItem_GetHighlightMode, SelectionItem, int, highlight_mode)

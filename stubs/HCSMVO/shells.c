@@ -21,6 +21,14 @@ EXPORT QuadTree *new_HQuadTree__SWIG_3(float left, float bottom, float right, fl
   return tree;
 }
 
+EXPORT QuadTree *new_HQuadTree__SWIG_0(float l, float b, float r, float t, int depth, int a, int c) { return new_HQuadTree__SWIG_3(l, b, r, t); }
+EXPORT QuadTree *new_HQuadTree__SWIG_1(float l, float b, float r, float t, int depth, int a) { return new_HQuadTree__SWIG_3(l, b, r, t); }
+EXPORT QuadTree *new_HQuadTree__SWIG_2(float l, float b, float r, float t, int depth) { return new_HQuadTree__SWIG_3(l, b, r, t); }
+EXPORT QuadTree *new_HQuadTree__SWIG_4(float l, float b, float r) { return new_HQuadTree__SWIG_3(l, b, r, 0); }
+EXPORT QuadTree *new_HQuadTree__SWIG_5(float l, float b) { return new_HQuadTree__SWIG_3(l, b, 0, 0); }
+EXPORT QuadTree *new_HQuadTree__SWIG_6(float l) { return new_HQuadTree__SWIG_3(l, 0, 0, 0); }
+EXPORT QuadTree *new_HQuadTree__SWIG_7(void) { return new_HQuadTree__SWIG_3(0, 0, 0, 0); }
+
 EXPORT void delete_HQuadTree(QuadTree *tree) {
   free(tree->items.items);
   free(tree);
@@ -35,6 +43,13 @@ EXPORT Rectangle *new_HQuadTreeItem__SWIG_2(float left, float bottom, float righ
   *item = (Rectangle){left, bottom, right, top};
   return item;
 }
+
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_0(Rectangle *r) { return r ? new_HQuadTreeItem__SWIG_2(r->left, r->bottom, r->right, r->top) : new_HQuadTreeItem__SWIG_2(0, 0, 0, 0); }
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_1(float l, float b, float r, float t, void *data) { return new_HQuadTreeItem__SWIG_2(l, b, r, t); }
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_3(float l, float b, float r) { return new_HQuadTreeItem__SWIG_2(l, b, r, 0); }
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_4(float l, float b) { return new_HQuadTreeItem__SWIG_2(l, b, 0, 0); }
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_5(float l) { return new_HQuadTreeItem__SWIG_2(l, 0, 0, 0); }
+EXPORT Rectangle *new_HQuadTreeItem__SWIG_6(void) { return new_HQuadTreeItem__SWIG_2(0, 0, 0, 0); }
 
 EXPORT void delete_HQuadTreeItem(Rectangle *item) { free(item); }
 
@@ -55,6 +70,7 @@ typedef struct Mapping {
 
 typedef struct Mapper {
   List mappings;
+  void *region_to_shell, *shell_to_region, *shell_to_segment;
 } Mapper;
 
 EXPORT Mapper *new_ShellToRegionMapper(void) { return calloc(1, sizeof(Mapper)); }
@@ -70,6 +86,14 @@ EXPORT void ShellToRegionMapper_AddRegion__SWIG_1(Mapper *mapper, long long orig
   *mapping = (Mapping){original, shell, region};
   list_add(&mapper->mappings, mapping);
 }
+
+EXPORT void ShellToRegionMapper_AddRegion__SWIG_0(Mapper *mapper, long long original, long long shell, int region, int check) {
+  ShellToRegionMapper_AddRegion__SWIG_1(mapper, original, shell, region);
+}
+
+FIELD(ShellToRegionMapper, m_RegionToShellHash, Mapper, void *, region_to_shell)
+FIELD(ShellToRegionMapper, m_ShellToRegionHash, Mapper, void *, shell_to_region)
+FIELD(ShellToRegionMapper, m_ShellToSegmentHash, Mapper, void *, shell_to_segment)
 
 EXPORT long long ShellToRegionMapper_GetOriginalShell(Mapper *mapper, long long shell, int region) {
   for (int i = 0; i < mapper->mappings.count; i++) {
@@ -95,16 +119,21 @@ EXPORT int ShellToRegionMapper_GetRegionsFromOriginalShell(Mapper *mapper, long 
   return count;
 }
 
-/* BREP topology: faces by key, edges and vertices by the ids they were added with. */
+/* BREP topology: faces by key, edges and vertices by the ids they were added with. The lists are
+ * the topology's and the face's fields (m_FaceHash, m_EdgeHash, m_VertexHash, m_CoEdgeList). */
 
 typedef struct Edge {
   long long key, vertex1, vertex2;
   void *id;
 } Edge;
 
+typedef struct CoEdge {
+  Edge *edge;
+} CoEdge;
+
 typedef struct Face {
   long long key;
-  List coedges;
+  List *coedges;
 } Face;
 
 typedef struct Vertex {
@@ -114,28 +143,44 @@ typedef struct Vertex {
 } Vertex;
 
 typedef struct Topology {
-  List faces, edges, vertices;
+  List *faces, *edges, *vertices;
+  Face *current_face;
 } Topology;
 
-EXPORT Topology *new_BREP_Topology(void) { return calloc(1, sizeof(Topology)); }
+EXPORT Topology *new_BREP_Topology(void) {
+  Topology *topology = calloc(1, sizeof *topology);
+  topology->faces = calloc(1, sizeof(List));
+  topology->edges = calloc(1, sizeof(List));
+  topology->vertices = calloc(1, sizeof(List));
+  return topology;
+}
+
 EXPORT void delete_BREP_Topology(Topology *topology) { free(topology); }
+FIELD(BREP_Topology, m_FaceHash, Topology, List *, faces)
+FIELD(BREP_Topology, m_EdgeHash, Topology, List *, edges)
+FIELD(BREP_Topology, m_VertexHash, Topology, List *, vertices)
+FIELD(BREP_Topology, m_CurrentFace, Topology, Face *, current_face)
 
 EXPORT Face *BREP_Topology_GetFace(Topology *topology, long long key) {
-  for (int i = 0; i < topology->faces.count; i++)
-    if (((Face *)topology->faces.items[i])->key == key) return topology->faces.items[i];
+  for (int i = 0; topology->faces && i < topology->faces->count; i++)
+    if (((Face *)topology->faces->items[i])->key == key) return topology->faces->items[i];
   return NULL;
 }
 
 EXPORT Face *BREP_Topology_AddFace(Topology *topology, long long key) {
   Face *face = calloc(1, sizeof *face);
   face->key = key;
-  list_add(&topology->faces, face);
+  face->coedges = calloc(1, sizeof(List));
+  if (topology->faces) list_add(topology->faces, face);
   return face;
 }
 
+FIELD(BREP_Face, m_facekey, Face, long long, key)
+FIELD(BREP_Face, m_CoEdgeList, Face, List *, coedges)
+
 EXPORT Edge *BREP_Topology_FindEdge(Topology *topology, void *id) {
-  for (int i = 0; i < topology->edges.count; i++)
-    if (((Edge *)topology->edges.items[i])->id == id) return topology->edges.items[i];
+  for (int i = 0; topology->edges && i < topology->edges->count; i++)
+    if (((Edge *)topology->edges->items[i])->id == id) return topology->edges->items[i];
   return NULL;
 }
 
@@ -143,9 +188,14 @@ EXPORT Edge *BREP_Topology_AddEdge(Topology *topology, void *id, long long key) 
   Edge *edge = calloc(1, sizeof *edge);
   edge->id = id;
   edge->key = key;
-  list_add(&topology->edges, edge);
+  if (topology->edges) list_add(topology->edges, edge);
   return edge;
 }
+
+FIELD(BREP_Edge, m_edgekey, Edge, long long, key)
+FIELD(BREP_Edge, m_vertex1, Edge, long long, vertex1)
+FIELD(BREP_Edge, m_vertex2, Edge, long long, vertex2)
+FIELD(BREP_CoEdge, m_edge, CoEdge, Edge *, edge)
 
 /* A vertex gets a key of its own. */
 EXPORT long long BREP_Topology_AddVertex(Topology *topology, void *id, Point *position) {
@@ -153,13 +203,13 @@ EXPORT long long BREP_Topology_AddVertex(Topology *topology, void *id, Point *po
   vertex->id = id;
   vertex->key = standin_insert(0, KIND_MARKER);
   if (position) vertex->position = *position;
-  list_add(&topology->vertices, vertex);
+  if (topology->vertices) list_add(topology->vertices, vertex);
   return vertex->key;
 }
 
 EXPORT long long BREP_Topology_FindVertex(Topology *topology, void *id) {
-  for (int i = 0; i < topology->vertices.count; i++)
-    if (((Vertex *)topology->vertices.items[i])->id == id) return ((Vertex *)topology->vertices.items[i])->key;
+  for (int i = 0; topology->vertices && i < topology->vertices->count; i++)
+    if (((Vertex *)topology->vertices->items[i])->id == id) return ((Vertex *)topology->vertices->items[i])->key;
   return 0;
 }
 
@@ -167,11 +217,9 @@ EXPORT long long BREP_Topology_FindVertex(Topology *topology, void *id) {
 EXPORT Edge *BREP_Face_AddCoEdge(Face *face, Topology *topology, void *id, long long key) {
   Edge *edge = BREP_Topology_FindEdge(topology, id);
   if (!edge) edge = BREP_Topology_AddEdge(topology, id, key);
-  list_add(&face->coedges, edge);
+  if (face->coedges) list_add(face->coedges, edge);
   return edge;
 }
-
-EXPORT long long BREP_Edge_m_edgekey_get(Edge *edge) { return edge->key; }
 
 /* Segments and boxes */
 
@@ -216,6 +264,12 @@ EXPORT void HUtility_CountShellData__SWIG_1(long long key, int *faces, int *vert
   triangles[0] = triangle_count(shell);
 }
 
+/* The shells here hold no triangle strips. */
+EXPORT void HUtility_CountShellData__SWIG_0(long long key, int *faces, int *vertices, int *triangles, int *tristrips) {
+  HUtility_CountShellData__SWIG_1(key, faces, vertices, triangles);
+  tristrips[0] = 0;
+}
+
 /* The shell, its regions (one, holding every face) and its faces */
 
 typedef struct ShellObject {
@@ -239,11 +293,20 @@ EXPORT ShellObject *new_HShellObject__SWIG_0(long long key) {
   return object;
 }
 
+EXPORT ShellObject *new_HShellObject__SWIG_1(ShellObject *other) {
+  if (!standin_given(other, "oShellObj")) return NULL;
+  ShellObject *object = malloc(sizeof *object);
+  *object = *other;
+  return object;
+}
+
 EXPORT void delete_HShellObject(ShellObject *object) { free(object); }
 EXPORT int HShellObject_GetFaceCount(ShellObject *object) { return face_count(object->shell); }
 EXPORT long long HShellObject_GetKey(ShellObject *object) { return object->shell ? object->shell->key : 0; }
 EXPORT int HShellObject_GetFlistLen(ShellObject *object) { return object->shell ? object->shell->face_list_length : 0; }
 EXPORT int HShellObject_GetFaceFlistIndex(ShellObject *object, int index) { return face_start(object->shell, index); }
+
+EXPORT int *HShellObject_GetFlist__SWIG_0(ShellObject *object) { return object->shell ? object->shell->face_list : NULL; }
 
 EXPORT void HShellObject_GetFlist__SWIG_1(ShellObject *object, int *face_list) {
   memcpy(face_list, object->shell->face_list, object->shell->face_list_length * sizeof *face_list);
@@ -290,23 +353,32 @@ EXPORT void delete_HShellEdge(ShellEdge *edge) { free(edge); }
 /* Model statistics: the segments and shells at or below a segment key. */
 
 typedef struct ModelInfo {
+  long long key;
   int segments, shells, faces, vertices;
 } ModelInfo;
 
-static int is_below(long long key, long long top) {
-  for (Item *item = standin_item(key); item; item = standin_item(item->owner))
-    if (item->key == top) return 1;
+/* The key itself and, with recurse, everything below it; without, what it holds directly. */
+static int is_below(long long key, long long top, int recurse) {
+  for (Item *item = standin_item(key); item; item = recurse ? standin_item(item->owner) : NULL)
+    if (item->key == top || (!recurse && item->owner == top)) return 1;
   return 0;
 }
 
-EXPORT ModelInfo *new_HModelInfo__SWIG_0(long long key) { return calloc(1, sizeof(ModelInfo)); }
+EXPORT ModelInfo *new_HModelInfo__SWIG_0(long long key) {
+  ModelInfo *info = calloc(1, sizeof *info);
+  info->key = key;
+  return info;
+}
+
+EXPORT ModelInfo *new_HModelInfo__SWIG_1(void) { return new_HModelInfo__SWIG_0(0); }
 EXPORT void delete_HModelInfo(ModelInfo *info) { free(info); }
 
-EXPORT void HModelInfo_ComputeModelInfo__SWIG_1(ModelInfo *info, long long key) {
+EXPORT void HModelInfo_ComputeModelInfo__SWIG_0(ModelInfo *info, long long key, int recurse) {
   memset(info, 0, sizeof *info);
+  info->key = key;
   for (int i = 0; i < standin_item_count(); i++) {
     Item *item = standin_item_at(i);
-    if (!is_below(item->key, key)) continue;
+    if (!is_below(item->key, key, recurse)) continue;
     if (item->kind == KIND_SEGMENT) info->segments++;
     if (item->kind == KIND_SHELL) {
       info->shells++;
@@ -315,6 +387,9 @@ EXPORT void HModelInfo_ComputeModelInfo__SWIG_1(ModelInfo *info, long long key) 
     }
   }
 }
+
+EXPORT void HModelInfo_ComputeModelInfo__SWIG_1(ModelInfo *info, long long key) { HModelInfo_ComputeModelInfo__SWIG_0(info, key, 1); }
+EXPORT void HModelInfo_ComputeModelInfo__SWIG_2(ModelInfo *info) { HModelInfo_ComputeModelInfo__SWIG_0(info, info->key, 1); }
 
 EXPORT int HModelInfo_GetTotalSegments(ModelInfo *info) { return info->segments; }
 EXPORT int HModelInfo_GetTotalShell(ModelInfo *info) { return info->shells; }

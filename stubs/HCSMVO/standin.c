@@ -41,6 +41,37 @@ const char *standin_extension(const char *path) {
   return dot ? dot + 1 : "";
 }
 
+unsigned short *standin_utf16(const char *text) {
+  const unsigned char *in = (const unsigned char *)(text ? text : "");
+  unsigned short *out = malloc((2 * strlen((const char *)in) + 1) * sizeof *out), *o = out;
+  while (*in) {
+    unsigned c = *in++;
+    int more = c >= 0xF0 ? 3 : c >= 0xE0 ? 2 : c >= 0xC0 ? 1 : 0;
+    c &= more ? 0x3F >> more : 0x7F;
+    for (; more && (*in & 0xC0) == 0x80; more--) c = c << 6 | (*in++ & 0x3F);
+    if (c >= 0x10000) *o++ = 0xD800 | (c - 0x10000) >> 10, c = 0xDC00 | (c & 0x3FF);
+    *o++ = c;
+  }
+  *o = 0;
+  return out;
+}
+
+char *standin_utf8(const unsigned short *text) {
+  size_t length = 0;
+  while (text && text[length]) length++;
+  char *out = malloc(3 * length + 1), *o = out;
+  for (size_t i = 0; i < length; i++) {
+    unsigned c = text[i];
+    if (c >= 0xD800 && c < 0xDC00 && i + 1 < length) c = 0x10000 + ((c - 0xD800) << 10) + (text[++i] - 0xDC00);
+    if (c < 0x80) *o++ = c;
+    else if (c < 0x800) *o++ = 0xC0 | c >> 6, *o++ = 0x80 | (c & 0x3F);
+    else if (c < 0x10000) *o++ = 0xE0 | c >> 12, *o++ = 0x80 | (c >> 6 & 0x3F), *o++ = 0x80 | (c & 0x3F);
+    else *o++ = 0xF0 | c >> 18, *o++ = 0x80 | (c >> 12 & 0x3F), *o++ = 0x80 | (c >> 6 & 0x3F), *o++ = 0x80 | (c & 0x3F);
+  }
+  *o = 0;
+  return out;
+}
+
 void standin_set_text(char **field, const char *value) {
   free(*field);
   *field = value ? strdup(value) : NULL;

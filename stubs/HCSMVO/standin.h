@@ -16,6 +16,20 @@
 #define SLOTS10(n) void *d##n##0, void *d##n##1, void *d##n##2, void *d##n##3, void *d##n##4, void *d##n##5, void *d##n##6, void *d##n##7, void *d##n##8, void *d##n##9
 #define ARGS10(n) d##n##0, d##n##1, d##n##2, d##n##3, d##n##4, d##n##5, d##n##6, d##n##7, d##n##8, d##n##9
 
+/* Accessors over one member of a record: what the setter stores, the getter gives back. A SWIG
+ * field X_m_y is such a pair, and so is a Set/Get pair. A value member (a point, a colour) is
+ * copied in and handed out by its address; a text is kept as the record's own copy. */
+#define SETTER(NAME, RECORD, TYPE, MEMBER) EXPORT void NAME(RECORD *r_, TYPE value_) { r_->MEMBER = value_; }
+#define GETTER(NAME, RECORD, TYPE, MEMBER) EXPORT TYPE NAME(RECORD *r_) { return r_->MEMBER; }
+#define SETGET(SET, GET, RECORD, TYPE, MEMBER) SETTER(SET, RECORD, TYPE, MEMBER) GETTER(GET, RECORD, TYPE, MEMBER)
+#define FIELD(X, NAME, RECORD, TYPE, MEMBER) SETGET(X##_##NAME##_set, X##_##NAME##_get, RECORD, TYPE, MEMBER)
+#define VALUE_SETTER(NAME, RECORD, TYPE, MEMBER) EXPORT void NAME(RECORD *r_, TYPE *value_) { if (value_) r_->MEMBER = *value_; }
+#define VALUE_GETTER(NAME, RECORD, TYPE, MEMBER) EXPORT TYPE *NAME(RECORD *r_) { return &r_->MEMBER; }
+#define VALUE_FIELD(X, NAME, RECORD, TYPE, MEMBER) VALUE_SETTER(X##_##NAME##_set, RECORD, TYPE, MEMBER) VALUE_GETTER(X##_##NAME##_get, RECORD, TYPE, MEMBER)
+#define TEXT_SETTER(NAME, RECORD, MEMBER) EXPORT void NAME(RECORD *r_, const char *value_) { standin_set_text(&r_->MEMBER, value_); }
+#define TEXT_GETTER(NAME, RECORD, MEMBER) EXPORT char *NAME(RECORD *r_) { return standin_strdup(r_->MEMBER); }
+#define TEXT_FIELD(X, NAME, RECORD, MEMBER) TEXT_SETTER(X##_##NAME##_set, RECORD, MEMBER) TEXT_GETTER(X##_##NAME##_get, RECORD, MEMBER)
+
 /* True when the argument was given; a null one raises ArgumentNullException through the callback
  * that the wrapper registered. */
 int standin_given(const void *argument, const char *name);
@@ -31,6 +45,10 @@ char *standin_strdup(const char *s);
 
 /* The text after the last dot of a file name, the part of a path after its last / or \. */
 const char *standin_extension(const char *path);
+
+/* A text as UTF-16 (the wrapper's ushort[] and wide strings) from UTF-8, and back; both new. */
+unsigned short *standin_utf16(const char *text);
+char *standin_utf8(const unsigned short *text);
 
 /* Replaces a field's own copy of a text. */
 void standin_set_text(char **field, const char *value);
@@ -96,7 +114,9 @@ typedef struct Camera {
 typedef struct Model {
   void *director[46];
   long long model_key, include_key, bbox_key;
-  int static_model, object_check, brep_geometry, fea_geometry;
+  int static_model, object_check, brep_geometry, fea_geometry, vector_geometry, lmv_model;
+  int file_load_complete, first_fit_complete, needs_stencil_buffer;
+  void *behavior_manager, *event_manager, *hfile, *model_info;
 } Model;
 
 typedef struct View {
