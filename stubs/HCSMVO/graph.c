@@ -1,6 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): a pie chart with its slices, slice
  * labels, title, labels and legend entries, kept as plain lists and read back into the caller's
- * buffers (job 9). */
+ * buffers (job 9). A text set as UTF-16 is the same text as the one set as UTF-8. */
 #include "standin.h"
 
 typedef struct Part {
@@ -9,7 +9,9 @@ typedef struct Part {
   char *text;
   char *font;
   char *color;
-  Point location;
+  char *alignment;
+  int type;
+  Point location, path;
 } Part;
 
 typedef struct Graph {
@@ -21,11 +23,30 @@ typedef struct Graph {
   char *edge_color;
   int edge_visibility;
   double radius;
-  Point origin;
+  Point origin, title_location, legend_location;
+  int automatic_updates, frame_visibility;
+  float frame_weight;
+  char *frame_color, *frame_pattern, *title_color, *title_font, *legend_title, *legend_font, *legend_title_font;
+  int color_count;
+  Point *color_values;
+  char *color_space;
 } Graph;
 
 static void get_text(const char *field, char *out) {
   strcpy(out, field ? field : "");
+}
+
+static void get_wide_text(const char *field, unsigned short *out) {
+  unsigned short *text = standin_utf16(field);
+  int length = 0;
+  while (text[length]) length++;
+  memcpy(out, text, (length + 1) * sizeof *text);
+  free(text);
+}
+
+static void set_wide_text(char **field, const unsigned short *text) {
+  free(*field);
+  *field = standin_utf8(text);
 }
 
 static Part *add_part(Graph *graph, List *list) {
@@ -45,6 +66,7 @@ static void free_part(Part *part) {
   free(part->text);
   free(part->font);
   free(part->color);
+  free(part->alignment);
   free(part);
 }
 
@@ -71,9 +93,10 @@ EXPORT void delete_HPieChart(Graph *graph) {
   free_parts(&graph->slices);
   free_parts(&graph->labels);
   free_parts(&graph->legend);
-  free(graph->title);
-  free(graph->color_map);
-  free(graph->edge_color);
+  char **texts[] = {&graph->title, &graph->color_map, &graph->edge_color, &graph->frame_color, &graph->frame_pattern, &graph->title_color,
+                    &graph->title_font, &graph->legend_title, &graph->legend_font, &graph->legend_title_font, &graph->color_space};
+  for (size_t i = 0; i < sizeof texts / sizeof *texts; i++) free(*texts[i]);
+  free(graph->color_values);
   free(graph);
 }
 
@@ -105,51 +128,170 @@ EXPORT void HPieChart_SetPieEdgeColor(Graph *graph, const char *color) { standin
 EXPORT void HPieChart_GetPieEdgeColor(Graph *graph, char *out) { get_text(graph->edge_color, out); }
 EXPORT void HPieChart_SetPieEdgeVisibility(Graph *graph, int visible) { graph->edge_visibility = visible; }
 EXPORT int HPieChart_GetPieEdgeVisibility(Graph *graph) { return graph->edge_visibility; }
-EXPORT void HPieChart_SetPlotTitle(Graph *graph, const char *title) { standin_set_text(&graph->title, title); }
-EXPORT void HBaseGraph_GetPlotTitle(Graph *graph, char *out) { get_text(graph->title, out); }
 
-EXPORT void HPieChart_SetPlotOrigin(Graph *graph, Point *origin) {
-  if (standin_given(origin, "origin")) graph->origin = *origin;
+/* The colour map by value: count colours, as points, in a colour space. */
+EXPORT void HPieChart_SetPieColorMapByValue__SWIG_0(Graph *graph, int count, Point *values, const char *color_space) {
+  graph->color_count = values ? count : 0;
+  graph->color_values = realloc(graph->color_values, (graph->color_count + 1) * sizeof(Point));
+  if (values) memcpy(graph->color_values, values, count * sizeof(Point));
+  standin_set_text(&graph->color_space, color_space);
 }
 
-EXPORT int HBaseGraph_AddLabel__SWIG_4(Graph *graph, const char *text, Point *location) {
+EXPORT void HPieChart_SetPieColorMapByValue__SWIG_1(Graph *graph, int count, Point *values) {
+  HPieChart_SetPieColorMapByValue__SWIG_0(graph, count, values, NULL);
+}
+
+EXPORT void HPieChart_GetPieColorMapByValue(Graph *graph, int *count, Point *values, char *color_space) {
+  count[0] = graph->color_count;
+  if (values) memcpy(values, graph->color_values, graph->color_count * sizeof(Point));
+  get_text(graph->color_space, color_space);
+}
+
+EXPORT void HPieChart_SetPieSliceLabelTextFont(Graph *graph, int id, const char *font) {
+  Part *slice = find_part(&graph->slices, id);
+  if (slice) standin_set_text(&slice->font, font);
+}
+
+EXPORT void HPieChart_GetPieSliceLabelTextFont(Graph *graph, int id, char *out) {
+  Part *slice = find_part(&graph->slices, id);
+  get_text(slice ? slice->font : NULL, out);
+}
+
+/* The graph's own texts, switches and positions */
+
+#define TEXT_SETTING(SET, GET, MEMBER) \
+  EXPORT void SET(Graph *graph, const char *text) { standin_set_text(&graph->MEMBER, text); } \
+  EXPORT void GET(Graph *graph, char *out) { get_text(graph->MEMBER, out); }
+#define WIDE_TEXT_SETTING(SET, GET, MEMBER) \
+  EXPORT void SET(Graph *graph, unsigned short *text) { set_wide_text(&graph->MEMBER, text); } \
+  EXPORT void GET(Graph *graph, unsigned short *out) { get_wide_text(graph->MEMBER, out); }
+/* A position: set from the caller's point, handed back as a new point. */
+#define POSITION(SET, GET, MEMBER) \
+  EXPORT void SET(Graph *graph, Point *p) { if (standin_given(p, "loc")) graph->MEMBER = *p; } \
+  EXPORT Point *GET(Graph *graph) { return standin_new_point(graph->MEMBER); }
+
+EXPORT void HPieChart_SetPlotTitle(Graph *graph, const char *title) { standin_set_text(&graph->title, title); }
+TEXT_SETTING(HBaseGraph_SetPlotTitle, HBaseGraph_GetPlotTitle, title)
+WIDE_TEXT_SETTING(HBaseGraph_SetPlotUnicodeTitle, HBaseGraph_GetPlotUnicodeTitle, title)
+TEXT_SETTING(HBaseGraph_SetPlotTitleColor, HBaseGraph_GetPlotTitleColor, title_color)
+TEXT_SETTING(HBaseGraph_SetPlotTitleTextFont, HBaseGraph_GetPlotTitleTextFont, title_font)
+POSITION(HBaseGraph_SetPlotTitleLocation, HBaseGraph_GetPlotTitleLocation, title_location)
+POSITION(HBaseGraph_SetPlotOrigin, HBaseGraph_GetPlotOrigin, origin)
+EXPORT void HPieChart_SetPlotOrigin(Graph *graph, Point *origin) { HBaseGraph_SetPlotOrigin(graph, origin); }
+TEXT_SETTING(HBaseGraph_SetFrameColor, HBaseGraph_GetFrameColor, frame_color)
+TEXT_SETTING(HBaseGraph_SetFramePattern, HBaseGraph_GetFramePattern, frame_pattern)
+SETGET(HBaseGraph_SetFrameVisibility, HBaseGraph_GetFrameVisibility, Graph, int, frame_visibility)
+SETGET(HBaseGraph_SetFrameWeight, HBaseGraph_GetFrameWeight, Graph, float, frame_weight)
+SETGET(HBaseGraph_SetAutomaticUpdates__SWIG_0, HBaseGraph_GetAutomaticUpdates, Graph, int, automatic_updates)
+EXPORT void HBaseGraph_SetAutomaticUpdates__SWIG_1(Graph *graph) { graph->automatic_updates = 0; }
+TEXT_SETTING(HBaseGraph_SetLegendTitle, HBaseGraph_GetLegendTitle, legend_title)
+WIDE_TEXT_SETTING(HBaseGraph_SetLegendUnicodeTitle, HBaseGraph_GetLegendUnicodeTitle, legend_title)
+TEXT_SETTING(HBaseGraph_SetLegendTextFont, HBaseGraph_GetLegendTextFont, legend_font)
+TEXT_SETTING(HBaseGraph_SetLegendTitleTextFont, HBaseGraph_GetLegendTitleTextFont, legend_title_font)
+POSITION(HBaseGraph_SetLegendLocation__SWIG_1, HBaseGraph_GetLegendLocation, legend_location)
+EXPORT void HBaseGraph_SetLegendLocation__SWIG_0(Graph *graph, Point *p, int format) { HBaseGraph_SetLegendLocation__SWIG_1(graph, p); }
+
+/* Labels: a text at a location, with its text path. */
+
+EXPORT int HBaseGraph_AddLabel__SWIG_0(Graph *graph, const char *text, Point *location, int format, float x, float y, float z) {
+  if (!standin_given(location, "loc")) return 0;
   Part *label = add_part(graph, &graph->labels);
   standin_set_text(&label->text, text);
-  if (location) label->location = *location;
+  label->location = *location;
+  label->path = (Point){x, y, z};
   return label->id;
 }
 
-EXPORT void HBaseGraph_RemoveLabel(Graph *graph, int id) { remove_part(&graph->labels, id); }
-
-EXPORT void HBaseGraph_GetLabelContents(Graph *graph, int id, char *out) {
-  Part *label = find_part(&graph->labels, id);
-  get_text(label ? label->text : NULL, out);
+EXPORT int HBaseGraph_AddLabel__SWIG_1(Graph *graph, const char *text, Point *location, int format, float x, float y) {
+  return HBaseGraph_AddLabel__SWIG_0(graph, text, location, format, x, y, 0);
 }
+
+EXPORT int HBaseGraph_AddLabel__SWIG_2(Graph *graph, const char *text, Point *location, int format, float x) {
+  return HBaseGraph_AddLabel__SWIG_0(graph, text, location, format, x, 0, 0);
+}
+
+EXPORT int HBaseGraph_AddLabel__SWIG_3(Graph *graph, const char *text, Point *location, int format) {
+  return HBaseGraph_AddLabel__SWIG_0(graph, text, location, format, 0, 0, 0);
+}
+
+EXPORT int HBaseGraph_AddLabel__SWIG_4(Graph *graph, const char *text, Point *location) {
+  return HBaseGraph_AddLabel__SWIG_0(graph, text, location, 0, 0, 0, 0);
+}
+
+/* A label's setting: set on the label with the id, read back into the caller's buffer. */
+#define LABEL_TEXT(SET, GET, MEMBER) \
+  EXPORT void SET(Graph *graph, int id, const char *text) { \
+    Part *label = find_part(&graph->labels, id); \
+    if (label) standin_set_text(&label->MEMBER, text); \
+  } \
+  EXPORT void GET(Graph *graph, int id, char *out) { \
+    Part *label = find_part(&graph->labels, id); \
+    get_text(label ? label->MEMBER : NULL, out); \
+  }
+
+LABEL_TEXT(HBaseGraph_SetLabelContents, HBaseGraph_GetLabelContents, text)
+LABEL_TEXT(HBaseGraph_SetLabelTextFont, HBaseGraph_GetLabelTextFont, font)
+LABEL_TEXT(HBaseGraph_SetLabelTextColor, HBaseGraph_GetLabelTextColor, color)
+LABEL_TEXT(HBaseGraph_SetLabelTextAlignment, HBaseGraph_GetLabelTextAlignment, alignment)
+
+EXPORT void HBaseGraph_SetLabelUnicodeContents(Graph *graph, int id, unsigned short *text) {
+  Part *label = find_part(&graph->labels, id);
+  if (label) set_wide_text(&label->text, text);
+}
+
+EXPORT void HBaseGraph_GetLabelUnicodeContents(Graph *graph, int id, unsigned short *out) {
+  Part *label = find_part(&graph->labels, id);
+  get_wide_text(label ? label->text : NULL, out);
+}
+
+EXPORT void HBaseGraph_SetLabelLocation__SWIG_0(Graph *graph, int id, Point *location, int format) {
+  Part *label = find_part(&graph->labels, id);
+  if (standin_given(location, "loc") && label) label->location = *location;
+}
+
+EXPORT void HBaseGraph_SetLabelLocation__SWIG_1(Graph *graph, int id, Point *location) {
+  HBaseGraph_SetLabelLocation__SWIG_0(graph, id, location, 0);
+}
+
+EXPORT void HBaseGraph_SetLabelTextPath(Graph *graph, int id, float x, float y, float z) {
+  Part *label = find_part(&graph->labels, id);
+  if (label) label->path = (Point){x, y, z};
+}
+
+EXPORT void HBaseGraph_GetLabelTextPath(Graph *graph, int id, float *x, float *y, float *z) {
+  Part *label = find_part(&graph->labels, id);
+  Point path = label ? label->path : (Point){0, 0, 0};
+  x[0] = path.x, y[0] = path.y, z[0] = path.z;
+}
+
+EXPORT void HBaseGraph_RemoveLabel(Graph *graph, int id) { remove_part(&graph->labels, id); }
 
 EXPORT Point *HBaseGraph_GetLabelLocation(Graph *graph, int id) {
   Part *label = find_part(&graph->labels, id);
   return standin_new_point(label ? label->location : (Point){0, 0, 0});
 }
 
-EXPORT void HBaseGraph_SetLabelTextFont(Graph *graph, int id, const char *font) {
-  Part *label = find_part(&graph->labels, id);
-  if (label) standin_set_text(&label->font, font);
-}
+/* Legend entries: a text, a colour and an entry type. */
 
-EXPORT void HBaseGraph_GetLabelTextFont(Graph *graph, int id, char *out) {
-  Part *label = find_part(&graph->labels, id);
-  get_text(label ? label->font : NULL, out);
-}
-
-EXPORT int HBaseGraph_AddLegendEntry__SWIG_1(Graph *graph, const char *text, const char *color) {
+EXPORT int HBaseGraph_AddLegendEntry__SWIG_0(Graph *graph, const char *text, const char *color, int type) {
   Part *entry = add_part(graph, &graph->legend);
   standin_set_text(&entry->text, text);
   standin_set_text(&entry->color, color);
+  entry->type = type;
   return entry->id;
 }
 
-EXPORT void HBaseGraph_GetLegendEntry__SWIG_1(Graph *graph, int id, char *text, char *color) {
+EXPORT int HBaseGraph_AddLegendEntry__SWIG_1(Graph *graph, const char *text, const char *color) {
+  return HBaseGraph_AddLegendEntry__SWIG_0(graph, text, color, 0);
+}
+
+EXPORT void HBaseGraph_GetLegendEntry__SWIG_0(Graph *graph, int id, char *text, char *color, int *type) {
   Part *entry = find_part(&graph->legend, id);
   get_text(entry ? entry->text : NULL, text);
   get_text(entry ? entry->color : NULL, color);
+  if (type) type[0] = entry ? entry->type : 0;
+}
+
+EXPORT void HBaseGraph_GetLegendEntry__SWIG_1(Graph *graph, int id, char *text, char *color) {
+  HBaseGraph_GetLegendEntry__SWIG_0(graph, id, text, color, NULL);
 }

@@ -1,5 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event listeners, and the managers that
- * fan an event out to their listeners by priority, highest first (job 5). */
+ * fan an event out to their listeners by priority, highest first (job 5). An event sent to a
+ * listener that is no manager does nothing. */
 #include "standin.h"
 
 enum { UPDATE_LISTENER = 1, ANIMATION_LISTENER = 3, SENSOR_LISTENER = 4, OBJECT_MANIPULATION_LISTENER = 6 };
@@ -50,9 +51,18 @@ EXPORT void HEventListener_ConvertToManager(Listener *listener) {
   list_add(&managers, listener->manager);
 }
 
-EXPORT Manager *HEventListener_GetEventListenerManager(Listener *listener) { return listener->manager; }
-EXPORT void HEventListener_SetRequestedPriority(Listener *listener, int priority) { listener->requested_priority = priority; }
-EXPORT int HEventListener_GetRequestedPriority(Listener *listener) { return listener->requested_priority; }
+/* A listener manager is a new listener converted to a manager; a C# override makes its own. */
+static Listener *create_listener_manager(Listener *listener, int slot) {
+  if (slot >= 0 && listener->director[slot]) return ((Listener *(*)(void))listener->director[slot])();
+  Listener *manager = new_listener();
+  HEventListener_ConvertToManager(manager);
+  return manager;
+}
+
+SETGET(HEventListener_SetRequestedPriority, HEventListener_GetRequestedPriority, Listener, int, requested_priority)
+FIELD(HEventListener, m_RequestedPriority, Listener, int, requested_priority)
+GETTER(HEventListener_GetEventListenerManager, Listener, Manager *, manager)
+FIELD(HEventListener, m_pEventListenerManager, Listener, Manager *, manager)
 
 EXPORT void HEventListenerManager_AddEventListener(Manager *manager, Listener *listener, int priority) {
   GUARD;
@@ -104,7 +114,15 @@ EXPORT Listener *HEventListenerManager_GetEventListener(Manager *manager) {
   EXPORT Listener *new_##X(void) { return new_listener(); } \
   EXPORT void delete_##X(Listener *listener) { delete_listener(listener); } \
   EXPORT Listener *X##Upcast(Listener *listener) { return listener; } \
-  EXPORT int X##_GetEventType(void) { return TYPE; }
+  EXPORT int X##_GetEventType(void) { return TYPE; } \
+  EXPORT Listener *X##_CreateListenerManager(Listener *listener) { return create_listener_manager(listener, 0); } \
+  EXPORT Listener *X##_CreateListenerManagerSwigExplicit##X(Listener *listener) { return create_listener_manager(listener, -1); }
+
+/* An event of the class X in the director slot: its virtual form and the explicit twin that a C#
+ * subclass calls, which fan it out alike. */
+#define EVENT(X, METHOD, SLOT, TYPE, PARAMETERS, ...) \
+  EXPORT int X##_##METHOD PARAMETERS { FAN_OUT(listener, SLOT, TYPE, __VA_ARGS__); } \
+  EXPORT int X##_##METHOD##SwigExplicit##X PARAMETERS { FAN_OUT(listener, SLOT, TYPE, __VA_ARGS__); }
 
 LISTENER(HUpdateListener, UPDATE_LISTENER)
 LISTENER(HObjectManipulationListener, OBJECT_MANIPULATION_LISTENER)
@@ -127,22 +145,37 @@ EXPORT void HAnimationListener_director_connect(Listener *listener, void *d0, vo
   CONNECT(listener->director, d0, d1, d2, d3, d4, d5);
 }
 
-EXPORT int HUpdateListener_UpdateEvent(Listener *listener, int antialias, int force_update) {
-  FAN_OUT(listener, 2, int (*)(int, int), antialias, force_update);
+typedef int (*ViewEvent)(View *view);
+typedef int (*PointEvent)(View *view, long long key, Point *p);
+typedef int (*ObjectEvent)(void *object);
+
+EVENT(HUpdateListener, CameraChangedEvent, 1, ViewEvent, (Listener *listener, View *view), view)
+EVENT(HUpdateListener, UpdateEvent, 2, int (*)(int, int), (Listener *listener, int antialias, int force_update), antialias, force_update)
+EVENT(HUpdateListener, ViewDestroyedEvent, 3, ViewEvent, (Listener *listener, View *view), view)
+EVENT(HUpdateListener, SmoothTransitionFinishedEvent, 4, ViewEvent, (Listener *listener, View *view), view)
+
+EVENT(HObjectManipulationListener, SetupHandlesEvent, 1, int (*)(View *, long long, int), (Listener *listener, View *view, long long key, int complex), view, key, complex)
+EVENT(HObjectManipulationListener, ObjectBeforeMoveEvent, 2, PointEvent, (Listener *listener, View *view, long long key, Point *p), view, key, p)
+EVENT(HObjectManipulationListener, ObjectMovedEvent, 3, PointEvent, (Listener *listener, View *view, long long key, Point *p), view, key, p)
+
+static int object_scaled(Listener *listener, View *view, long long key, Point *p) {
+  if (!standin_given(p, "p")) return 0;
+  FAN_OUT(listener, 4, PointEvent, view, key, p);
 }
 
-EXPORT int HUpdateListener_CameraChangedEvent(Listener *listener, View *view) {
-  FAN_OUT(listener, 1, int (*)(View *), view);
+EXPORT int HObjectManipulationListener_ObjectScaledEvent(Listener *listener, View *view, long long key, Point *p) {
+  return object_scaled(listener, view, key, p);
 }
 
-EXPORT int HObjectManipulationListener_ObjectMovedEvent(Listener *listener, View *view, long long key, Point *p) {
-  FAN_OUT(listener, 3, int (*)(View *, long long, Point *), view, key, p);
+EXPORT int HObjectManipulationListener_ObjectScaledEventSwigExplicitHObjectManipulationListener(Listener *listener, View *view, long long key, Point *p) {
+  return object_scaled(listener, view, key, p);
 }
 
-EXPORT int HSensorListener_SensorActionEvent(Listener *listener, const char *action) {
-  FAN_OUT(listener, 2, int (*)(const char *), action);
-}
+EVENT(HSensorListener, SensorActivatedEvent, 1, ObjectEvent, (Listener *listener, void *sensor), sensor)
+EVENT(HSensorListener, SensorActionEvent, 2, int (*)(const char *), (Listener *listener, const char *action), action)
 
-EXPORT int HAnimationListener_KeyframeAddedEvent(Listener *listener) {
-  FAN_OUT(listener, 3, int (*)(void));
-}
+EVENT(HAnimationListener, AnimationFinishedEvent, 1, ObjectEvent, (Listener *listener, void *animation), animation)
+EVENT(HAnimationListener, KeyframeEditorExistsQuery, 2, int (*)(int *), (Listener *listener, int *exists), exists)
+EVENT(HAnimationListener, KeyframeAddedEvent, 3, int (*)(void), (Listener *listener))
+EVENT(HAnimationListener, ObjectCollisionEvent, 4, ObjectEvent, (Listener *listener, void *target), target)
+EVENT(HAnimationListener, ObjectNoCollisionEvent, 5, ObjectEvent, (Listener *listener, void *target), target)

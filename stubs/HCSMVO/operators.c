@@ -21,7 +21,7 @@ enum { NO_SLOT = -1 };
 typedef struct EventInfo {
   View *view;
   int type;
-  Point pixel;
+  Point pixel, window, viewpoint, world;
   unsigned flags, character, repeat_count, timer_id;
   int wheel_delta;
 } EventInfo;
@@ -72,8 +72,22 @@ EXPORT void HEventInfo_SetTimer(EventInfo *event, int type, unsigned timer_id) {
   event->timer_id = timer_id;
 }
 
-EXPORT Point *HEventInfo_GetMousePixelPos(EventInfo *event) { return &event->pixel; }
-EXPORT int HEventInfo_GetEventType(EventInfo *event) { return event->type; }
+/* A position of the event, with its type and flags. */
+#define POSITION(SET, GET, MEMBER) \
+  EXPORT void SET(EventInfo *event, int type, Point *p, unsigned flags) { \
+    if (!standin_given(p, "NewPoint")) return; \
+    event->type = type; \
+    event->MEMBER = *p; \
+    event->flags = flags; \
+  } \
+  VALUE_GETTER(GET, EventInfo, Point, MEMBER)
+
+POSITION(HEventInfo_SetPixelPos, HEventInfo_GetMousePixelPos, pixel)
+POSITION(HEventInfo_SetWindowPos, HEventInfo_GetMouseWindowPos, window)
+POSITION(HEventInfo_SetViewpointPos, HEventInfo_GetMouseViewpointPos, viewpoint)
+POSITION(HEventInfo_SetWorldPos, HEventInfo_GetMouseWorldPos, world)
+SETGET(HEventInfo_SetType, HEventInfo_GetEventType, EventInfo, int, type)
+SETGET(HEventInfo_SetFlags, HEventInfo_GetFlags, EventInfo, unsigned, flags)
 EXPORT View *HEventInfo_GetView(EventInfo *event) { return event->view; }
 EXPORT unsigned HEventInfo_GetChar(EventInfo *event) { return event->character; }
 EXPORT unsigned HEventInfo_GetCharRepCount(EventInfo *event) { return event->repeat_count; }

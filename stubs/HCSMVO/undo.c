@@ -32,6 +32,7 @@ static void delete_item(UndoItem *item) {
 }
 
 EXPORT UndoItem *new_HUndoItem(void) { return new_item("HUndoItem"); }
+EXPORT void delete_HUndoItem(UndoItem *item) { delete_item(item); }
 
 EXPORT void HUndoItem_director_connect(UndoItem *item, void *d0, void *d1, void *d2, void *d3, void *d4) {
   CONNECT(item->director, d0, d1, d2, d3, d4);
@@ -42,10 +43,23 @@ EXPORT char *HUndoItem_GetName(UndoItem *item) {
   return standin_strdup(item->name);
 }
 
-/* Undo and Redo reach the item's C# override; the items kept here have nothing else to do. */
-static void call_item(UndoItem *item, int slot) {
-  if (item->director[slot]) ((void (*)(int))item->director[slot])(0);
+EXPORT char *HUndoItem_GetNameSwigExplicitHUndoItem(UndoItem *item) { return standin_strdup(item->name); }
+
+/* Undo and Redo reach the item's C# override, of the form with setuponly or of the one without;
+ * the items kept here have nothing else to do. */
+static void call_item(UndoItem *item, int slot, int setuponly) {
+  if (item->director[slot]) ((void (*)(int))item->director[slot])(setuponly);
+  else if (item->director[slot + 1]) ((void (*)(void))item->director[slot + 1])();
 }
+
+EXPORT void HUndoItem_Undo__SWIG_0(UndoItem *item, int setuponly) { call_item(item, SLOT_UNDO, setuponly); }
+EXPORT void HUndoItem_Undo__SWIG_1(UndoItem *item) { call_item(item, SLOT_UNDO, 0); }
+EXPORT void HUndoItem_Redo__SWIG_0(UndoItem *item, int setuponly) { call_item(item, SLOT_REDO, setuponly); }
+EXPORT void HUndoItem_Redo__SWIG_1(UndoItem *item) { call_item(item, SLOT_REDO, 0); }
+EXPORT void HUndoItem_UndoSwigExplicitHUndoItem__SWIG_0(UndoItem *item, int setuponly) {}
+EXPORT void HUndoItem_UndoSwigExplicitHUndoItem__SWIG_1(UndoItem *item) {}
+EXPORT void HUndoItem_RedoSwigExplicitHUndoItem__SWIG_0(UndoItem *item, int setuponly) {}
+EXPORT void HUndoItem_RedoSwigExplicitHUndoItem__SWIG_1(UndoItem *item) {}
 
 EXPORT UndoManager *new_HUndoManager(void) { return calloc(1, sizeof(UndoManager)); }
 
@@ -73,21 +87,35 @@ EXPORT void HUndoManager_AddUndoItemInternal(UndoManager *manager, UndoItem *ite
   manager->done = manager->items.count;
 }
 
-static int undo(UndoManager *manager, int steps) {
+/* The steps done; with test_only, the steps that could be done, doing none. */
+static int undo(UndoManager *manager, int steps, int test_only, int setuponly) {
   int done = 0;
-  for (; done < steps && manager->done > 0; done++) call_item(manager->items.items[--manager->done], SLOT_UNDO);
+  for (int next = manager->done - 1; done < steps && next >= 0; done++, next--) {
+    if (test_only) continue;
+    manager->done = next;
+    call_item(manager->items.items[next], SLOT_UNDO, setuponly);
+  }
   return done;
 }
 
-static int redo(UndoManager *manager, int steps) {
+static int redo(UndoManager *manager, int steps, int test_only, int setuponly) {
   int done = 0;
-  for (; done < steps && manager->done < manager->items.count; done++) call_item(manager->items.items[manager->done++], SLOT_REDO);
+  for (int next = manager->done; done < steps && next < manager->items.count; done++, next++) {
+    if (test_only) continue;
+    manager->done = next + 1;
+    call_item(manager->items.items[next], SLOT_REDO, setuponly);
+  }
   return done;
 }
 
-EXPORT int HUndoManager_Undo__SWIG_2(UndoManager *manager, int steps) { return undo(manager, steps); }
-EXPORT int HUndoManager_Undo__SWIG_3(UndoManager *manager) { return undo(manager, 1); }
-EXPORT int HUndoManager_Redo__SWIG_3(UndoManager *manager) { return redo(manager, 1); }
+EXPORT int HUndoManager_Undo__SWIG_0(UndoManager *manager, int steps, int test_only, int setuponly) { return undo(manager, steps, test_only, setuponly); }
+EXPORT int HUndoManager_Undo__SWIG_1(UndoManager *manager, int steps, int test_only) { return undo(manager, steps, test_only, 0); }
+EXPORT int HUndoManager_Undo__SWIG_2(UndoManager *manager, int steps) { return undo(manager, steps, 0, 0); }
+EXPORT int HUndoManager_Undo__SWIG_3(UndoManager *manager) { return undo(manager, 1, 0, 0); }
+EXPORT int HUndoManager_Redo__SWIG_0(UndoManager *manager, int steps, int test_only, int setuponly) { return redo(manager, steps, test_only, setuponly); }
+EXPORT int HUndoManager_Redo__SWIG_1(UndoManager *manager, int steps, int test_only) { return redo(manager, steps, test_only, 0); }
+EXPORT int HUndoManager_Redo__SWIG_2(UndoManager *manager, int steps) { return redo(manager, steps, 0, 0); }
+EXPORT int HUndoManager_Redo__SWIG_3(UndoManager *manager) { return redo(manager, 1, 0, 0); }
 
 EXPORT UndoItem *HUndoManager_Peek(UndoManager *manager) {
   return manager->done > 0 ? manager->items.items[manager->done - 1] : NULL;
