@@ -110,24 +110,29 @@ EXPORT int HPieChart_AddPieSlice(Graph *graph, double size) {
 
 EXPORT void HPieChart_RemovePieSlice(Graph *graph, int id) { remove_part(&graph->slices, id); }
 
-EXPORT void HPieChart_AddPieSliceLabel(Graph *graph, int id, const char *text) {
-  Part *slice = find_part(&graph->slices, id);
-  if (slice) standin_set_text(&slice->text, text);
-}
+/* A text of the part with the id in a list (a slice, a label): set on it, read back into the
+ * caller's buffer. */
+#define PART_TEXT(SET, GET, LIST, MEMBER) \
+  EXPORT void SET(Graph *graph, int id, const char *text) { \
+    Part *part = find_part(&graph->LIST, id); \
+    if (part) standin_set_text(&part->MEMBER, text); \
+  } \
+  EXPORT void GET(Graph *graph, int id, char *out) { \
+    Part *part = find_part(&graph->LIST, id); \
+    get_text(part ? part->MEMBER : NULL, out); \
+  }
 
-EXPORT void HPieChart_GetPieSliceLabelContents(Graph *graph, int id, char *out) {
-  Part *slice = find_part(&graph->slices, id);
-  get_text(slice ? slice->text : NULL, out);
-}
+/* A text of the graph's own. */
+#define TEXT_SETTING(SET, GET, MEMBER) \
+  EXPORT void SET(Graph *graph, const char *text) { standin_set_text(&graph->MEMBER, text); } \
+  EXPORT void GET(Graph *graph, char *out) { get_text(graph->MEMBER, out); }
 
-EXPORT void HPieChart_SetPieRadius(Graph *graph, double radius) { graph->radius = radius; }
-EXPORT double HPieChart_GetPieRadius(Graph *graph) { return graph->radius; }
-EXPORT void HPieChart_SetPieColorMap(Graph *graph, const char *map) { standin_set_text(&graph->color_map, map); }
-EXPORT void HPieChart_GetPieColorMap(Graph *graph, char *out) { get_text(graph->color_map, out); }
-EXPORT void HPieChart_SetPieEdgeColor(Graph *graph, const char *color) { standin_set_text(&graph->edge_color, color); }
-EXPORT void HPieChart_GetPieEdgeColor(Graph *graph, char *out) { get_text(graph->edge_color, out); }
-EXPORT void HPieChart_SetPieEdgeVisibility(Graph *graph, int visible) { graph->edge_visibility = visible; }
-EXPORT int HPieChart_GetPieEdgeVisibility(Graph *graph) { return graph->edge_visibility; }
+PART_TEXT(HPieChart_AddPieSliceLabel, HPieChart_GetPieSliceLabelContents, slices, text)
+PART_TEXT(HPieChart_SetPieSliceLabelTextFont, HPieChart_GetPieSliceLabelTextFont, slices, font)
+SETGET(HPieChart_SetPieRadius, HPieChart_GetPieRadius, Graph, double, radius)
+TEXT_SETTING(HPieChart_SetPieColorMap, HPieChart_GetPieColorMap, color_map)
+TEXT_SETTING(HPieChart_SetPieEdgeColor, HPieChart_GetPieEdgeColor, edge_color)
+SETGET(HPieChart_SetPieEdgeVisibility, HPieChart_GetPieEdgeVisibility, Graph, int, edge_visibility)
 
 /* The colour map by value: count colours, as points, in a colour space. */
 EXPORT void HPieChart_SetPieColorMapByValue__SWIG_0(Graph *graph, int count, Point *values, const char *color_space) {
@@ -147,21 +152,8 @@ EXPORT void HPieChart_GetPieColorMapByValue(Graph *graph, int *count, Point *val
   get_text(graph->color_space, color_space);
 }
 
-EXPORT void HPieChart_SetPieSliceLabelTextFont(Graph *graph, int id, const char *font) {
-  Part *slice = find_part(&graph->slices, id);
-  if (slice) standin_set_text(&slice->font, font);
-}
-
-EXPORT void HPieChart_GetPieSliceLabelTextFont(Graph *graph, int id, char *out) {
-  Part *slice = find_part(&graph->slices, id);
-  get_text(slice ? slice->font : NULL, out);
-}
-
 /* The graph's own texts, switches and positions */
 
-#define TEXT_SETTING(SET, GET, MEMBER) \
-  EXPORT void SET(Graph *graph, const char *text) { standin_set_text(&graph->MEMBER, text); } \
-  EXPORT void GET(Graph *graph, char *out) { get_text(graph->MEMBER, out); }
 #define WIDE_TEXT_SETTING(SET, GET, MEMBER) \
   EXPORT void SET(Graph *graph, unsigned short *text) { set_wide_text(&graph->MEMBER, text); } \
   EXPORT void GET(Graph *graph, unsigned short *out) { get_wide_text(graph->MEMBER, out); }
@@ -218,21 +210,10 @@ EXPORT int HBaseGraph_AddLabel__SWIG_4(Graph *graph, const char *text, Point *lo
   return HBaseGraph_AddLabel__SWIG_0(graph, text, location, 0, 0, 0, 0);
 }
 
-/* A label's setting: set on the label with the id, read back into the caller's buffer. */
-#define LABEL_TEXT(SET, GET, MEMBER) \
-  EXPORT void SET(Graph *graph, int id, const char *text) { \
-    Part *label = find_part(&graph->labels, id); \
-    if (label) standin_set_text(&label->MEMBER, text); \
-  } \
-  EXPORT void GET(Graph *graph, int id, char *out) { \
-    Part *label = find_part(&graph->labels, id); \
-    get_text(label ? label->MEMBER : NULL, out); \
-  }
-
-LABEL_TEXT(HBaseGraph_SetLabelContents, HBaseGraph_GetLabelContents, text)
-LABEL_TEXT(HBaseGraph_SetLabelTextFont, HBaseGraph_GetLabelTextFont, font)
-LABEL_TEXT(HBaseGraph_SetLabelTextColor, HBaseGraph_GetLabelTextColor, color)
-LABEL_TEXT(HBaseGraph_SetLabelTextAlignment, HBaseGraph_GetLabelTextAlignment, alignment)
+PART_TEXT(HBaseGraph_SetLabelContents, HBaseGraph_GetLabelContents, labels, text)
+PART_TEXT(HBaseGraph_SetLabelTextFont, HBaseGraph_GetLabelTextFont, labels, font)
+PART_TEXT(HBaseGraph_SetLabelTextColor, HBaseGraph_GetLabelTextColor, labels, color)
+PART_TEXT(HBaseGraph_SetLabelTextAlignment, HBaseGraph_GetLabelTextAlignment, labels, alignment)
 
 EXPORT void HBaseGraph_SetLabelUnicodeContents(Graph *graph, int id, unsigned short *text) {
   Part *label = find_part(&graph->labels, id);

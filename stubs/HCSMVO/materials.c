@@ -20,7 +20,7 @@ typedef struct Material {
 
 typedef struct MaterialLibrary {
   List materials;
-  int clones;
+  int clones, read_flags, write_flags;
 } MaterialLibrary;
 
 static MaterialLibrary *the_library;
@@ -93,6 +93,22 @@ EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_2(MaterialLibrary *library) 
   return standin_join(&library->materials, name_of);
 }
 
+/* The list is also written into the caller's buffer, as much of it as the buffer holds. */
+EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_0(MaterialLibrary *library, char *buffer, int length) {
+  char *list = HMaterialLibrary_GetMaterialList__SWIG_2(library);
+  if (buffer && length > 0) snprintf(buffer, length, "%s", list);
+  return list;
+}
+
+EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_1(MaterialLibrary *library, char *buffer) {
+  char *list = HMaterialLibrary_GetMaterialList__SWIG_2(library);
+  if (buffer) strcpy(buffer, list);
+  return list;
+}
+
+SETGET(HMaterialLibrary_SetReadFlags, HMaterialLibrary_GetReadFlags, MaterialLibrary, int, read_flags)
+SETGET(HMaterialLibrary_SetWriteFlags, HMaterialLibrary_GetWriteFlags, MaterialLibrary, int, write_flags)
+
 EXPORT int HMaterialLibrary_IsValidMaterial(MaterialLibrary *library, const char *name) {
   return find(library, name) != NULL;
 }
@@ -148,5 +164,21 @@ EXPORT int HMaterialLibrary_GetTweakableDefaults(MaterialLibrary *library, const
 }
 
 EXPORT int HMaterialLibrary_Tweak__SWIG_0(MaterialLibrary *library, const char *name, int index, float *values) {
+  return tweakable(library, name, index) != NULL;
+}
+
+EXPORT int HMaterialLibrary_Tweak__SWIG_1(MaterialLibrary *library, const char *name, int index, float a, float b, float c, float d) {
+  return tweakable(library, name, index) != NULL;
+}
+
+EXPORT int HMaterialLibrary_Tweak__SWIG_2(MaterialLibrary *library, const char *name, int index, float a, float b, float c) {
+  return tweakable(library, name, index) != NULL;
+}
+
+EXPORT int HMaterialLibrary_Tweak__SWIG_3(MaterialLibrary *library, const char *name, int index, float a, float b) {
+  return tweakable(library, name, index) != NULL;
+}
+
+EXPORT int HMaterialLibrary_Tweak__SWIG_4(MaterialLibrary *library, const char *name, int index, float a) {
   return tweakable(library, name, index) != NULL;
 }

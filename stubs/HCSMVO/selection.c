@@ -169,7 +169,8 @@ EXPORT long long HSelectionSet_GetAt(Selection *selection, unsigned index) { ret
 EXPORT long long HSelectionSet_GetAtSwigExplicitHSelectionSet(Selection *selection, unsigned index) { return get_at(selection, index); }
 EXPORT SelectionItem *HSelectionSet_GetSelectionItem(Selection *selection, long long key) { return find(selection, key); }
 
-/* The settings: a Set/Get pair and its explicit twins, and the field that holds the same value. */
+/* A setting: a Set/Get pair and its explicit twins. A field that names the same state reads and
+ * writes it too. */
 #define SETTING(METHOD, TYPE, MEMBER) \
   SETGET(HSelectionSet_Set##METHOD, HSelectionSet_Get##METHOD, Selection, TYPE, MEMBER) \
   SETGET(HSelectionSet_Set##METHOD##SwigExplicitHSelectionSet, HSelectionSet_Get##METHOD##SwigExplicitHSelectionSet, Selection, TYPE, MEMBER)

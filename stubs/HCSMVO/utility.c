@@ -40,6 +40,40 @@ EXPORT void HUtility_FindFileNameExtension__SWIG_1(const char *filename, char *e
   strcpy(extension, standin_extension(filename));
 }
 
+/* As much of it as the buffer of the given size holds. */
+EXPORT void HUtility_FindFileNameExtension__SWIG_0(const char *filename, char *extension, int size) {
+  if (size > 0) snprintf(extension, size, "%s", standin_extension(filename));
+}
+
+/* The position of a segment's scale-independent geometry, by the segment's key. */
+typedef struct KeyedPosition {
+  long long key;
+  Point position;
+} KeyedPosition;
+
+static List positions;
+
+static KeyedPosition *position_of(long long key, int add) {
+  GUARD;
+  for (int i = 0; i < positions.count; i++)
+    if (((KeyedPosition *)positions.items[i])->key == key) return positions.items[i];
+  if (!add) return NULL;
+  KeyedPosition *entry = calloc(1, sizeof *entry);
+  entry->key = key;
+  list_add(&positions, entry);
+  return entry;
+}
+
+EXPORT void HUtility_SetScaleIndependentGeomPosition(long long key, float x, float y, float z) {
+  position_of(key, 1)->position = (Point){x, y, z};
+}
+
+EXPORT void HUtility_GetScaleIndependentGeomPosition(long long key, float *x, float *y, float *z) {
+  KeyedPosition *entry = position_of(key, 0);
+  Point p = entry ? entry->position : (Point){0, 0, 0};
+  x[0] = p.x, y[0] = p.y, z[0] = p.z;
+}
+
 /* Percent-encodes the first n bytes, all but letters, digits and - _ . ~ */
 EXPORT void HUtility_URIencode(const char *text, unsigned long long n, char *out) {
   for (unsigned long long i = 0; i < n && text[i]; i++) {

@@ -10,7 +10,7 @@
 typedef struct SnapGrid {
   View *view;
   Point origin, u, v;
-  int count1, count2;
+  int count1, count2, on_top;
 } SnapGrid;
 
 EXPORT SnapGrid *new_HSnapGrid(View *view) {
@@ -30,6 +30,16 @@ EXPORT int HSnapGrid_Create__SWIG_0(SnapGrid *grid, Point *origin, Point *ref1, 
   grid->count2 = count2;
   return 1;
 }
+
+EXPORT int HSnapGrid_Create__SWIG_1(SnapGrid *grid, Point *origin, Point *ref1, Point *ref2, int count1) {
+  return HSnapGrid_Create__SWIG_0(grid, origin, ref1, ref2, count1, 0);
+}
+
+EXPORT int HSnapGrid_Create__SWIG_2(SnapGrid *grid, Point *origin, Point *ref1, Point *ref2) {
+  return HSnapGrid_Create__SWIG_0(grid, origin, ref1, ref2, 0, 0);
+}
+
+SETGET(HSnapGrid_SetOnTop, HSnapGrid_GetOnTop, SnapGrid, int, on_top)
 
 static double dot(Point a, Point b) {
   return (double)a.x * b.x + (double)a.y * b.y + (double)a.z * b.z;
@@ -54,23 +64,82 @@ EXPORT int HSnapGrid_GetSnappedWorldPos(SnapGrid *grid, Point *p) {
   return 1;
 }
 
-/* Absolute window: a window at xpos, ypos of the given width and height inside its outer window. */
+/* Absolute window: a window at xpos, ypos of the given width and height inside its outer window.
+ * The static forms take the first window over the view. */
 typedef struct AbsoluteWindow {
   View *view;
   long long key;
   float xpos, ypos, width, height;
+  int xpos_type, ypos_type, width_type, height_type, show_background;
 } AbsoluteWindow;
 
-EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_5(View *view, long long key, float xpos, float ypos, float width, float height) {
+static List windows;
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_0(View *view, long long key, float xpos, float ypos, float width, float height,
+                                                   int xpos_type, int ypos_type, int width_type, int height_type, int show_background) {
+  GUARD;
   AbsoluteWindow *window = malloc(sizeof *window);
-  *window = (AbsoluteWindow){view, key, xpos, ypos, width, height};
+  *window = (AbsoluteWindow){view, key, xpos, ypos, width, height, xpos_type, ypos_type, width_type, height_type, show_background};
+  list_add(&windows, window);
   return window;
 }
 
-EXPORT void delete_HAbsoluteWindow(AbsoluteWindow *window) { free(window); }
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_1(View *view, long long key, float x, float y, float w, float h, int xt, int yt, int wt, int ht) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, x, y, w, h, xt, yt, wt, ht, 0);
+}
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_2(View *view, long long key, float x, float y, float w, float h, int xt, int yt, int wt) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, x, y, w, h, xt, yt, wt, 0, 0);
+}
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_3(View *view, long long key, float x, float y, float w, float h, int xt, int yt) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, x, y, w, h, xt, yt, 0, 0, 0);
+}
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_4(View *view, long long key, float x, float y, float w, float h, int xt) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, x, y, w, h, xt, 0, 0, 0, 0);
+}
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_5(View *view, long long key, float xpos, float ypos, float width, float height) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, xpos, ypos, width, height, 0, 0, 0, 0, 0);
+}
+
+EXPORT AbsoluteWindow *new_HAbsoluteWindow__SWIG_6(View *view, long long key) {
+  return new_HAbsoluteWindow__SWIG_0(view, key, 0, 0, 0, 0, 0, 0, 0, 0, 0);
+}
+
+EXPORT void delete_HAbsoluteWindow(AbsoluteWindow *window) {
+  GUARD;
+  list_remove(&windows, window);
+  free(window);
+}
+
+FIELD(HAbsoluteWindow, m_pView, AbsoluteWindow, View *, view)
+FIELD(HAbsoluteWindow, m_key, AbsoluteWindow, long long, key)
+FIELD(HAbsoluteWindow, m_xpos, AbsoluteWindow, float, xpos)
+FIELD(HAbsoluteWindow, m_ypos, AbsoluteWindow, float, ypos)
+FIELD(HAbsoluteWindow, m_width, AbsoluteWindow, float, width)
+FIELD(HAbsoluteWindow, m_height, AbsoluteWindow, float, height)
+FIELD(HAbsoluteWindow, m_xpos_type, AbsoluteWindow, int, xpos_type)
+FIELD(HAbsoluteWindow, m_ypos_type, AbsoluteWindow, int, ypos_type)
+FIELD(HAbsoluteWindow, m_width_type, AbsoluteWindow, int, width_type)
+FIELD(HAbsoluteWindow, m_height_type, AbsoluteWindow, int, height_type)
+FIELD(HAbsoluteWindow, m_bShowBackground, AbsoluteWindow, int, show_background)
+
+static AbsoluteWindow *window_of(View *view) {
+  GUARD;
+  for (int i = 0; i < windows.count; i++)
+    if (((AbsoluteWindow *)windows.items[i])->view == view) return windows.items[i];
+  return NULL;
+}
 
 EXPORT int HAbsoluteWindow_IsPositionInWindow__SWIG_0(AbsoluteWindow *w, float x, float y) {
   return x >= w->xpos && x <= w->xpos + w->width && y >= w->ypos && y <= w->ypos + w->height;
+}
+
+EXPORT int HAbsoluteWindow_IsPositionInWindow__SWIG_1(View *view, float x, float y) {
+  AbsoluteWindow *w = window_of(view);
+  return w && HAbsoluteWindow_IsPositionInWindow__SWIG_0(w, x, y);
 }
 
 EXPORT void HAbsoluteWindow_CalculateLocalWindowPos__SWIG_1(AbsoluteWindow *w, float x, float y, float *xout, float *yout) {
@@ -81,6 +150,17 @@ EXPORT void HAbsoluteWindow_CalculateLocalWindowPos__SWIG_1(AbsoluteWindow *w, f
 EXPORT void HAbsoluteWindow_CalculateOuterWindowPos__SWIG_1(AbsoluteWindow *w, float x, float y, float *xout, float *yout) {
   xout[0] = x + w->xpos;
   yout[0] = y + w->ypos;
+}
+
+/* Without a window over the view, a position stays as it is. */
+EXPORT void HAbsoluteWindow_CalculateLocalWindowPos__SWIG_0(View *view, float x, float y, float *xout, float *yout) {
+  AbsoluteWindow none = {0}, *w = window_of(view);
+  HAbsoluteWindow_CalculateLocalWindowPos__SWIG_1(w ? w : &none, x, y, xout, yout);
+}
+
+EXPORT void HAbsoluteWindow_CalculateOuterWindowPos__SWIG_0(View *view, float x, float y, float *xout, float *yout) {
+  AbsoluteWindow none = {0}, *w = window_of(view);
+  HAbsoluteWindow_CalculateOuterWindowPos__SWIG_1(w ? w : &none, x, y, xout, yout);
 }
 
 /* Touches, by their ids */
@@ -128,16 +208,43 @@ EXPORT int HTouchManager_RemoveTouch(TouchManager *manager, unsigned long long i
 
 EXPORT int HTouchManager_GetTouchCount(TouchManager *manager) { return manager->touches.count; }
 
-/* Annotations: a text item in the view's scene that keeps its text. */
+/* Annotations: a text item in the view's scene that keeps its text; a note key that an annotation
+ * was set to is a note. */
 typedef struct Annotation {
-  long long key;
+  long long key, note_key;
+  int on_top;
 } Annotation;
 
-EXPORT Annotation *new_HUtilityAnnotation(void) { return calloc(1, sizeof(Annotation)); }
-EXPORT void delete_HUtilityAnnotation(Annotation *annotation) { free(annotation); }
-EXPORT Annotation *new_HUtilityAnnotationMeasure(void) { return calloc(1, sizeof(Annotation)); }
-EXPORT void delete_HUtilityAnnotationMeasure(Annotation *annotation) { free(annotation); }
+static List annotations;
+
+static Annotation *new_annotation(void) {
+  GUARD;
+  Annotation *annotation = calloc(1, sizeof *annotation);
+  list_add(&annotations, annotation);
+  return annotation;
+}
+
+static void delete_annotation(Annotation *annotation) {
+  GUARD;
+  list_remove(&annotations, annotation);
+  free(annotation);
+}
+
+EXPORT Annotation *new_HUtilityAnnotation(void) { return new_annotation(); }
+EXPORT void delete_HUtilityAnnotation(Annotation *annotation) { delete_annotation(annotation); }
+EXPORT Annotation *new_HUtilityAnnotationMeasure(void) { return new_annotation(); }
+EXPORT void delete_HUtilityAnnotationMeasure(Annotation *annotation) { delete_annotation(annotation); }
 EXPORT Annotation *HUtilityAnnotationMeasureUpcast(Annotation *annotation) { return annotation; }
+SETGET(HUtilityAnnotation_SetOnTop, HUtilityAnnotation_GetOnTop, Annotation, int, on_top)
+EXPORT void HUtilityAnnotation_SetNote__SWIG_0(Annotation *annotation, long long note_key, long long view_key) { annotation->note_key = note_key; }
+EXPORT void HUtilityAnnotation_SetNote__SWIG_1(Annotation *annotation, long long note_key, View *view) { annotation->note_key = note_key; }
+
+EXPORT int HUtilityAnnotation_IsNote(long long key) {
+  GUARD;
+  for (int i = 0; key && i < annotations.count; i++)
+    if (((Annotation *)annotations.items[i])->note_key == key) return 1;
+  return 0;
+}
 
 static long long insert_annotation(Annotation *annotation, const char *text, Point *target, Point *position, View *view) {
   annotation->key = standin_insert(view ? view->scene_key : standin_open_segment(), KIND_TEXT);
@@ -150,17 +257,60 @@ static long long insert_annotation(Annotation *annotation, const char *text, Poi
   return annotation->key;
 }
 
-EXPORT long long HUtilityAnnotation_Insert__SWIG_11(Annotation *a, const char *text, Point *target, Point *position, long long annotated, View *view) {
-  return insert_annotation(a, text, target, position, view);
-}
+/* The forms of Insert, with a text and without one, of an annotation and of a measure; the layer,
+ * the background, the arrow and the key path are not kept. */
+#define INSERT_WITH_TEXT(N, ...) \
+  EXPORT long long HUtilityAnnotation_Insert__SWIG_##N(Annotation *a, const char *text, Point *target, Point *position, long long annotated, View *view __VA_ARGS__) { \
+    return insert_annotation(a, text, target, position, view); \
+  } \
+  EXPORT long long HUtilityAnnotationMeasure_Insert__SWIG_##N(Annotation *a, const char *text, Point *target, Point *position, long long annotated, View *view __VA_ARGS__) { \
+    return insert_annotation(a, text, target, position, view); \
+  }
+#define INSERT_WITHOUT_TEXT(N, ...) \
+  EXPORT long long HUtilityAnnotation_Insert__SWIG_##N(Annotation *a, Point *target, Point *position, long long annotated, View *view __VA_ARGS__) { \
+    return insert_annotation(a, NULL, target, position, view); \
+  } \
+  EXPORT long long HUtilityAnnotationMeasure_Insert__SWIG_##N(Annotation *a, Point *target, Point *position, long long annotated, View *view __VA_ARGS__) { \
+    return insert_annotation(a, NULL, target, position, view); \
+  }
 
-EXPORT long long HUtilityAnnotationMeasure_Insert__SWIG_11(Annotation *a, const char *text, Point *target, Point *position, long long annotated, View *view) {
-  return insert_annotation(a, text, target, position, view);
-}
+INSERT_WITHOUT_TEXT(0, , long long layer, int background, int arrow, long long *path, int path_length)
+INSERT_WITHOUT_TEXT(1, , long long layer, int background, int arrow, long long *path)
+INSERT_WITHOUT_TEXT(2, , long long layer, int background, int arrow)
+INSERT_WITHOUT_TEXT(3, , long long layer, int background)
+INSERT_WITHOUT_TEXT(4, , long long layer)
+INSERT_WITHOUT_TEXT(5)
+INSERT_WITH_TEXT(6, , long long layer, int background, int arrow, long long *path, int path_length)
+INSERT_WITH_TEXT(7, , long long layer, int background, int arrow, long long *path)
+INSERT_WITH_TEXT(8, , long long layer, int background, int arrow)
+INSERT_WITH_TEXT(9, , long long layer, int background)
+INSERT_WITH_TEXT(10, , long long layer)
+INSERT_WITH_TEXT(11)
 
 static const char *annotation_text(Annotation *annotation) {
   Item *item = standin_item(annotation->key);
   return item && item->text ? item->text : "";
+}
+
+EXPORT void HUtilityAnnotation_SetText(Annotation *annotation, const char *text) {
+  Item *item = standin_item(annotation->key);
+  if (item) standin_set_text(&item->text, text);
+}
+
+EXPORT void HUtilityAnnotation_SetTextWithEncoding(Annotation *annotation, unsigned short *text) {
+  if (!standin_given(text, "text")) return;
+  char *utf8 = standin_utf8(text);
+  HUtilityAnnotation_SetText(annotation, utf8);
+  free(utf8);
+}
+
+EXPORT void HUtilityAnnotation_GetTextWithEncoding(Annotation *annotation, unsigned short *text, int *length) {
+  unsigned short *wide = standin_utf16(annotation_text(annotation));
+  int n = 0;
+  while (wide[n]) n++;
+  memcpy(text, wide, (n + 1) * sizeof *wide);
+  length[0] = n;
+  free(wide);
 }
 
 EXPORT int HUtilityAnnotation_GetTextLength(Annotation *annotation) { return strlen(annotation_text(annotation)); }
@@ -175,6 +325,10 @@ static List handles;
 
 EXPORT void *new_HUtilityGeomHandle(void) { return calloc(1, 1); }
 EXPORT void delete_HUtilityGeomHandle(void *handle) { free(handle); }
+
+EXPORT long long HUtilityGeomHandle_Insert__SWIG_2(void *handle, Point *position);
+EXPORT long long HUtilityGeomHandle_Insert__SWIG_0(void *handle, Point *position, int edges, int level) { return HUtilityGeomHandle_Insert__SWIG_2(handle, position); }
+EXPORT long long HUtilityGeomHandle_Insert__SWIG_1(void *handle, Point *position, int edges) { return HUtilityGeomHandle_Insert__SWIG_2(handle, position); }
 
 EXPORT long long HUtilityGeomHandle_Insert__SWIG_2(void *handle, Point *position) {
   long long key = standin_insert(standin_open_segment(), KIND_MARKER);
@@ -235,6 +389,7 @@ static Shadow *new_shadow(long long model_key, long long base_key) {
 }
 
 EXPORT Shadow *new_HShadow__SWIG_1(long long model_key, long long base_key) { return new_shadow(model_key, base_key); }
+EXPORT Shadow *new_HShadow__SWIG_0(long long model_key, long long base_key, float *modelling_matrix) { return new_shadow(model_key, base_key); }
 EXPORT Shadow *new_HHardShadow(long long model_key, long long base_key) { return new_shadow(model_key, base_key); }
 EXPORT void delete_HShadow(Shadow *shadow) { free(shadow); }
 EXPORT void delete_HHardShadow(Shadow *shadow) { free(shadow); }
@@ -278,18 +433,18 @@ EXPORT void delete_HU3DOptions(U3DOptions *o) { free(o); }
 EXPORT void HU3DOptions_Reset(U3DOptions *o) { memset(o, 0, sizeof *o); }
 EXPORT void HU3DOptions_m_bExportLines_set(U3DOptions *o, int value) { o->export_lines = value; }
 EXPORT int HU3DOptions_m_bExportLines_get(U3DOptions *o) { return o->export_lines; }
-EXPORT void HU3DOptions_ExportAnnotations__SWIG_1(U3DOptions *o, int value) { o->export_annotations = value; }
-EXPORT int HU3DOptions_ExportAnnotations__SWIG_0(U3DOptions *o) { return o->export_annotations; }
+SETGET(HU3DOptions_ExportAnnotations__SWIG_1, HU3DOptions_ExportAnnotations__SWIG_0, U3DOptions, int, export_annotations)
+FIELD(HU3DOptions, m_bExportAnnotations, U3DOptions, int, export_annotations)
 
 /* Frame-rate simplification types: each knows its type and its levels. */
 enum { LOD_CLAMP = 5, LOD_THRESHOLD = 6, NO_SIMP_AA = 1 };
 
 typedef struct SimpType {
-  int type, min, max;
+  int type, min, max, segment_switch;
 } SimpType;
 
 static SimpType *new_simp_type(int type, int min, int max) {
-  SimpType *s = malloc(sizeof *s);
+  SimpType *s = calloc(1, sizeof *s);
   *s = (SimpType){type, min, max};
   return s;
 }
@@ -297,8 +452,12 @@ static SimpType *new_simp_type(int type, int min, int max) {
 EXPORT int HConstFRSimpType_GetFRType(SimpType *s) { return s->type; }
 EXPORT int HConstFRSimpType_GetMinSimpLevel(SimpType *s) { return s->min; }
 EXPORT int HConstFRSimpType_GetMaxSimpLevel(SimpType *s) { return s->max; }
+FIELD(HConstFRSimpType, m_SimpLevelMin, SimpType, int, min)
+FIELD(HConstFRSimpType, m_SimpLevelMax, SimpType, int, max)
+FIELD(HFrLodClamp, m_bSegmentSwitch, SimpType, int, segment_switch)
 
 #define SIMP_TYPE(X, TYPE) \
+  EXPORT SimpType *new_##X##__SWIG_0(void) { return new_simp_type(TYPE, 0, 0); } \
   EXPORT SimpType *new_##X##__SWIG_1(int min, int max) { return new_simp_type(TYPE, min, max); } \
   EXPORT SimpType *X##_Create(int min, int max) { return new_simp_type(TYPE, min, max); } \
   EXPORT void delete_##X(SimpType *s) { free(s); } \

@@ -107,6 +107,27 @@ public class OperatorTests {
     public override int OnLButtonDownAndMove(HEventInfo e) { Drags++; return 0; }
   }
 
+  class PlainZoom : HOpCameraZoom {
+    public PlainZoom(HBaseView view) : base(view) { }
+    public bool Started() { return m_bOpStarted; }
+    public HPoint First() { return m_ptFirst; }
+  }
+
+  [Fact]
+  public void SubclassWithoutOverridesDoesTheOperatorsOwnWork() {
+    HBaseView view = StartTests.NewView();
+    PlainZoom op = new PlainZoom(view);
+    op.OnLButtonDown(Event(view, HEventType.HE_LButtonDown, 3, 4, LButton));
+    Assert.True(op.OperatorStarted() && op.Started());
+    op.OnLButtonDownAndMove(Event(view, HEventType.HE_MouseMove, 5, 6, LButton));
+    Assert.Equal(6, op.GetNewPoint().y);
+    op.OnLButtonUp(Event(view, HEventType.HE_LButtonUp, 7, 8, 0));
+    Assert.False(op.OperatorStarted() || op.Started());
+    Assert.Equal(3, op.First().x);
+    Assert.Equal(op.GetFirstPoint().y, op.First().y);
+    Assert.Equal(7, op.GetNewPoint().x);
+  }
+
   [Fact]
   public void OperatorSettingsRoundTripAndOverridesAreCalledBack() {
     HBaseView view = StartTests.NewView();

@@ -33,6 +33,8 @@ public class StartTests {
     model.SetBRepGeometry(true);
     Assert.True(model.GetStaticModel() && model.GetObjectCheck() && model.IsBRepGeometry());
     Assert.False(model.IsFEAGeometry());
+    model.SetFEAGeometry(true);
+    Assert.True(model.IsFEAGeometry());
 
     HBaseView view = new HBaseView(model);
     Assert.NotEqual(System.IntPtr.Zero, HBaseView.getCPtr(view).Handle);

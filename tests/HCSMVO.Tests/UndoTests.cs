@@ -29,6 +29,7 @@ public class UndoTests {
     manager.EndUndoItemIteration();
     Assert.Equal(new[] { "third", "second", "first" }, walked);
 
+    Assert.Equal(3, manager.Undo(5, true));
     Assert.Equal(1, manager.Undo());
     Assert.Equal(2, manager.Undo(2));
     Assert.Equal(0, manager.Undo());
