@@ -98,10 +98,11 @@ EXPORT Listener *HEventListenerManager_GetEventListener(Manager *manager) {
 }
 
 /* A manager hands the event to each of its listeners; a listener with a C# override in the slot
- * gets the call, one without has nothing to do. */
-#define FAN_OUT(listener, slot, type, ...) do { \
+ * gets the call, one without has nothing to do. A listener that is no manager calls its own
+ * override when own is set (the virtual form), and does nothing else. */
+#define FAN_OUT(listener, own, slot, type, ...) do { \
     GUARD; \
-    if (!(listener)->manager) return 0; \
+    if (!(listener)->manager) return (own) && (listener)->director[slot] ? ((type)(listener)->director[slot])(__VA_ARGS__) : 0; \
     List *entries_ = &(listener)->manager->entries; \
     for (int i_ = 0; i_ < entries_->count; i_++) { \
       Listener *each_ = ((Entry *)entries_->items[i_])->listener; \
@@ -121,8 +122,8 @@ EXPORT Listener *HEventListenerManager_GetEventListener(Manager *manager) {
 /* An event of the class X in the director slot: its virtual form and the explicit twin that a C#
  * subclass calls, which fan it out alike. */
 #define EVENT(X, METHOD, SLOT, TYPE, PARAMETERS, ...) \
-  EXPORT int X##_##METHOD PARAMETERS { FAN_OUT(listener, SLOT, TYPE, __VA_ARGS__); } \
-  EXPORT int X##_##METHOD##SwigExplicit##X PARAMETERS { FAN_OUT(listener, SLOT, TYPE, __VA_ARGS__); }
+  EXPORT int X##_##METHOD PARAMETERS { FAN_OUT(listener, 1, SLOT, TYPE, __VA_ARGS__); } \
+  EXPORT int X##_##METHOD##SwigExplicit##X PARAMETERS { FAN_OUT(listener, 0, SLOT, TYPE, __VA_ARGS__); }
 
 LISTENER(HUpdateListener, UPDATE_LISTENER)
 LISTENER(HObjectManipulationListener, OBJECT_MANIPULATION_LISTENER)
@@ -158,17 +159,17 @@ EVENT(HObjectManipulationListener, SetupHandlesEvent, 1, int (*)(View *, long lo
 EVENT(HObjectManipulationListener, ObjectBeforeMoveEvent, 2, PointEvent, (Listener *listener, View *view, long long key, Point *p), view, key, p)
 EVENT(HObjectManipulationListener, ObjectMovedEvent, 3, PointEvent, (Listener *listener, View *view, long long key, Point *p), view, key, p)
 
-static int object_scaled(Listener *listener, View *view, long long key, Point *p) {
+static int object_scaled(Listener *listener, int own, View *view, long long key, Point *p) {
   if (!standin_given(p, "p")) return 0;
-  FAN_OUT(listener, 4, PointEvent, view, key, p);
+  FAN_OUT(listener, own, 4, PointEvent, view, key, p);
 }
 
 EXPORT int HObjectManipulationListener_ObjectScaledEvent(Listener *listener, View *view, long long key, Point *p) {
-  return object_scaled(listener, view, key, p);
+  return object_scaled(listener, 1, view, key, p);
 }
 
 EXPORT int HObjectManipulationListener_ObjectScaledEventSwigExplicitHObjectManipulationListener(Listener *listener, View *view, long long key, Point *p) {
-  return object_scaled(listener, view, key, p);
+  return object_scaled(listener, 0, view, key, p);
 }
 
 EVENT(HSensorListener, SensorActivatedEvent, 1, ObjectEvent, (Listener *listener, void *sensor), sensor)
