@@ -36,14 +36,6 @@ static void get_text(const char *field, char *out) {
   strcpy(out, field ? field : "");
 }
 
-static void get_wide_text(const char *field, unsigned short *out) {
-  unsigned short *text = standin_utf16(field);
-  int length = 0;
-  while (text[length]) length++;
-  memcpy(out, text, (length + 1) * sizeof *text);
-  free(text);
-}
-
 static void set_wide_text(char **field, const unsigned short *text) {
   free(*field);
   *field = standin_utf8(text);
@@ -156,7 +148,7 @@ EXPORT void HPieChart_GetPieColorMapByValue(Graph *graph, int *count, Point *val
 
 #define WIDE_TEXT_SETTING(SET, GET, MEMBER) \
   EXPORT void SET(Graph *graph, unsigned short *text) { set_wide_text(&graph->MEMBER, text); } \
-  EXPORT void GET(Graph *graph, unsigned short *out) { get_wide_text(graph->MEMBER, out); }
+  EXPORT void GET(Graph *graph, unsigned short *out) { standin_copy_utf16(graph->MEMBER, out); }
 /* A position: set from the caller's point, handed back as a new point. */
 #define POSITION(SET, GET, MEMBER) \
   EXPORT void SET(Graph *graph, Point *p) { if (standin_given(p, "loc")) graph->MEMBER = *p; } \
@@ -222,7 +214,7 @@ EXPORT void HBaseGraph_SetLabelUnicodeContents(Graph *graph, int id, unsigned sh
 
 EXPORT void HBaseGraph_GetLabelUnicodeContents(Graph *graph, int id, unsigned short *out) {
   Part *label = find_part(&graph->labels, id);
-  get_wide_text(label ? label->text : NULL, out);
+  standin_copy_utf16(label ? label->text : NULL, out);
 }
 
 EXPORT void HBaseGraph_SetLabelLocation__SWIG_0(Graph *graph, int id, Point *location, int format) {

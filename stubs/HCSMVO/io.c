@@ -49,7 +49,6 @@ typedef struct Handler {
 
 #define MEMBER(TYPE, NAME) TYPE NAME;
 #define TEXT_MEMBER(NAME) char *NAME;
-#define NO_TEXT(NAME)
 #define COPY_TEXT(NAME) copy->NAME = options->NAME ? strdup(options->NAME) : NULL;
 #define FREE_TEXT(NAME) free(options->NAME);
 
@@ -173,15 +172,10 @@ static void delete_handler(Handler *handler) {
   free(handler);
 }
 
-static Notice *set_notice(Handler *handler, Notice *notice) {
-  Notice *old = handler->progress_notice;
-  handler->progress_notice = notice;
-  return old;
-}
-
-static Notice *set_information_notice(Handler *handler, Notice *notice) {
-  Notice *old = handler->information_notice;
-  handler->information_notice = notice;
+/* Sets a handler's notice callback, and hands back the one before. */
+static Notice *set_notice(Notice **slot, Notice *notice) {
+  Notice *old = *slot;
+  *slot = notice;
   return old;
 }
 
@@ -216,8 +210,8 @@ EXPORT void HInputHandler_director_connect(Handler *handler, void *d0, void *d1,
   CONNECT(handler->director, d0, d1, d2, d3, d4, d5, d6, d7);
 }
 
-EXPORT Notice *HInputHandler_SetInputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(handler, notice); }
-EXPORT Notice *HInputHandler_SetInputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_information_notice(handler, notice); }
+EXPORT Notice *HInputHandler_SetInputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(&handler->progress_notice, notice); }
+EXPORT Notice *HInputHandler_SetInputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_notice(&handler->information_notice, notice); }
 EXPORT void HInputHandler_ReportInputProgress__SWIG_0(Handler *handler, const char *text) { report(&handler->progress, handler->progress_notice, text); }
 EXPORT void HInputHandler_ReportInputInformation__SWIG_0(Handler *handler, const char *text) { report(&handler->information, handler->information_notice, text); }
 EXPORT unsigned short *HInputHandler_GetInputProgress(Handler *handler) { return handler->progress; }
@@ -228,12 +222,8 @@ EXPORT char *HInputHandler_GetInputName(Handler *handler) { return handler_text(
 EXPORT char *HInputHandler_GetInputTypesString(Handler *handler) { return handler_text(handler, 7, handler->types); }
 EXPORT int HInputHandler_GetInputStyle(Handler *handler) { return BY_SLOT(handler, 2, int (*)(void), 0); }
 
-static int file_input_by_key(Handler *handler, const char *filename, long long key, InputOptions *options) {
-  return BY_SLOT(handler, 3, FileByKey, NOT_HANDLED, filename, key, options);
-}
-
 EXPORT int HInputHandler_FileInputByKey__SWIG_0(Handler *handler, const char *filename, long long key, InputOptions *options) {
-  return file_input_by_key(handler, filename, key, options);
+  return BY_SLOT(handler, 3, FileByKey, NOT_HANDLED, filename, key, options);
 }
 
 EXPORT int HInputHandler_FileInputByKeySwigExplicitHInputHandler__SWIG_0(Handler *handler, const char *filename, long long key, InputOptions *options) {
@@ -255,8 +245,8 @@ EXPORT void HOutputHandler_director_connect(Handler *handler, void *d0, void *d1
   CONNECT(handler->director, d0, d1, d2, d3, d4, d5, d6, d7, d8);
 }
 
-EXPORT Notice *HOutputHandler_SetOutputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(handler, notice); }
-EXPORT Notice *HOutputHandler_SetOutputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_information_notice(handler, notice); }
+EXPORT Notice *HOutputHandler_SetOutputProgressNoticeCallback(Handler *handler, Notice *notice) { return set_notice(&handler->progress_notice, notice); }
+EXPORT Notice *HOutputHandler_SetOutputInformationNoticeCallback(Handler *handler, Notice *notice) { return set_notice(&handler->information_notice, notice); }
 EXPORT void HOutputHandler_ReportOutputProgress(Handler *handler, const char *text) { report(&handler->progress, handler->progress_notice, text); }
 EXPORT void HOutputHandler_ReportOutputInformation(Handler *handler, const char *text) { report(&handler->information, handler->information_notice, text); }
 EXPORT char *HOutputHandler_GetOutputProgress(Handler *handler) { return handler->progress ? standin_utf8(handler->progress) : NULL; }
@@ -267,12 +257,8 @@ EXPORT char *HOutputHandler_GetOutputName(Handler *handler) { return handler_tex
 EXPORT char *HOutputHandler_GetOutputTypesString(Handler *handler) { return handler_text(handler, 6, handler->types); }
 EXPORT int HOutputHandler_GetOutputStyle(Handler *handler) { return BY_SLOT(handler, 7, int (*)(void), 0); }
 
-static int file_output_by_key(Handler *handler, const char *filename, long long key, OutputOptions *options) {
-  return BY_SLOT(handler, 2, FileByKey, NOT_HANDLED, filename, key, options);
-}
-
 EXPORT int HOutputHandler_FileOutputByKey__SWIG_0(Handler *handler, const char *filename, long long key, OutputOptions *options) {
-  return file_output_by_key(handler, filename, key, options);
+  return BY_SLOT(handler, 2, FileByKey, NOT_HANDLED, filename, key, options);
 }
 
 EXPORT int HOutputHandler_FileOutputByKeySwigExplicitHOutputHandler__SWIG_0(Handler *handler, const char *filename, long long key, OutputOptions *options) {
@@ -354,12 +340,12 @@ OUTPUT_OPTIONS(OUTPUT_FIELD, OUTPUT_TEXT_FIELD, NO_VALUE)
 
 static int read_file(Model *model, const char *filename, InputOptions *options) {
   Handler *handler = find_handler(&the_io_manager.inputs, standin_extension(filename));
-  return handler ? file_input_by_key(handler, filename, model->model_key, options) : NOT_HANDLED;
+  return handler ? HInputHandler_FileInputByKey__SWIG_0(handler, filename, model->model_key, options) : NOT_HANDLED;
 }
 
 static int write_file(Model *model, const char *filename, OutputOptions *options) {
   Handler *handler = find_handler(&the_io_manager.outputs, standin_extension(filename));
-  return handler ? file_output_by_key(handler, filename, model->model_key, options) : NOT_HANDLED;
+  return handler ? HOutputHandler_FileOutputByKey__SWIG_0(handler, filename, model->model_key, options) : NOT_HANDLED;
 }
 
 /* A Read or a Write, and its explicit twin, which a C# subclass of the model calls. */

@@ -80,23 +80,24 @@ EXPORT void HSelectionSet_SelectSwigExplicitHSelectionSet__SWIG_1(Selection *sel
 EXPORT void HSelectionSet_Select__SWIG_4(Selection *selection, long long key, const char *segpath, long long include_key, long long includer_key, int emit_message) { select_key(selection, key); }
 EXPORT void HSelectionSet_Select__SWIG_5(Selection *selection, long long key, const char *segpath, long long include_key, long long includer_key) { select_key(selection, key); }
 
+/* A new item of the name for the key, with its own copy of the faces given. */
+static void add_with_faces(Selection *selection, const char *name, long long key, int count, const int *faces) {
+  SelectionItem *item = add(selection, name, key);
+  item->face_count = faces ? count : 0;
+  item->faces = malloc((item->face_count + 1) * sizeof *item->faces);
+  if (faces) memcpy(item->faces, faces, count * sizeof *faces);
+}
+
 /* An item handed in selects its key, with its faces. */
 static void select_item(Selection *selection, SelectionItem *given) {
-  if (!given || find(selection, given->key)) return;
-  SelectionItem *item = add(selection, given->name, given->key);
-  item->face_count = given->faces ? given->face_count : 0;
-  item->faces = malloc((item->face_count + 1) * sizeof *item->faces);
-  if (given->faces) memcpy(item->faces, given->faces, item->face_count * sizeof *item->faces);
+  if (given && !find(selection, given->key)) add_with_faces(selection, given->name, given->key, given->face_count, given->faces);
 }
 
 EXPORT void HSelectionSet_Select__SWIG_2(Selection *selection, SelectionItem *item, int emit_message) { select_item(selection, item); }
 EXPORT void HSelectionSet_Select__SWIG_3(Selection *selection, SelectionItem *item) { select_item(selection, item); }
 
 static void select_subentity(Selection *selection, long long key, int count, int *faces) {
-  SelectionItem *item = add(selection, "HSubentitySelItem", key);
-  item->face_count = faces ? count : 0;
-  item->faces = malloc((item->face_count + 1) * sizeof *item->faces);
-  if (faces) memcpy(item->faces, faces, count * sizeof *faces);
+  add_with_faces(selection, "HSubentitySelItem", key, count, faces);
 }
 
 EXPORT void HSelectionSet_SelectSubentity__SWIG_0(Selection *selection, long long key, int include_count, long long *include_keys, int count, int *faces, int *vertex1, int *vertex2, int emit_message) {

@@ -56,6 +56,15 @@ unsigned short *standin_utf16(const char *text) {
   return out;
 }
 
+int standin_copy_utf16(const char *text, unsigned short *out) {
+  unsigned short *wide = standin_utf16(text);
+  int length = 0;
+  while (wide[length]) length++;
+  memcpy(out, wide, (length + 1) * sizeof *wide);
+  free(wide);
+  return length;
+}
+
 char *standin_utf8(const unsigned short *text) {
   size_t length = 0;
   while (text && text[length]) length++;

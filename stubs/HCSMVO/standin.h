@@ -50,6 +50,9 @@ const char *standin_extension(const char *path);
 unsigned short *standin_utf16(const char *text);
 char *standin_utf8(const unsigned short *text);
 
+/* Writes a text as UTF-16, with its terminating zero, into the caller's buffer; gives its length. */
+int standin_copy_utf16(const char *text, unsigned short *out);
+
 /* Replaces a field's own copy of a text. */
 void standin_set_text(char **field, const char *value);
 

@@ -305,12 +305,7 @@ EXPORT void HUtilityAnnotation_SetTextWithEncoding(Annotation *annotation, unsig
 }
 
 EXPORT void HUtilityAnnotation_GetTextWithEncoding(Annotation *annotation, unsigned short *text, int *length) {
-  unsigned short *wide = standin_utf16(annotation_text(annotation));
-  int n = 0;
-  while (wide[n]) n++;
-  memcpy(text, wide, (n + 1) * sizeof *wide);
-  length[0] = n;
-  free(wide);
+  length[0] = standin_copy_utf16(annotation_text(annotation), text);
 }
 
 EXPORT int HUtilityAnnotation_GetTextLength(Annotation *annotation) { return strlen(annotation_text(annotation)); }
