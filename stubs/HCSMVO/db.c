@@ -1,5 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the database, the model and the view
- * (job 1). */
+ * (job 1). The publish exchange licence always answers that it is not set. */
+#include <stdio.h>
 #include "standin.h"
 
 typedef struct Database {
@@ -9,7 +10,11 @@ typedef struct Database {
 static Database *the_database;
 static int unique_id;
 static char *driver_type, *instance_base;
-static int clean_include, instance_count, isolated_drivers, owns_system;
+void *new_HModelInfo__SWIG_0(long long key);
+void HBhvBehaviorManager_SetCurrentTick__SWIG_0(void *manager, float tick);
+
+static int clean_include, instance_count, isolated_drivers, owns_system, errors_disabled;
+static unsigned cookie;
 static void *io_manager, *timer_manager, *im_manager;
 
 /* The database's settings, kept for the whole process. */
@@ -50,6 +55,27 @@ EXPORT Database *HDB_GetHDB(void) {
 EXPORT int HDB_GetUniqueID(void) {
   return ++unique_id;
 }
+
+EXPORT void HDB_IncrementInstanceCount(void) { instance_count++; }
+EXPORT void HDB_DecrementInstanceCount(void) { instance_count--; }
+EXPORT unsigned HDB_GetNextCookie(void) { return ++cookie; }
+EXPORT void HDB_Lock(void) { standin_lock(); }
+EXPORT void HDB_UnLock(void) { standin_unlock(NULL); }
+EXPORT long long HDB_GetUniqueIncludeKey(void) { return standin_insert(0, KIND_SEGMENT); }
+EXPORT void HDB_SetPublishExchangeLicenseSet(int set) {}
+EXPORT int HDB_GetPublishExchangeLicenseSet(void) { return 0; }
+
+/* Errors go to the standard error stream while the error manager is enabled. */
+EXPORT void HDB_EnableErrorManager(void) { errors_disabled = 0; }
+EXPORT void HDB_DisableErrorManager(void) { errors_disabled = 1; }
+
+EXPORT void HDB_ReportError__SWIG_0(const char *message, int severity, int category, int specific) {
+  if (!errors_disabled) fprintf(stderr, "error %d/%d/%d: %s\n", severity, category, specific, message ? message : "");
+}
+
+EXPORT void HDB_ReportError__SWIG_1(const char *message, int severity, int category) { HDB_ReportError__SWIG_0(message, severity, category, 0); }
+EXPORT void HDB_ReportError__SWIG_2(const char *message, int severity) { HDB_ReportError__SWIG_0(message, severity, 0, 0); }
+EXPORT void HDB_ReportError__SWIG_3(const char *message) { HDB_ReportError__SWIG_0(message, 0, 0, 0); }
 
 EXPORT void HDB_SetDriverType(const char *type) {
   standin_set_text(&driver_type, type);
@@ -104,8 +130,46 @@ static void init(Model *model) {
   model->bbox_key = standin_insert(model->model_key, KIND_SEGMENT);
 }
 
-EXPORT void HBaseModel_Init(Model *model) { init(model); }
-EXPORT void HBaseModel_InitSwigExplicitHBaseModel(Model *model) { init(model); }
+/* A call and its explicit twin, which a C# subclass calls, do the same work. */
+#define MODEL_CALL(METHOD, WORK) \
+  EXPORT void HBaseModel_##METHOD(Model *model) { WORK(model); } \
+  EXPORT void HBaseModel_##METHOD##SwigExplicitHBaseModel(Model *model) { WORK(model); }
+
+static int is_included(long long segment) {
+  for (int i = 0; i < standin_item_count(); i++)
+    if (standin_item_at(i)->kind == KIND_INCLUDE && standin_item_at(i)->target == segment) return 1;
+  return 0;
+}
+
+/* The segments in the include segment that nothing includes are deleted. */
+static void clean_includes(Model *model) {
+  GUARD;
+  for (int i = 0; i < standin_item_count();) {
+    Item *item = standin_item_at(i);
+    if (item->owner == model->include_key && item->kind == KIND_SEGMENT && !is_included(item->key)) standin_delete(item->key), i = 0;
+    else i++;
+  }
+}
+
+static void create_include_segment(Model *model) {
+  if (!standin_item(model->include_key)) model->include_key = standin_insert(0, KIND_SEGMENT);
+}
+
+static void delete_included_segments(Model *model) {
+  standin_delete_contents(model->include_key, 0);
+}
+
+/* A flushed model holds nothing but its bounding-box segment. */
+static void flush(Model *model) {
+  standin_delete_contents(model->model_key, model->bbox_key);
+  standin_delete_contents(model->include_key, 0);
+}
+
+MODEL_CALL(Init, init)
+MODEL_CALL(CleanIncludes, clean_includes)
+MODEL_CALL(CreateIncludeSegment, create_include_segment)
+MODEL_CALL(DeleteIncludedSegments, delete_included_segments)
+MODEL_CALL(Flush, flush)
 
 /* A getter and its explicit twin, which a C# subclass calls. */
 #define MODEL_GETTER(METHOD, TYPE, MEMBER) \
@@ -122,14 +186,17 @@ FIELD(HBaseModel, m_ModelIncludeKey, Model, long long, include_key)
 FIELD(HBaseModel, m_BBoxKey, Model, long long, bbox_key)
 
 SETGET(HBaseModel_SetStaticModel, HBaseModel_GetStaticModel, Model, int, static_model)
+GETTER(HBaseModel_GetStaticModelOn, Model, int, static_model)
 SETGET(HBaseModel_SetObjectCheck, HBaseModel_GetObjectCheck, Model, int, object_check)
 FIELD(HBaseModel, m_bObjectCheck, Model, int, object_check)
 SETTER(HBaseModel_SetBRepGeometry, Model, int, brep_geometry)
 SETTER(HBaseModel_SetBRepGeometrySwigExplicitHBaseModel, Model, int, brep_geometry)
 FIELD(HBaseModel, m_bBRepGeometry, Model, int, brep_geometry)
 SETTER(HBaseModel_SetFEAGeometry, Model, int, fea_geometry)
+SETTER(HBaseModel_SetFEAGeometrySwigExplicitHBaseModel, Model, int, fea_geometry)
 FIELD(HBaseModel, m_bFEAGeometry, Model, int, fea_geometry)
 SETGET(HBaseModel_SetVectorGeometry, HBaseModel_IsVectorGeometry, Model, int, vector_geometry)
+SETGET(HBaseModel_SetVectorGeometrySwigExplicitHBaseModel, HBaseModel_IsVectorGeometrySwigExplicitHBaseModel, Model, int, vector_geometry)
 FIELD(HBaseModel, m_bVectorGeometry, Model, int, vector_geometry)
 SETGET(HBaseModel_SetLMVModel, HBaseModel_GetLMVModel, Model, int, lmv_model)
 SETGET(HBaseModel_SetFileLoadComplete__SWIG_1, HBaseModel_GetFileLoadComplete, Model, int, file_load_complete)
@@ -139,10 +206,32 @@ SETGET(HBaseModel_SetFirstFitComplete, HBaseModel_GetFirstFitComplete, Model, in
 FIELD(HBaseModel, m_bFirstFitComplete, Model, int, first_fit_complete)
 FIELD(HBaseModel, m_bNeedsStencilBuffer, Model, int, needs_stencil_buffer)
 SETGET(HBaseModel_SetBhvBehaviorManager, HBaseModel_GetBhvBehaviorManager, Model, void *, behavior_manager)
+GETTER(HBaseModel_GetBhvBehaviorManagerSwigExplicitHBaseModel, Model, void *, behavior_manager)
 FIELD(HBaseModel, m_pBhvBehaviorManager, Model, void *, behavior_manager)
 FIELD(HBaseModel, m_pEventManager, Model, void *, event_manager)
+GETTER(HBaseModel_GetEventManager, Model, void *, event_manager)
 FIELD(HBaseModel, m_pHFile, Model, void *, hfile)
+MODEL_GETTER(GetStreamFileTK, void *, hfile)
 FIELD(HBaseModel, m_pModelInfo, Model, void *, model_info)
+
+/* The model's statistics are made for its segment when first asked for. */
+EXPORT void *HBaseModel_GetHModelInfo(Model *model) {
+  if (!model->model_info) model->model_info = new_HModelInfo__SWIG_0(model->model_key);
+  return model->model_info;
+}
+
+/* The stand-in reads no XML, so the model has no XML dispatcher. */
+EXPORT void *HBaseModel_GetDispatchXML(Model *model) { return NULL; }
+
+/* Nothing is drawn. */
+EXPORT void HBaseModel_Update__SWIG_0(Model *model, int antialias, int force_update) {}
+EXPORT void HBaseModel_Update__SWIG_1(Model *model, int antialias) {}
+EXPORT void HBaseModel_Update__SWIG_2(Model *model) {}
+
+/* The snapshot of an animation is the model's behaviour manager moved to the tick. */
+EXPORT void HBaseModel_MakeAnimationSnapshot(Model *model, int tick) {
+  if (model->behavior_manager) HBhvBehaviorManager_SetCurrentTick__SWIG_0(model->behavior_manager, tick);
+}
 
 EXPORT View *new_HBaseView(Model *model) {
   View *view = calloc(1, sizeof *view);

@@ -1,16 +1,15 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event listeners, and the managers that
  * fan an event out to their listeners by priority, highest first (job 5). An event sent to a
- * listener that is no manager does nothing. */
+ * listener that is no manager goes to its own C# override, if it has one. HMouseListener's events
+ * reach an operator's mouse handlers in the same way. */
 #include "standin.h"
 
 enum { UPDATE_LISTENER = 1, ANIMATION_LISTENER = 3, SENSOR_LISTENER = 4, OBJECT_MANIPULATION_LISTENER = 6 };
 
-typedef struct Manager Manager;
-
 typedef struct Listener {
-  void *director[6];
-  int requested_priority;
   Manager *manager;
+  int requested_priority;
+  void *director[6];
 } Listener;
 
 typedef struct Entry {
@@ -29,7 +28,7 @@ static Listener *new_listener(void) {
   return calloc(1, sizeof(Listener));
 }
 
-static void delete_listener(Listener *listener) {
+void standin_forget_listener(void *listener) {
   GUARD;
   for (int i = 0; i < managers.count; i++) {
     Manager *manager = managers.items[i];
@@ -41,14 +40,41 @@ static void delete_listener(Listener *listener) {
       }
     }
   }
+}
+
+static void delete_listener(Listener *listener) {
+  standin_forget_listener(listener);
   free(listener);
+}
+
+static Manager *new_manager(void) {
+  GUARD;
+  Manager *manager = calloc(1, sizeof(Manager));
+  list_add(&managers, manager);
+  return manager;
+}
+
+static void reset(Manager *manager) {
+  GUARD;
+  for (int i = 0; i < manager->entries.count; i++) free(manager->entries.items[i]);
+  list_clear(&manager->entries);
+  manager->query = 0;
+}
+
+EXPORT Manager *new_HEventListenerManager(void) { return new_manager(); }
+EXPORT void HEventListenerManager_Reset(Manager *manager) { reset(manager); }
+
+EXPORT void delete_HEventListenerManager(Manager *manager) {
+  GUARD;
+  reset(manager);
+  free(manager->entries.items);
+  list_remove(&managers, manager);
+  free(manager);
 }
 
 EXPORT void HEventListener_ConvertToManager(Listener *listener) {
   GUARD;
-  if (listener->manager) return;
-  listener->manager = calloc(1, sizeof(Manager));
-  list_add(&managers, listener->manager);
+  if (!listener->manager) listener->manager = new_manager();
 }
 
 /* A listener manager is a new listener converted to a manager; a C# override makes its own. */
@@ -59,10 +85,21 @@ static Listener *create_listener_manager(Listener *listener, int slot) {
   return manager;
 }
 
+EXPORT Listener *new_HEventListener(void) { return new_listener(); }
+EXPORT void delete_HEventListener(Listener *listener) { delete_listener(listener); }
+EXPORT void HEventListener_director_connect(Listener *listener, void *d0) { CONNECT(listener->director, d0); }
+EXPORT Listener *HEventListener_CreateListenerManager(Listener *listener) { return create_listener_manager(listener, 0); }
+EXPORT Listener *HEventListener_CreateListenerManagerSwigExplicitHEventListener(Listener *listener) { return create_listener_manager(listener, -1); }
 SETGET(HEventListener_SetRequestedPriority, HEventListener_GetRequestedPriority, Listener, int, requested_priority)
 FIELD(HEventListener, m_RequestedPriority, Listener, int, requested_priority)
 GETTER(HEventListener_GetEventListenerManager, Listener, Manager *, manager)
 FIELD(HEventListener, m_pEventListenerManager, Listener, Manager *, manager)
+
+/* An item of a manager's list: a listener and its priority. */
+EXPORT Entry *new_HEventListenerItem(void) { return calloc(1, sizeof(Entry)); }
+EXPORT void delete_HEventListenerItem(Entry *entry) { free(entry); }
+FIELD(HEventListenerItem, m_pEventListener, Entry, Listener *, listener)
+FIELD(HEventListenerItem, m_Priority, Entry, int, priority)
 
 EXPORT void HEventListenerManager_AddEventListener(Manager *manager, Listener *listener, int priority) {
   GUARD;
@@ -180,3 +217,29 @@ EVENT(HAnimationListener, KeyframeEditorExistsQuery, 2, int (*)(int *), (Listene
 EVENT(HAnimationListener, KeyframeAddedEvent, 3, int (*)(void), (Listener *listener))
 EVENT(HAnimationListener, ObjectCollisionEvent, 4, ObjectEvent, (Listener *listener, void *target), target)
 EVENT(HAnimationListener, ObjectNoCollisionEvent, 5, ObjectEvent, (Listener *listener, void *target), target)
+
+/* HMouseListener's events: an operator's C# handler, or those of a manager's listeners. */
+static int mouse_event(Listener *listener, int slot, void *event) {
+  if (!standin_given(event, "hevent")) return 0;
+  FAN_OUT(listener, 1, slot, int (*)(void *), event);
+}
+
+#define MOUSE_EVENT(METHOD) EXPORT int HMouseListener_##METHOD(Listener *listener, void *event) { return mouse_event(listener, SLOT_##METHOD, event); }
+
+EXPORT void delete_HMouseListener(Listener *listener) { delete_listener(listener); }
+MOUSE_EVENT(OnLButtonDown)
+MOUSE_EVENT(OnMouseMove)
+MOUSE_EVENT(OnLButtonUp)
+MOUSE_EVENT(OnLButtonDblClk)
+MOUSE_EVENT(OnMButtonDown)
+MOUSE_EVENT(OnMButtonUp)
+MOUSE_EVENT(OnMButtonDblClk)
+MOUSE_EVENT(OnRButtonDown)
+MOUSE_EVENT(OnRButtonUp)
+MOUSE_EVENT(OnRButtonDblClk)
+MOUSE_EVENT(OnMouseWheel)
+MOUSE_EVENT(OnKeyDown)
+MOUSE_EVENT(OnKeyUp)
+MOUSE_EVENT(OnTouchesDown)
+MOUSE_EVENT(OnTouchesMove)
+MOUSE_EVENT(OnTouchesUp)

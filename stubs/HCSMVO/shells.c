@@ -228,21 +228,23 @@ EXPORT long long HUtility_OpenSegmentFromKey(long long key, char *segment) {
   return key;
 }
 
-/* A box is a shell of 8 corner points and 6 four-sided faces in the open segment. */
-EXPORT long long HUtility_InsertBox(Point *max, Point *min) {
+/* A box is a shell of 8 corner points and 6 four-sided faces. */
+Item *standin_insert_box(long long segment, Point *max, Point *min) {
   static const int faces[6][4] = {{0, 3, 2, 1}, {4, 5, 6, 7}, {0, 1, 5, 4}, {1, 2, 6, 5}, {2, 3, 7, 6}, {3, 0, 4, 7}};
-  long long key = standin_insert(standin_open_segment(), KIND_SHELL);
-  Item *shell = standin_item(key);
-  shell->point_count = 8;
-  shell->points = malloc(8 * sizeof(Point));
-  HUtility_GenerateCuboidPoints(max, min, shell->points);
+  Point points[8];
+  HUtility_GenerateCuboidPoints(max, min, points);
+  Item *shell = standin_insert_points(segment, KIND_SHELL, 8, points);
   shell->face_list_length = 30;
   shell->face_list = malloc(30 * sizeof(int));
   for (int f = 0; f < 6; f++) {
     shell->face_list[5 * f] = 4;
     memcpy(shell->face_list + 5 * f + 1, faces[f], sizeof faces[f]);
   }
-  return key;
+  return shell;
+}
+
+EXPORT long long HUtility_InsertBox(Point *max, Point *min) {
+  return standin_insert_box(standin_open_segment(), max, min)->key;
 }
 
 static int face_count(Item *shell) {

@@ -99,6 +99,39 @@ long long standin_insert(long long owner, int kind) {
   return item->key;
 }
 
+Item *standin_insert_points(long long owner, int kind, int count, const Point *points) {
+  Item *item = standin_item(standin_insert(owner, kind));
+  item->point_count = points ? count : 0;
+  item->points = malloc((item->point_count + 1) * sizeof(Point));
+  if (points) memcpy(item->points, points, count * sizeof(Point));
+  return item;
+}
+
+static void free_item(Item *item) {
+  free(item->points);
+  free(item->face_list);
+  free(item->text);
+  free(item);
+}
+
+void standin_delete_contents(long long segment, long long keep) {
+  GUARD;
+  for (int i = 0; i < items.count;) {
+    Item *below = items.items[i];
+    if (below->owner == segment && below->key != keep) standin_delete(below->key), i = 0;
+    else i++;
+  }
+}
+
+void standin_delete(long long key) {
+  GUARD;
+  Item *item = standin_item(key);
+  if (!item) return;
+  standin_delete_contents(key, 0);
+  list_remove(&items, item);
+  free_item(item);
+}
+
 Item *standin_item(long long key) {
   for (int i = 0; i < items.count; i++)
     if (((Item *)items.items[i])->key == key) return items.items[i];

@@ -64,10 +64,12 @@ typedef struct Point {
 Point *standin_new_point(Point p);
 
 /* Keys for segments and geometry: handed out in increasing order and remembered. */
-enum { KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER };
+enum { KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER, KIND_LINE, KIND_POLYLINE, KIND_POLYGON, KIND_INCLUDE };
+/* An include's target is the segment that it includes. */
 typedef struct Item {
   long long key;
   long long owner;
+  long long target;
   int kind;
   int point_count;
   Point *points;
@@ -80,6 +82,17 @@ long long standin_insert(long long owner, int kind);
 Item *standin_item(long long key);
 int standin_item_count(void);
 Item *standin_item_at(int index);
+
+/* Inserts geometry of the kind into the segment, with its own copy of the points. */
+Item *standin_insert_points(long long owner, int kind, int count, const Point *points);
+
+/* Inserts a box with the corners given into the segment, as a shell. */
+Item *standin_insert_box(long long segment, Point *max, Point *min);
+
+/* Deletes the item and everything below it; the contents of a segment are what it holds, but
+ * for the one kept. */
+void standin_delete(long long key);
+void standin_delete_contents(long long segment, long long keep);
 long long standin_open_segment(void);
 void standin_set_open_segment(long long key);
 
@@ -128,7 +141,21 @@ typedef struct View {
   Camera camera;
 } View;
 
+/* A listener record (an event listener or an operator) begins with the manager that it was
+ * converted to and its requested priority, then its director slots; slot 0 is
+ * CreateListenerManager's, and an operator's mouse slots are HMouseListener's events. */
+typedef struct Manager Manager;
+enum {
+  SLOT_OnLButtonDown = 1, SLOT_OnMouseMove, SLOT_OnLButtonUp, SLOT_OnLButtonDblClk, SLOT_OnMButtonDown,
+  SLOT_OnMButtonUp, SLOT_OnMButtonDblClk, SLOT_OnRButtonDown, SLOT_OnRButtonUp, SLOT_OnRButtonDblClk,
+  SLOT_OnMouseWheel, SLOT_OnKeyDown, SLOT_OnKeyUp, SLOT_OnTouchesDown, SLOT_OnTouchesMove, SLOT_OnTouchesUp
+};
+
+/* Takes a listener that is being deleted out of every manager. */
+void standin_forget_listener(void *listener);
+
 void *standin_io_manager(void);
+void *HDB_GetHIOManager(void);
 void HUtility_GenerateCuboidPoints(Point *max, Point *min, Point *points);
 void *standin_timer_manager(void);
 

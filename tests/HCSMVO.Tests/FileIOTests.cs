@@ -50,7 +50,8 @@ public class FileIOTests {
 
     Assert.Equal(HFileIOResult.HIO_Fail, model.Write("part.out", view));
     HOutputHandlerOptions outOptions = new HOutputHandlerOptions();
-    outOptions.m_Window_Width = 640;
+    outOptions.WindowWidth(640);
+    Assert.Equal(640, outOptions.m_Window_Width);
     model.WriteWithOptions("part.out", view, outOptions);
     Assert.Equal(new[] { "part.out " + key + " none", "part.out " + key + " 640" }, output.Calls);
 

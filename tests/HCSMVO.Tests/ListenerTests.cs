@@ -23,6 +23,12 @@ public class ListenerTests {
     public override int KeyframeAddedEvent() { heard.Add("keyframe"); return 0; }
   }
 
+  class Mouse : HBaseOperator {
+    string name;
+    public Mouse(HBaseView view, string name) : base(view) { this.name = name; }
+    public override int OnLButtonDown(HEventInfo e) { heard.Add(name + " down " + e.GetMousePixelPos().x); return 0; }
+  }
+
   [Fact]
   public void ManagersFanEventsOutByPriority() {
     heard.Clear();
@@ -73,5 +79,22 @@ public class ListenerTests {
     Assert.Equal(4, new HashSet<HEventListenerType> { HUpdateListener.GetEventType(), HObjectManipulationListener.GetEventType(), HSensorListener.GetEventType(), HAnimationListener.GetEventType() }.Count);
     low.SetRequestedPriority(3);
     Assert.Equal(3, low.GetRequestedPriority());
+  }
+
+  [Fact]
+  public void MouseListenerManagerFansButtonsOutByPriority() {
+    heard.Clear();
+    HBaseView view = StartTests.NewView();
+    HEventListener listeners = new HEventListener();
+    listeners.ConvertToManager();
+    Mouse low = new Mouse(view, "low"), high = new Mouse(view, "high");
+    listeners.GetEventListenerManager().AddEventListener(low, 1);
+    listeners.GetEventListenerManager().AddEventListener(high, 2);
+    HMouseListener mouse = new HMouseListener(HEventListener.getCPtr(listeners).Handle, false);
+    HEventInfo e = new HEventInfo(view);
+    e.SetPoint(HEventType.HE_LButtonDown, 7, 8, 1);
+    mouse.OnLButtonDown(e);
+    Assert.Equal(new[] { "high down 7", "low down 7" }, heard);
+    System.GC.KeepAlive(new object[] { low, high });
   }
 }

@@ -22,6 +22,8 @@ public class StartTests {
     Assert.Equal("opengl", HDB.GetDriverType());
     Assert.Equal(HDB.getCPtr(db).Handle, HDB.getCPtr(HDB.GetHDB()).Handle);
     Assert.True(HDB.GetUniqueID() > first + 1);
+    HDB.SetPublishExchangeLicenseSet(true);
+    Assert.False(HDB.GetPublishExchangeLicenseSet());
 
     HBaseModel model = new HBaseModel();
     model.Init();
