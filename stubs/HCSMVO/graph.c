@@ -1,6 +1,8 @@
 /* Stand-in for the native HCSMVO library (see standin.h): a pie chart with its slices, slice
  * labels, title, labels and legend entries, kept as plain lists and read back into the caller's
- * buffers (job 9). A text set as UTF-16 is the same text as the one set as UTF-8. */
+ * buffers (job 9). A text set as UTF-16 is the same text as the one set as UTF-8. Nothing is
+ * drawn, so an update has nothing to do. */
+#include <math.h>
 #include "standin.h"
 
 typedef struct Part {
@@ -24,7 +26,7 @@ typedef struct Graph {
   int edge_visibility;
   double radius;
   Point origin, title_location, legend_location;
-  int automatic_updates, frame_visibility;
+  int automatic_updates, frame_visibility, preserve_data;
   float frame_weight;
   char *frame_color, *frame_pattern, *title_color, *title_font, *legend_title, *legend_font, *legend_title_font;
   int color_count;
@@ -81,7 +83,10 @@ EXPORT Graph *new_HPieChart(long long segment) {
   return graph;
 }
 
-EXPORT void delete_HPieChart(Graph *graph) {
+EXPORT void delete_HBaseGraph(Graph *graph);
+EXPORT void delete_HPieChart(Graph *graph) { delete_HBaseGraph(graph); }
+
+EXPORT void delete_HBaseGraph(Graph *graph) {
   free_parts(&graph->slices);
   free_parts(&graph->labels);
   free_parts(&graph->legend);
@@ -120,6 +125,18 @@ EXPORT void HPieChart_RemovePieSlice(Graph *graph, int id) { remove_part(&graph-
   EXPORT void GET(Graph *graph, char *out) { get_text(graph->MEMBER, out); }
 
 PART_TEXT(HPieChart_AddPieSliceLabel, HPieChart_GetPieSliceLabelContents, slices, text)
+
+EXPORT void HPieChart_RemovePieSliceLabel(Graph *graph, int id) { HPieChart_AddPieSliceLabel(graph, id, NULL); }
+
+EXPORT void HPieChart_AddPieSliceUnicodeLabel(Graph *graph, int id, unsigned short *text) {
+  Part *slice = find_part(&graph->slices, id);
+  if (slice) set_wide_text(&slice->text, text);
+}
+
+EXPORT void HPieChart_GetPieSliceUnicodeLabelContents(Graph *graph, int id, unsigned short *out) {
+  Part *slice = find_part(&graph->slices, id);
+  standin_copy_utf16(slice ? slice->text : NULL, out);
+}
 PART_TEXT(HPieChart_SetPieSliceLabelTextFont, HPieChart_GetPieSliceLabelTextFont, slices, font)
 SETGET(HPieChart_SetPieRadius, HPieChart_GetPieRadius, Graph, double, radius)
 TEXT_SETTING(HPieChart_SetPieColorMap, HPieChart_GetPieColorMap, color_map)
@@ -155,6 +172,11 @@ EXPORT void HPieChart_GetPieColorMapByValue(Graph *graph, int *count, Point *val
   EXPORT Point *GET(Graph *graph) { return standin_new_point(graph->MEMBER); }
 
 EXPORT void HPieChart_SetPlotTitle(Graph *graph, const char *title) { standin_set_text(&graph->title, title); }
+EXPORT void HPieChart_SetPlotUnicodeTitle(Graph *graph, unsigned short *title) { set_wide_text(&graph->title, title); }
+EXPORT void HPieChart_Update(Graph *graph) {}
+EXPORT void HBaseGraph_Update(Graph *graph) {}
+EXPORT void HBaseGraph_PreserveData__SWIG_0(Graph *graph, int preserve) { graph->preserve_data = preserve; }
+EXPORT void HBaseGraph_PreserveData__SWIG_1(Graph *graph) { graph->preserve_data = 1; }
 TEXT_SETTING(HBaseGraph_SetPlotTitle, HBaseGraph_GetPlotTitle, title)
 WIDE_TEXT_SETTING(HBaseGraph_SetPlotUnicodeTitle, HBaseGraph_GetPlotUnicodeTitle, title)
 TEXT_SETTING(HBaseGraph_SetPlotTitleColor, HBaseGraph_GetPlotTitleColor, title_color)
@@ -174,6 +196,35 @@ TEXT_SETTING(HBaseGraph_SetLegendTextFont, HBaseGraph_GetLegendTextFont, legend_
 TEXT_SETTING(HBaseGraph_SetLegendTitleTextFont, HBaseGraph_GetLegendTitleTextFont, legend_title_font)
 POSITION(HBaseGraph_SetLegendLocation__SWIG_1, HBaseGraph_GetLegendLocation, legend_location)
 EXPORT void HBaseGraph_SetLegendLocation__SWIG_0(Graph *graph, Point *p, int format) { HBaseGraph_SetLegendLocation__SWIG_1(graph, p); }
+EXPORT void HBaseGraph_AddLegend__SWIG_0(Graph *graph, Point *p, int format) { HBaseGraph_SetLegendLocation__SWIG_1(graph, p); }
+EXPORT void HBaseGraph_AddLegend__SWIG_1(Graph *graph, Point *p) { HBaseGraph_SetLegendLocation__SWIG_1(graph, p); }
+EXPORT void HBaseGraph_RemoveLegendTitle(Graph *graph) { standin_set_text(&graph->legend_title, NULL); }
+
+/* Removing the legend removes its title and its entries. */
+EXPORT void HBaseGraph_RemoveLegend(Graph *graph) {
+  HBaseGraph_RemoveLegendTitle(graph);
+  free_parts(&graph->legend);
+  graph->legend = (List){0};
+}
+
+/* Points in the Cartesian form (x, y, z) or a polar one (radius, angle in degrees or radians, z). */
+enum { CARTESIAN = 1, POLAR_DEGREES, POLAR_RADIANS };
+
+EXPORT void HBaseGraph_ConvertPoints(Graph *graph, unsigned count, Point *in, int in_system, Point *out, int out_system) {
+  if (!standin_given(in, "in_points") || !standin_given(out, "out_points")) return;
+  for (unsigned i = 0; i < count; i++) {
+    Point p = in[i];
+    if (in_system != CARTESIAN) {
+      double angle = in_system == POLAR_DEGREES ? p.y * M_PI / 180 : p.y;
+      p = (Point){p.x * cos(angle), p.x * sin(angle), p.z};
+    }
+    if (out_system != CARTESIAN) {
+      double angle = atan2(p.y, p.x);
+      p = (Point){hypot(p.x, p.y), out_system == POLAR_DEGREES ? angle * 180 / M_PI : angle, p.z};
+    }
+    out[i] = p;
+  }
+}
 
 /* Labels: a text at a location, with its text path. */
 
@@ -201,6 +252,20 @@ EXPORT int HBaseGraph_AddLabel__SWIG_3(Graph *graph, const char *text, Point *lo
 EXPORT int HBaseGraph_AddLabel__SWIG_4(Graph *graph, const char *text, Point *location) {
   return HBaseGraph_AddLabel__SWIG_0(graph, text, location, 0, 0, 0, 0);
 }
+
+/* A label of a UTF-16 text, in each of the forms of AddLabel. */
+static int add_unicode_label(Graph *graph, unsigned short *text, Point *location, int format, float x, float y, float z) {
+  char *utf8 = standin_utf8(text);
+  int id = HBaseGraph_AddLabel__SWIG_0(graph, utf8, location, format, x, y, z);
+  free(utf8);
+  return id;
+}
+
+EXPORT int HBaseGraph_AddUnicodeLabel__SWIG_0(Graph *g, unsigned short *t, Point *l, int f, float x, float y, float z) { return add_unicode_label(g, t, l, f, x, y, z); }
+EXPORT int HBaseGraph_AddUnicodeLabel__SWIG_1(Graph *g, unsigned short *t, Point *l, int f, float x, float y) { return add_unicode_label(g, t, l, f, x, y, 0); }
+EXPORT int HBaseGraph_AddUnicodeLabel__SWIG_2(Graph *g, unsigned short *t, Point *l, int f, float x) { return add_unicode_label(g, t, l, f, x, 0, 0); }
+EXPORT int HBaseGraph_AddUnicodeLabel__SWIG_3(Graph *g, unsigned short *t, Point *l, int f) { return add_unicode_label(g, t, l, f, 0, 0, 0); }
+EXPORT int HBaseGraph_AddUnicodeLabel__SWIG_4(Graph *g, unsigned short *t, Point *l) { return add_unicode_label(g, t, l, 0, 0, 0, 0); }
 
 PART_TEXT(HBaseGraph_SetLabelContents, HBaseGraph_GetLabelContents, labels, text)
 PART_TEXT(HBaseGraph_SetLabelTextFont, HBaseGraph_GetLabelTextFont, labels, font)
@@ -268,3 +333,37 @@ EXPORT void HBaseGraph_GetLegendEntry__SWIG_0(Graph *graph, int id, char *text, 
 EXPORT void HBaseGraph_GetLegendEntry__SWIG_1(Graph *graph, int id, char *text, char *color) {
   HBaseGraph_GetLegendEntry__SWIG_0(graph, id, text, color, NULL);
 }
+
+EXPORT void HBaseGraph_RemoveLegendEntry(Graph *graph, int id) { remove_part(&graph->legend, id); }
+
+EXPORT int HBaseGraph_AddLegendUnicodeEntry__SWIG_0(Graph *graph, unsigned short *text, const char *color, int type) {
+  char *utf8 = standin_utf8(text);
+  int id = HBaseGraph_AddLegendEntry__SWIG_0(graph, utf8, color, type);
+  free(utf8);
+  return id;
+}
+
+EXPORT int HBaseGraph_AddLegendUnicodeEntry__SWIG_1(Graph *graph, unsigned short *text, const char *color) {
+  return HBaseGraph_AddLegendUnicodeEntry__SWIG_0(graph, text, color, 0);
+}
+
+EXPORT void HBaseGraph_GetLegendUnicodeEntry__SWIG_0(Graph *graph, int id, unsigned short *text, char *color, int *type) {
+  Part *entry = find_part(&graph->legend, id);
+  standin_copy_utf16(entry ? entry->text : NULL, text);
+  get_text(entry ? entry->color : NULL, color);
+  if (type) type[0] = entry ? entry->type : 0;
+}
+
+EXPORT void HBaseGraph_GetLegendUnicodeEntry__SWIG_1(Graph *graph, int id, unsigned short *text, char *color) {
+  HBaseGraph_GetLegendUnicodeEntry__SWIG_0(graph, id, text, color, NULL);
+}
+
+/* A label node: the segment of a label and the key of its text. */
+typedef struct LabelNode {
+  long long segment, text_key;
+} LabelNode;
+
+EXPORT LabelNode *new_HGraphLabelNode(void) { return calloc(1, sizeof(LabelNode)); }
+EXPORT void delete_HGraphLabelNode(LabelNode *node) { free(node); }
+FIELD(HGraphLabelNode, segment, LabelNode, long long, segment)
+FIELD(HGraphLabelNode, text_key, LabelNode, long long, text_key)

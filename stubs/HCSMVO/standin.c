@@ -114,6 +114,18 @@ static void free_item(Item *item) {
   free(item);
 }
 
+void standin_get_matrix(long long key, float *matrix) {
+  Item *item = standin_item(key);
+  for (int i = 0; i < 16; i++) matrix[i] = item && item->has_matrix ? item->matrix[i] : i % 5 == 0;
+}
+
+void standin_set_matrix(long long key, const float *matrix) {
+  Item *item = standin_item(key);
+  if (!item) return;
+  memcpy(item->matrix, matrix, sizeof item->matrix);
+  item->has_matrix = 1;
+}
+
 void standin_delete_contents(long long segment, long long keep) {
   GUARD;
   for (int i = 0; i < items.count;) {

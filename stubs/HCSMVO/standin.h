@@ -76,12 +76,18 @@ typedef struct Item {
   int face_list_length;
   int *face_list;
   char *text;
+  int has_matrix;
+  float matrix[16];
 } Item;
 
 long long standin_insert(long long owner, int kind);
 Item *standin_item(long long key);
 int standin_item_count(void);
 Item *standin_item_at(int index);
+
+/* An item's modelling matrix, 4x4 row by row; the identity when none was set. */
+void standin_get_matrix(long long key, float *matrix);
+void standin_set_matrix(long long key, const float *matrix);
 
 /* Inserts geometry of the kind into the segment, with its own copy of the points. */
 Item *standin_insert_points(long long owner, int kind, int count, const Point *points);

@@ -1,17 +1,22 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the undo manager, a plain list of undo
- * items with the position of the next one to undo, and its item kinds (job 7). */
+ * items with the position of the next one to undo, and its item kinds (job 7). The camera and
+ * matrix items undo and redo by swapping what they keep with what the view and the segments
+ * hold, so an undo hands back the old state and a redo the new one. */
 #include "standin.h"
 
 enum { SLOT_UNDO = 0, SLOT_REDO = 2, SLOT_NAME = 4 };
 
-typedef struct UndoItem {
+typedef struct UndoItem UndoItem;
+struct UndoItem {
   void *director[5];
   const char *name;
   int count;
   long long *keys;
   float *matrices;
   Camera camera;
-} UndoItem;
+  View *view;
+  void (*swap)(UndoItem *item);
+};
 
 typedef struct UndoManager {
   List items;
@@ -46,10 +51,11 @@ EXPORT char *HUndoItem_GetName(UndoItem *item) {
 EXPORT char *HUndoItem_GetNameSwigExplicitHUndoItem(UndoItem *item) { return standin_strdup(item->name); }
 
 /* Undo and Redo reach the item's C# override, of the form with setuponly or of the one without;
- * the items kept here have nothing else to do. */
+ * else the item's own swap, if it has one. */
 static void call_item(UndoItem *item, int slot, int setuponly) {
   if (item->director[slot]) ((void (*)(int))item->director[slot])(setuponly);
   else if (item->director[slot + 1]) ((void (*)(void))item->director[slot + 1])();
+  else if (item->swap) item->swap(item);
 }
 
 EXPORT void HUndoItem_Undo__SWIG_0(UndoItem *item, int setuponly) { call_item(item, SLOT_UNDO, setuponly); }
@@ -76,6 +82,7 @@ EXPORT void delete_HUndoManager(UndoManager *manager) {
 }
 
 EXPORT void HUndoManager_Flush(UndoManager *manager) { flush(manager); }
+EXPORT void HUndoManager_Reset(UndoManager *manager, View *view) { flush(manager); }
 
 /* A new item drops the items that were undone, then becomes the next one to undo. */
 EXPORT void HUndoManager_AddUndoItemInternal(UndoManager *manager, UndoItem *item) {
@@ -129,9 +136,26 @@ EXPORT UndoItem *HUndoManager_GetNextUndoItem(UndoManager *manager) {
   return manager->iteration > 0 ? manager->items.items[--manager->iteration] : NULL;
 }
 
+/* Each item kind's Undo and Redo, both of which swap. */
+#define SWAPPING_ITEM(X) \
+  EXPORT void X##_Undo__SWIG_0(UndoItem *item, int setuponly) { item->swap(item); } \
+  EXPORT void X##_Undo__SWIG_1(UndoItem *item) { item->swap(item); } \
+  EXPORT void X##_Redo__SWIG_0(UndoItem *item, int setuponly) { item->swap(item); } \
+  EXPORT void X##_Redo__SWIG_1(UndoItem *item) { item->swap(item); }
+
 /* The matrix item keeps the keys and their 4x4 matrices it was given. */
+static void swap_matrices(UndoItem *item) {
+  for (int i = 0; i < item->count; i++) {
+    float current[16];
+    standin_get_matrix(item->keys[i], current);
+    standin_set_matrix(item->keys[i], item->matrices + 16 * i);
+    memcpy(item->matrices + 16 * i, current, sizeof current);
+  }
+}
+
 EXPORT UndoItem *new_HUndoItemMatrix(View *view, int count, long long *keys, float *matrices) {
   UndoItem *item = new_item("HUndoItemMatrix");
+  item->swap = swap_matrices;
   item->count = count;
   item->keys = malloc(count * sizeof *keys);
   memcpy(item->keys, keys, count * sizeof *keys);
@@ -146,14 +170,25 @@ EXPORT int HUndoItemMatrix_GetCount(UndoItem *item) { return item->count; }
 EXPORT void HUndoItemMatrix_GetKey(UndoItem *item, long long *keys) { memcpy(keys, item->keys, item->count * sizeof *keys); }
 EXPORT void HUndoItemMatrix_GetMatrix(UndoItem *item, float *matrices) { memcpy(matrices, item->matrices, 16 * item->count * sizeof *matrices); }
 EXPORT char *HUndoItemMatrix_GetName(UndoItem *item) { return standin_strdup(item->name); }
+SWAPPING_ITEM(HUndoItemMatrix)
 
 /* The camera item keeps the view's camera as it was when the item was made. */
+static void swap_camera(UndoItem *item) {
+  Camera current = item->view->camera;
+  item->view->camera = item->camera;
+  item->camera = current;
+}
+
 EXPORT UndoItem *new_HUndoItemCamera(View *view) {
   UndoItem *item = new_item("HUndoItemCamera");
+  item->view = view;
   item->camera = view->camera;
+  item->swap = swap_camera;
   return item;
 }
 
 EXPORT void delete_HUndoItemCamera(UndoItem *item) { delete_item(item); }
 EXPORT UndoItem *HUndoItemCameraUpcast(UndoItem *item) { return item; }
 EXPORT Camera *HUndoItemCamera_GetCamera(UndoItem *item) { return &item->camera; }
+EXPORT char *HUndoItemCamera_GetName(UndoItem *item) { return standin_strdup(item->name); }
+SWAPPING_ITEM(HUndoItemCamera)

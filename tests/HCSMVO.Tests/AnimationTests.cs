@@ -10,6 +10,8 @@ public class AnimationTests {
     Assert.NotNull(behaviors.AddAnimation("spin", "SPATH:MODEL", new HPoint(0, 0, 0)));
     Assert.NotNull(behaviors.FindAnimationByName("spin"));
     Assert.Null(behaviors.FindAnimationByName("unknown"));
+    behaviors.DeleteAnimation(behaviors.AddAnimation("fade", "SPATH:MODEL", new HPoint(0, 0, 0)));
+    Assert.Null(behaviors.FindAnimationByName("fade"));
     behaviors.AddPositionKeyframe("spin", 0, new HPoint(0, 0, 0), true);
     behaviors.AddPositionKeyframe("spin", 20, new HPoint(1, 0, 0), true);
     Assert.Equal(20, behaviors.GetLastTick());

@@ -44,6 +44,12 @@ public class GraphTests {
     StringBuilder text = new StringBuilder(64), color = new StringBuilder(64);
     pie.GetLegendEntry(entry, text, color);
     Assert.Equal(new[] { "east", "blue" }, new[] { text.ToString(), color.ToString() });
+    int west = pie.AddLegendEntry("west", "red");
+    pie.RemoveLegendEntry(entry);
+    pie.GetLegendEntry(entry, text.Clear(), color.Clear());
+    Assert.Equal("", text.ToString());
+    pie.GetLegendEntry(west, text, color);
+    Assert.Equal("west", text.ToString());
 
     Assert.Throws<ArgumentNullException>(() => pie.SetPlotOrigin(null));
   }

@@ -64,4 +64,18 @@ public class SelectionTests {
     Assert.Equal(new long[] { 201, 202 }, selection.Removed);
     Assert.Equal(0u, selection.GetSize());
   }
+
+  [Fact]
+  public void DeleteSelectionDeletesTheSelectedGeometry() {
+    HBaseModel model = new HBaseModel();
+    model.Init();
+    HSelectionSet selection = new HSelectionSet(new HBaseView(model));
+    HUtility.OpenSegmentFromKey(model.GetModelKey(), new System.Text.StringBuilder(256));
+    long box = HUtility.InsertBox(new HPoint(1, 1, 1), new HPoint(0, 0, 0));
+    selection.Select(box, 0, null);
+    Assert.True(selection.DeleteSelection());
+    Assert.Equal(0u, selection.GetSize());
+    Assert.Equal(0, new HShellObject(box).GetFaceCount());
+    Assert.False(selection.DeleteSelection());
+  }
 }
