@@ -245,32 +245,33 @@ static void add_keyframe(Animation *animation, int tick, const char *kind) {
   if (tick > animation->last_tick) animation->last_tick = tick;
 }
 
-/* A keyframe call of the manager: the animation by its name, the tick, then what the keyframe holds. */
-#define KEYFRAME(METHOD, KIND, ...) \
+/* A keyframe call of the manager: the animation by its name, the tick, then what the keyframe
+ * holds, of which the value named must be given. */
+#define KEYFRAME(METHOD, KIND, VALUE, ...) \
   EXPORT void HBhvBehaviorManager_##METHOD(BehaviorManager *manager, const char *name, int tick __VA_ARGS__) { \
-    add_keyframe(HBhvBehaviorManager_FindAnimationByName(manager, name), tick, KIND); \
+    if (standin_given(VALUE, #VALUE)) add_keyframe(HBhvBehaviorManager_FindAnimationByName(manager, name), tick, KIND); \
   }
 
-KEYFRAME(AddPositionKeyframe, "Position", , Point *position, int linear)
-KEYFRAME(AddAttributeSwitchKeyframe, "AttributeSwitch", , const char *attribute)
-KEYFRAME(AddAxisRotateKeyframe__SWIG_0, "AxisRotate", , float rotation, Point *axis)
-KEYFRAME(AddAxisRotateKeyframe__SWIG_1, "AxisRotate", , float rotation)
-KEYFRAME(AddColorKeyframe__SWIG_0, "Color", , Point *color, const char *component, const char *geometry)
-KEYFRAME(AddColorKeyframe__SWIG_1, "Color", , Point *color, const char *component)
-KEYFRAME(AddColorKeyframe__SWIG_2, "Color", , Point *color)
-KEYFRAME(AddColorMorphInterpolator, "ColorMorph", , const char *morph, int discrete)
-KEYFRAME(AddVertexMorphInterpolator, "VertexMorph", , const char *morph, int discrete)
-KEYFRAME(AddInstanceCreateKeyframe, "InstanceCreate", , const char *instance)
-KEYFRAME(AddMatrixKeyframe, "Matrix", , float *matrix)
-KEYFRAME(AddQuatSquadKeyframe, "QuatSquad", , void *rotation, int linear)
-KEYFRAME(AddScaleKeyframe, "Scale", , Point *scale)
-KEYFRAME(AddSegmentMoveKeyframe, "SegmentMove", , const char *path)
-KEYFRAME(AddSegmentSwitchKeyframe, "SegmentSwitch", , const char *segment)
-KEYFRAME(AddTrailKeyframe__SWIG_0, "Trail", , Point *p, int linear, void *type, int *weight, const char *style, const char *color)
-KEYFRAME(AddTrailKeyframe__SWIG_1, "Trail", , Point *p, int linear, void *type, int *weight, const char *style)
-KEYFRAME(AddTrailKeyframe__SWIG_2, "Trail", , Point *p, int linear, void *type, int *weight)
-KEYFRAME(AddTrailKeyframe__SWIG_3, "Trail", , Point *p, int linear, void *type)
-KEYFRAME(AddTrailKeyframe__SWIG_4, "Trail", , Point *p, int linear)
+KEYFRAME(AddPositionKeyframe, "Position", position, , Point *position, int linear)
+KEYFRAME(AddAttributeSwitchKeyframe, "AttributeSwitch", "", , const char *attribute)
+KEYFRAME(AddAxisRotateKeyframe__SWIG_0, "AxisRotate", "", , float rotation, Point *axis)
+KEYFRAME(AddAxisRotateKeyframe__SWIG_1, "AxisRotate", "", , float rotation)
+KEYFRAME(AddColorKeyframe__SWIG_0, "Color", color, , Point *color, const char *component, const char *geometry)
+KEYFRAME(AddColorKeyframe__SWIG_1, "Color", color, , Point *color, const char *component)
+KEYFRAME(AddColorKeyframe__SWIG_2, "Color", color, , Point *color)
+KEYFRAME(AddColorMorphInterpolator, "ColorMorph", "", , const char *morph, int discrete)
+KEYFRAME(AddVertexMorphInterpolator, "VertexMorph", "", , const char *morph, int discrete)
+KEYFRAME(AddInstanceCreateKeyframe, "InstanceCreate", "", , const char *instance)
+KEYFRAME(AddMatrixKeyframe, "Matrix", "", , float *matrix)
+KEYFRAME(AddQuatSquadKeyframe, "QuatSquad", rot, , void *rot, int linear)
+KEYFRAME(AddScaleKeyframe, "Scale", scale, , Point *scale)
+KEYFRAME(AddSegmentMoveKeyframe, "SegmentMove", "", , const char *path)
+KEYFRAME(AddSegmentSwitchKeyframe, "SegmentSwitch", "", , const char *segment)
+KEYFRAME(AddTrailKeyframe__SWIG_0, "Trail", pos, , Point *pos, int linear, void *type, int *weight, const char *style, const char *color)
+KEYFRAME(AddTrailKeyframe__SWIG_1, "Trail", pos, , Point *pos, int linear, void *type, int *weight, const char *style)
+KEYFRAME(AddTrailKeyframe__SWIG_2, "Trail", pos, , Point *pos, int linear, void *type, int *weight)
+KEYFRAME(AddTrailKeyframe__SWIG_3, "Trail", pos, , Point *pos, int linear, void *type)
+KEYFRAME(AddTrailKeyframe__SWIG_4, "Trail", pos, , Point *pos, int linear)
 
 /* Morph data are not kept. */
 EXPORT void HBhvBehaviorManager_AddColorMorphDataToAnimation__SWIG_0(BehaviorManager *manager, const char *name, Point *data, int count, Model *model, int position) {}
@@ -525,8 +526,13 @@ static void utility_keyframe(Model *model, const char *name, Animation *animatio
   if (manager_of(model)) add_keyframe(animation ? animation : HBhvBehaviorManager_FindAnimationByName(model->behavior_manager, name), tick, kind);
 }
 
-EXPORT void HBhvUtility_AddPosKeyframe(Model *model, const char *name, int tick, Point *p, int linear) { utility_keyframe(model, name, NULL, tick, "Position"); }
-EXPORT void HBhvUtility_AddRotKeyframe(Model *model, const char *name, int tick, void *quat, int linear) { utility_keyframe(model, name, NULL, tick, "QuatSquad"); }
+EXPORT void HBhvUtility_AddPosKeyframe(Model *model, const char *name, int tick, Point *pos, int linear) {
+  if (standin_given(pos, "pos")) utility_keyframe(model, name, NULL, tick, "Position");
+}
+
+EXPORT void HBhvUtility_AddRotKeyframe(Model *model, const char *name, int tick, void *pos, int linear) {
+  if (standin_given(pos, "pos")) utility_keyframe(model, name, NULL, tick, "QuatSquad");
+}
 EXPORT void HBhvUtility_AddMatrixKeyframe(Model *model, Animation *animation, int tick, float *matrix) { utility_keyframe(model, NULL, animation, tick, "Matrix"); }
 EXPORT void HBhvUtility_AddSegmentMoveKeyframe(Model *model, Animation *animation, int tick, const char *path) { utility_keyframe(model, NULL, animation, tick, "SegmentMove"); }
 
@@ -534,13 +540,17 @@ EXPORT void HBhvUtility_AddInstanceCreateKeyframe(Model *model, const char *name
   utility_keyframe(model, name, NULL, tick, "InstanceCreate");
 }
 
-EXPORT void HBhvUtility_AddPosRotKeyframe__SWIG_0(Model *model, const char *name, int tick, Point *pivot, float *matrix) {
+static void position_and_rotation(Model *model, const char *name, int tick) {
   utility_keyframe(model, name, NULL, tick, "Position");
   utility_keyframe(model, name, NULL, tick, "QuatSquad");
 }
 
-EXPORT void HBhvUtility_AddPosRotKeyframe__SWIG_1(Model *model, const char *name, int tick, Point *p, int linear, void *quat, int linear2) {
-  HBhvUtility_AddPosRotKeyframe__SWIG_0(model, name, tick, p, NULL);
+EXPORT void HBhvUtility_AddPosRotKeyframe__SWIG_0(Model *model, const char *name, int tick, Point *pivot, float *matrix) {
+  if (standin_given(pivot, "pivot")) position_and_rotation(model, name, tick);
+}
+
+EXPORT void HBhvUtility_AddPosRotKeyframe__SWIG_1(Model *model, const char *name, int tick, Point *pos, int linear, void *quat, int linear2) {
+  if (standin_given(pos, "pos") && standin_given(quat, "quat")) position_and_rotation(model, name, tick);
 }
 
 /* A camera keyframe goes to the animation of the camera, made when first needed, the time given

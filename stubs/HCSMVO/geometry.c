@@ -1,5 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): points, planes, cameras and the other
- * geometry values, with the arithmetic that their names state (job 10). */
+ * geometry values, with the arithmetic that their names state (job 10). A camera is set on, and
+ * shown from, the open segment; a view's camera is that of its scene. */
 #include <math.h>
 #include "standin.h"
 
@@ -97,6 +98,10 @@ EXPORT Plane *new_HPlane__SWIG_6(Plane *p) {
 }
 
 EXPORT void delete_HPlane(Plane *plane) { free(plane); }
+EXPORT void HPlane_Set(Plane *plane, float a, float b, float c, float d) { *plane = (Plane){a, b, c, d}; }
+SETGET(HPlane_a__SWIG_1, HPlane_a__SWIG_0, Plane, float, a)
+SETGET(HPlane_b__SWIG_1, HPlane_b__SWIG_0, Plane, float, b)
+SETGET(HPlane_c__SWIG_1, HPlane_c__SWIG_0, Plane, float, c)
 SETGET(HPlane_d__SWIG_1, HPlane_d__SWIG_0, Plane, float, d)
 
 EXPORT double HPlane_ClassifyPoint(Plane *plane, Point *p) {
@@ -138,6 +143,29 @@ static int points_differ(Point a, Point b) {
   return a.x != b.x || a.y != b.y || a.z != b.z;
 }
 
+EXPORT void HCamera_InvalidateCamera(Camera *camera) { camera->valid = 0; }
+EXPORT void HCamera_GetFromView(Camera *camera, View *view) { if (view) standin_copy_camera(camera, standin_camera(view->scene_key)); }
+EXPORT void HCamera_Set(Camera *camera) { standin_copy_camera(standin_camera(standin_open_segment()), camera); }
+
+EXPORT void HCamera_Show(Camera *camera) {
+  Camera *shown = standin_camera(standin_open_segment());
+  if (shown) standin_copy_camera(camera, shown);
+}
+
+/* Cameras differ by angle when they look, or hold their up vectors, in directions that are not
+ * the same within the stand-in's tolerance. */
+static int same_direction(Point a, Point b) {
+  double la = sqrt((double)a.x * a.x + a.y * a.y + a.z * a.z), lb = sqrt((double)b.x * b.x + b.y * b.y + b.z * b.z);
+  return la > 0 && lb > 0 ? ((double)a.x * b.x + (double)a.y * b.y + (double)a.z * b.z) / (la * lb) >= 1 - EH_EPSILON : la == lb;
+}
+
+EXPORT int HCamera_CameraDifferentByAngle(Camera *camera, Camera *other) {
+  if (!standin_given(other, "cam")) return 0;
+  Point d1 = {camera->target.x - camera->position.x, camera->target.y - camera->position.y, camera->target.z - camera->position.z};
+  Point d2 = {other->target.x - other->position.x, other->target.y - other->position.y, other->target.z - other->position.z};
+  return !same_direction(d1, d2) || !same_direction(camera->up_vector, other->up_vector);
+}
+
 EXPORT int HCamera_CameraDifferent(Camera *camera, Camera *other) {
   if (!standin_given(other, "cam")) return 0;
   return points_differ(camera->position, other->position) || points_differ(camera->target, other->target) ||
@@ -157,6 +185,8 @@ EXPORT Pixel *new_HPixelRGB__SWIG_4(Pixel *p) {
 }
 
 EXPORT void delete_HPixelRGB(Pixel *pixel) { free(pixel); }
+
+EXPORT void HPixelRGB_Set(Pixel *pixel, unsigned char r, unsigned char g, unsigned char b) { pixel->r = r, pixel->g = g, pixel->b = b; }
 
 /* Channels given as fractions from 0 to 1. */
 EXPORT void HPixelRGB_Setf(Pixel *pixel, float r, float g, float b) {
@@ -196,6 +226,7 @@ EXPORT Polyline *new_HPolyline(void) { return calloc(1, sizeof(Polyline)); }
 EXPORT void delete_HPolyline(Polyline *polyline) { free(polyline); }
 EXPORT void HPolyline_m_PointCount_set(Polyline *polyline, int count) { polyline->point_count = count; }
 EXPORT int HPolyline_m_PointCount_get(Polyline *polyline) { return polyline->point_count; }
+GETTER(HPolyline_m_pHPointArray_get, Polyline, Point *, points)
 EXPORT void HPolyline_m_pNextPolyline_set(Polyline *polyline, Polyline *next) { polyline->next = next; }
 EXPORT Polyline *HPolyline_m_pNextPolyline_get(Polyline *polyline) { return polyline->next; }
 
@@ -218,16 +249,19 @@ FIELD(delimiter_full_t, i1, Delimiter, int, i1)
 FIELD(delimiter_full_t, i2, Delimiter, int, i2)
 FIELD(delimiter_full_t, len, Delimiter, int, len)
 
-/* A colour piece keeps its own copy of the indices it was given. */
+/* A colour piece keeps its own copy of the indices it was given, a chain of colour col, and for
+ * each index a place in a face list and a length there, which start at 0. */
 typedef struct ColorPiece {
-  int *uv_index;
+  int *uv_index, *fl_index, *fl_len;
   int len, col, done;
 } ColorPiece;
 
 EXPORT ColorPiece *new_ColorPiece(int *index, int len, int col) {
   ColorPiece *piece = calloc(1, sizeof *piece);
-  piece->uv_index = malloc(len * sizeof *index);
+  piece->uv_index = malloc(len * sizeof *index + 1);
   memcpy(piece->uv_index, index, len * sizeof *index);
+  piece->fl_index = calloc(len + 1, sizeof *piece->fl_index);
+  piece->fl_len = calloc(len + 1, sizeof *piece->fl_len);
   piece->len = len;
   piece->col = col;
   return piece;
@@ -235,10 +269,50 @@ EXPORT ColorPiece *new_ColorPiece(int *index, int len, int col) {
 
 EXPORT void delete_ColorPiece(ColorPiece *piece) {
   free(piece->uv_index);
+  free(piece->fl_index);
+  free(piece->fl_len);
   free(piece);
 }
 
 EXPORT int *ColorPiece_m_uvindex_get(ColorPiece *piece) { return piece->uv_index; }
+GETTER(ColorPiece_m_flindex_get, ColorPiece, int *, fl_index)
+GETTER(ColorPiece_m_fllen_get, ColorPiece, int *, fl_len)
 FIELD(ColorPiece, m_len, ColorPiece, int, len)
 FIELD(ColorPiece, m_col, ColorPiece, int, col)
 FIELD(ColorPiece, m_done, ColorPiece, int, done)
+
+/* A list of colour pieces. A match is the first piece of the colour, not yet done, where the index
+ * ii is followed by ii2 (or, reversed, preceded by it): its position, its length and the way
+ * round it runs. */
+typedef struct ColorPieceList {
+  List *pieces;
+} ColorPieceList;
+
+EXPORT ColorPieceList *new_ColorPieceList(void) {
+  ColorPieceList *list = malloc(sizeof *list);
+  list->pieces = calloc(1, sizeof(List));
+  return list;
+}
+
+EXPORT void delete_ColorPieceList(ColorPieceList *list) {
+  for (int i = 0; i < list->pieces->count; i++) delete_ColorPiece(list->pieces->items[i]);
+  free(list->pieces->items);
+  free(list->pieces);
+  free(list);
+}
+
+FIELD(ColorPieceList, m_ColorPieceList, ColorPieceList, List *, pieces)
+EXPORT void ColorPieceList_AddColorPiece(ColorPieceList *list, int *index, int len, int col) { list_add(list->pieces, new_ColorPiece(index, len, col)); }
+
+EXPORT ColorPiece *ColorPieceList_FindMatch(ColorPieceList *list, int col, int ii, int ii2, int *position, int *length, int *reverse) {
+  for (int i = 0; i < list->pieces->count; i++) {
+    ColorPiece *piece = list->pieces->items[i];
+    for (int p = 0; piece->col == col && !piece->done && p + 1 < piece->len; p++) {
+      int forward = piece->uv_index[p] == ii && piece->uv_index[p + 1] == ii2, backward = piece->uv_index[p] == ii2 && piece->uv_index[p + 1] == ii;
+      if (!forward && !backward) continue;
+      position[0] = p, length[0] = piece->len, reverse[0] = backward;
+      return piece;
+    }
+  }
+  return NULL;
+}

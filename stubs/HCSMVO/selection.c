@@ -3,6 +3,7 @@
  * key it selects with its include path, and a subentity or region item its faces, vertices or
  * region; the set selects a copy of an item handed in, highlighted. Items are found by key (and
  * region); nothing is drawn, so a highlight is a flag of the item. */
+#include <math.h>
 #include <stdint.h>
 #include "standin.h"
 
@@ -112,7 +113,8 @@ NEW_SUBENTITY(3, , int highlight_faces)
 NEW_SUBENTITY(4)
 
 EXPORT SelectionItem *new_HRegionSelItem(void *shell, Selection *selection, int include_count, long long *includes, int region) {
-  SelectionItem *item = new_item("HRegionSelItem", shell ? HShellObject_GetKey(shell) : 0, selection, include_count, includes, 0, NULL, 0, NULL, NULL);
+  if (!standin_given(shell, "oShellObj")) return NULL;
+  SelectionItem *item = new_item("HRegionSelItem", HShellObject_GetKey(shell), selection, include_count, includes, 0, NULL, 0, NULL, NULL);
   item->region = region;
   return item;
 }
@@ -518,28 +520,17 @@ EXPORT int HSelectionSet_DeInstance__SWIG_0(Selection *selection, SelectionItem 
 EXPORT int HSelectionSet_DeInstance__SWIG_1(Selection *selection, unsigned index) { return deinstance(item_at(selection, index)); }
 
 /* The bounding box of the points of what is selected, and of what it holds. */
-static void bound(long long key, Point *min, Point *max, int *found) {
-  Item *entity = standin_item(key);
-  for (int i = 0; entity && i < entity->point_count; i++) {
-    Point p = entity->points[i];
-    if (!*found) *min = *max = p, *found = 1;
-    if (p.x < min->x) min->x = p.x;
-    if (p.y < min->y) min->y = p.y;
-    if (p.z < min->z) min->z = p.z;
-    if (p.x > max->x) max->x = p.x;
-    if (p.y > max->y) max->y = p.y;
-    if (p.z > max->z) max->z = p.z;
-  }
-  for (int i = 0; i < standin_item_count(); i++)
-    if (standin_item_at(i)->owner == key) bound(standin_item_at(i)->key, min, max, found);
-}
-
 EXPORT void HSelectionSet_GetSelectionBounding(Selection *selection, Point *min, Point *max) {
   if (!standin_given(min, "minimum") || !standin_given(max, "maximum")) return;
-  GUARD;
   int found = 0;
   *min = *max = (Point){0, 0, 0};
-  for (int i = 0; i < selection->items->count; i++) bound(((SelectionItem *)selection->items->items[i])->key, min, max, &found);
+  for (int i = 0; i < selection->items->count; i++) {
+    Point low, high;
+    if (!standin_bounds(((SelectionItem *)selection->items->items[i])->key, &low, &high)) continue;
+    if (!found) *min = low, *max = high, found = 1;
+    *min = (Point){fminf(min->x, low.x), fminf(min->y, low.y), fminf(min->z, low.z)};
+    *max = (Point){fmaxf(max->x, high.x), fmaxf(max->y, high.y), fmaxf(max->z, high.z)};
+  }
 }
 
 /* The segment where highlights go is made in the view's scene when first asked for. */

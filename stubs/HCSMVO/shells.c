@@ -52,6 +52,7 @@ EXPORT Rectangle *new_HQuadTreeItem__SWIG_5(float l) { return new_HQuadTreeItem_
 EXPORT Rectangle *new_HQuadTreeItem__SWIG_6(void) { return new_HQuadTreeItem__SWIG_2(0, 0, 0, 0); }
 
 EXPORT void delete_HQuadTreeItem(Rectangle *item) { free(item); }
+EXPORT void delete_HRectangle(Rectangle *rectangle) { free(rectangle); }
 
 /* An item fits when it lies within the tree's bounds. */
 EXPORT int HQuadTree_Insert(QuadTree *tree, Rectangle *item) {

@@ -3,6 +3,7 @@
  * files use. */
 #define _GNU_SOURCE
 #include <pthread.h>
+#include <strings.h>
 #include "standin.h"
 
 static pthread_mutex_t lock = PTHREAD_RECURSIVE_MUTEX_INITIALIZER_NP;
@@ -33,11 +34,15 @@ char *standin_strdup(const char *s) {
   return strdup(s ? s : "");
 }
 
-const char *standin_extension(const char *path) {
+const char *standin_file_name(const char *path) {
   const char *name = path;
   for (const char *c = path; *c; c++)
     if (*c == '/' || *c == '\\') name = c + 1;
-  const char *dot = strrchr(name, '.');
+  return name;
+}
+
+const char *standin_extension(const char *path) {
+  const char *dot = strrchr(standin_file_name(path), '.');
   return dot ? dot + 1 : "";
 }
 
@@ -111,7 +116,94 @@ static void free_item(Item *item) {
   free(item->points);
   free(item->face_list);
   free(item->text);
+  free(item->options);
+  if (item->camera) free(item->camera->projection);
+  free(item->camera);
   free(item);
+}
+
+const char *const standin_kind_names[KIND_COUNT] = {
+  "", "segment", "shell", "text", "marker", "other", "line", "polyline", "polygon", "include", "circle", "cylinder", "polycylinder"
+};
+
+/* A component of a path names the segment in the owner. */
+static long long child_named(long long owner, const char *name, size_t length) {
+  char *end;
+  if (name[0] == '@') {
+    long long key = strtoll(name + 1, &end, 16);
+    Item *item = standin_item(key);
+    if (end == name + length && item && item->kind == KIND_SEGMENT && item->owner == owner) return key;
+  }
+  for (int i = 0; i < items.count; i++) {
+    Item *item = items.items[i];
+    if (item->kind == KIND_SEGMENT && item->owner == owner && item->text && strlen(item->text) == length && strncasecmp(item->text, name, length) == 0) return item->key;
+  }
+  return 0;
+}
+
+long long standin_segment(const char *path, int create) {
+  GUARD;
+  if (!path) return 0;
+  long long key = path[0] == '/' ? 0 : open_segment;
+  for (const char *c = path; *c;) {
+    while (*c == '/') c++;
+    size_t length = strcspn(c, "/");
+    if (length == 0) break;
+    if (length == 1 && c[0] == '.') {
+    } else if (length == 2 && c[0] == '.' && c[1] == '.') {
+      Item *item = standin_item(key);
+      key = item ? item->owner : 0;
+    } else {
+      long long child = child_named(key, c, length);
+      if (!child && create) {
+        child = standin_insert(key, KIND_SEGMENT);
+        standin_item(child)->text = strndup(c, length);
+      }
+      if (!child) return 0;
+      key = child;
+    }
+    c += length;
+  }
+  return key;
+}
+
+Camera *standin_camera(long long key) {
+  Item *item = standin_item(key);
+  if (item && !item->camera) item->camera = calloc(1, sizeof(Camera));
+  return item ? item->camera : NULL;
+}
+
+void standin_copy_camera(Camera *to, const Camera *from) {
+  if (!to || !from || to == from) return;
+  char *projection = to->projection;
+  *to = *from;
+  to->projection = from->projection ? strdup(from->projection) : NULL;
+  free(projection);
+}
+
+static void grow(Point *min, Point *max, Point p, int *found) {
+  if (!*found) *min = *max = p, *found = 1;
+  if (p.x < min->x) min->x = p.x;
+  if (p.y < min->y) min->y = p.y;
+  if (p.z < min->z) min->z = p.z;
+  if (p.x > max->x) max->x = p.x;
+  if (p.y > max->y) max->y = p.y;
+  if (p.z > max->z) max->z = p.z;
+}
+
+static void bound(long long key, Point *min, Point *max, int *found) {
+  Item *item = standin_item(key);
+  for (int i = 0; item && i < item->point_count; i++) grow(min, max, item->points[i], found);
+  for (int i = 0; i < items.count; i++)
+    if (((Item *)items.items[i])->owner == key) bound(((Item *)items.items[i])->key, min, max, found);
+}
+
+int standin_bounds(long long key, Point *min, Point *max) {
+  GUARD;
+  int found = 0;
+  *min = *max = (Point){0, 0, 0};
+  bound(key, min, max, &found);
+  return found;
 }
 
 void standin_get_matrix(long long key, float *matrix) {

@@ -43,7 +43,8 @@ void standin_unlock(int *guard);
 /* A string that the runtime frees after it has read it. */
 char *standin_strdup(const char *s);
 
-/* The text after the last dot of a file name, the part of a path after its last / or \. */
+/* A file's name, the part of a path after its last / or \, and the text after its last dot. */
+const char *standin_file_name(const char *path);
 const char *standin_extension(const char *path);
 
 /* A text as UTF-16 (the wrapper's ushort[] and wide strings) from UTF-8, and back; both new. */
@@ -63,9 +64,24 @@ typedef struct Point {
 
 Point *standin_new_point(Point p);
 
-/* Keys for segments and geometry: handed out in increasing order and remembered. */
-enum { KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER, KIND_LINE, KIND_POLYLINE, KIND_POLYGON, KIND_INCLUDE };
-/* An include's target is the segment that it includes. */
+/* The tolerance of the stand-in's own comparisons. */
+#define EH_EPSILON 1e-5f
+
+/* A camera, as HCamera holds it. */
+typedef struct Camera {
+  int valid;
+  Point position, target, up_vector;
+  float field_width, field_height;
+  char *projection;
+} Camera;
+
+/* Keys for segments and geometry: handed out in increasing order and remembered. A segment's text
+ * is its name, a text item's its text; an include's target is the segment that it includes. A
+ * segment's user options are a text of name=value pairs separated by commas. */
+enum {
+  KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER, KIND_LINE, KIND_POLYLINE, KIND_POLYGON, KIND_INCLUDE,
+  KIND_CIRCLE, KIND_CYLINDER, KIND_POLYCYLINDER, KIND_COUNT
+};
 typedef struct Item {
   long long key;
   long long owner;
@@ -78,12 +94,29 @@ typedef struct Item {
   char *text;
   int has_matrix;
   float matrix[16];
+  Camera *camera;
+  char *options;
 } Item;
+
+/* The names of the kinds, as the engine's contents searches name them. */
+extern const char *const standin_kind_names[KIND_COUNT];
 
 long long standin_insert(long long owner, int kind);
 Item *standin_item(long long key);
 int standin_item_count(void);
 Item *standin_item_at(int index);
+
+/* A segment by its path: from the top when it starts with /, else from the open segment; . is a
+ * segment itself, .. its owner, and a component names a segment or is @ and its key in hex. 0 when
+ * there is none; with create, the segments missing are made. */
+long long standin_segment(const char *path, int create);
+
+/* The segment's camera, made when first asked for; a view's camera is its scene's. */
+Camera *standin_camera(long long key);
+void standin_copy_camera(Camera *to, const Camera *from);
+
+/* The bounds of the points at and below the key; 0 when there are none. */
+int standin_bounds(long long key, Point *min, Point *max);
 
 /* An item's modelling matrix, 4x4 row by row; the identity when none was set. */
 void standin_get_matrix(long long key, float *matrix);
@@ -124,14 +157,6 @@ typedef struct Pixel {
   unsigned char r, g, b, a;
 } Pixel;
 
-/* A camera, as HCamera holds it. */
-typedef struct Camera {
-  int valid;
-  Point position, target, up_vector;
-  float field_width, field_height;
-  char *projection;
-} Camera;
-
 /* The model and the view that most classes are handed. */
 typedef struct Model {
   void *director[46];
@@ -144,7 +169,6 @@ typedef struct Model {
 typedef struct View {
   Model *model;
   long long scene_key;
-  Camera camera;
 } View;
 
 /* A listener record (an event listener or an operator) begins with the manager that it was

@@ -31,6 +31,7 @@ static UndoItem *new_item(const char *name) {
 }
 
 static void delete_item(UndoItem *item) {
+  free(item->camera.projection);
   free(item->keys);
   free(item->matrices);
   free(item);
@@ -174,15 +175,15 @@ SWAPPING_ITEM(HUndoItemMatrix)
 
 /* The camera item keeps the view's camera as it was when the item was made. */
 static void swap_camera(UndoItem *item) {
-  Camera current = item->view->camera;
-  item->view->camera = item->camera;
+  Camera *view = standin_camera(item->view->scene_key), current = *view;
+  *view = item->camera;
   item->camera = current;
 }
 
 EXPORT UndoItem *new_HUndoItemCamera(View *view) {
   UndoItem *item = new_item("HUndoItemCamera");
   item->view = view;
-  item->camera = view->camera;
+  standin_copy_camera(&item->camera, standin_camera(view->scene_key));
   item->swap = swap_camera;
   return item;
 }

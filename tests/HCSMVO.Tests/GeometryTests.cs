@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.Text;
 using Xunit;
@@ -111,5 +112,19 @@ public class GeometryTests {
     HPoint first = new HPoint(corners, false), last = new HPoint(corners + 7 * 12, false);
     Assert.Equal(new float[] { -1, -2, -3, -1, 2, 3 }, new[] { first.x, first.y, first.z, last.x, last.y, last.z });
     Marshal.FreeHGlobal(corners);
+
+    HPoint crossing = new HPoint();
+    HUtility.IntersectionLinePlane(new HPoint(0, 0, -1), new HPoint(2, 2, 3), new HPlane(0, 0, 1, -1), crossing);
+    Assert.Equal(new float[] { 1, 1, 1 }, new[] { crossing.x, crossing.y, crossing.z });
+    float[] rotation = new float[16];
+    HUtility.ComputeVectorToVectorRotationMatrix(rotation, new HPoint(2, 0, 0), new HPoint(0, 3, 0));
+    Assert.Equal(new float[] { 0, 1, 0, -1, 0, 0, 0, 0, 1 }, new[] { rotation[0], rotation[1], rotation[2], rotation[4], rotation[5], rotation[6], rotation[8], rotation[9], rotation[10] });
+    ushort[] wide = new ushort[8];
+    HUtility.ascii_to_unicode("part 7", wide);
+    Assert.Equal(6, HUtility.strlen16(wide));
+    HUtility.unicode_to_ascii(wide, text.Clear());
+    Assert.Equal("part 7", text.ToString());
+    Assert.Equal(Math.PI, HUtility.PI, 5);
+    Assert.Equal(3, new HashSet<int> { HUtility.X, HUtility.Y, HUtility.Z }.Count);
   }
 }

@@ -62,4 +62,29 @@ public class UndoTests {
     Assert.Equal("HUndoItemMatrix", item.GetName());
     Assert.NotNull(new HUndoItemCamera(view).GetCamera());
   }
+
+  static HCamera Camera(float z) {
+    HCamera camera = new HCamera();
+    camera.position = new HPoint(0, 0, z);
+    camera.up_vector = new HPoint(0, 1, 0);
+    return camera;
+  }
+
+  [Fact]
+  public void CameraItemUndoesAndRedoesTheViewsCamera() {
+    HBaseView view = StartTests.NewView();
+    HUtility.SmoothTransition(new HCamera(), Camera(5), view);
+    HUndoManager manager = new HUndoManager();
+    HUndoItemCamera item = new HUndoItemCamera(view);
+    manager.AddUndoItem(item);
+    HUtility.SmoothTransition(Camera(5), Camera(9), view);
+    HCamera seen = new HCamera();
+    Assert.Equal(1, manager.Undo());
+    seen.GetFromView(view);
+    Assert.Equal(5, seen.position.z);
+    Assert.Equal(1, manager.Redo());
+    seen.GetFromView(view);
+    Assert.Equal(9, seen.position.z);
+    System.GC.KeepAlive(item);
+  }
 }
