@@ -119,6 +119,17 @@ EXPORT void HPieChart_RemovePieSlice(Graph *graph, int id) { remove_part(&graph-
     get_text(part ? part->MEMBER : NULL, out); \
   }
 
+/* The text of a part, as UTF-16. */
+#define WIDE_PART_TEXT(SET, GET, LIST) \
+  EXPORT void SET(Graph *graph, int id, unsigned short *text) { \
+    Part *part = find_part(&graph->LIST, id); \
+    if (part) set_wide_text(&part->text, text); \
+  } \
+  EXPORT void GET(Graph *graph, int id, unsigned short *out) { \
+    Part *part = find_part(&graph->LIST, id); \
+    standin_copy_utf16(part ? part->text : NULL, out); \
+  }
+
 /* A text of the graph's own. */
 #define TEXT_SETTING(SET, GET, MEMBER) \
   EXPORT void SET(Graph *graph, const char *text) { standin_set_text(&graph->MEMBER, text); } \
@@ -128,15 +139,7 @@ PART_TEXT(HPieChart_AddPieSliceLabel, HPieChart_GetPieSliceLabelContents, slices
 
 EXPORT void HPieChart_RemovePieSliceLabel(Graph *graph, int id) { HPieChart_AddPieSliceLabel(graph, id, NULL); }
 
-EXPORT void HPieChart_AddPieSliceUnicodeLabel(Graph *graph, int id, unsigned short *text) {
-  Part *slice = find_part(&graph->slices, id);
-  if (slice) set_wide_text(&slice->text, text);
-}
-
-EXPORT void HPieChart_GetPieSliceUnicodeLabelContents(Graph *graph, int id, unsigned short *out) {
-  Part *slice = find_part(&graph->slices, id);
-  standin_copy_utf16(slice ? slice->text : NULL, out);
-}
+WIDE_PART_TEXT(HPieChart_AddPieSliceUnicodeLabel, HPieChart_GetPieSliceUnicodeLabelContents, slices)
 PART_TEXT(HPieChart_SetPieSliceLabelTextFont, HPieChart_GetPieSliceLabelTextFont, slices, font)
 SETGET(HPieChart_SetPieRadius, HPieChart_GetPieRadius, Graph, double, radius)
 TEXT_SETTING(HPieChart_SetPieColorMap, HPieChart_GetPieColorMap, color_map)
@@ -272,15 +275,7 @@ PART_TEXT(HBaseGraph_SetLabelTextFont, HBaseGraph_GetLabelTextFont, labels, font
 PART_TEXT(HBaseGraph_SetLabelTextColor, HBaseGraph_GetLabelTextColor, labels, color)
 PART_TEXT(HBaseGraph_SetLabelTextAlignment, HBaseGraph_GetLabelTextAlignment, labels, alignment)
 
-EXPORT void HBaseGraph_SetLabelUnicodeContents(Graph *graph, int id, unsigned short *text) {
-  Part *label = find_part(&graph->labels, id);
-  if (label) set_wide_text(&label->text, text);
-}
-
-EXPORT void HBaseGraph_GetLabelUnicodeContents(Graph *graph, int id, unsigned short *out) {
-  Part *label = find_part(&graph->labels, id);
-  standin_copy_utf16(label ? label->text : NULL, out);
-}
+WIDE_PART_TEXT(HBaseGraph_SetLabelUnicodeContents, HBaseGraph_GetLabelUnicodeContents, labels)
 
 EXPORT void HBaseGraph_SetLabelLocation__SWIG_0(Graph *graph, int id, Point *location, int format) {
   Part *label = find_part(&graph->labels, id);

@@ -379,6 +379,7 @@ EXPORT IOManager *new_HIOManager(void) {
   return manager;
 }
 
+/* A registration and a connector each begin with their type. */
 EXPORT void delete_HIOManager(IOManager *manager) {
   GUARD;
   List *lists[] = {&manager->inputs, &manager->outputs, &manager->connectors};

@@ -1,9 +1,13 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the material library. A material is a
  * file in the directory that RegisterMaterials is given, named by its file name without the
  * extension; each of its lines declares a tweakable: a name, a type and up to four default
- * values (job 14). */
+ * values (job 14). A file with the extension env is an environment, named in the same way. A
+ * material applied to the open segment is referenced by it. The library's buffer for a stream is
+ * the plain text of its materials: a line "material" and the name, then the material's lines. */
 #include <dirent.h>
+#include <limits.h>
 #include <stdio.h>
+#include <strings.h>
 #include "standin.h"
 
 typedef struct Tweakable {
@@ -18,22 +22,40 @@ typedef struct Material {
   Tweakable tweakables[16];
 } Material;
 
+typedef struct Applied {
+  long long segment;
+  char *material;
+} Applied;
+
 typedef struct MaterialLibrary {
-  List materials;
+  List materials, environments, applied;
   int clones, read_flags, write_flags;
+  char *directory, *environment;
 } MaterialLibrary;
 
 static MaterialLibrary *the_library;
 
 EXPORT MaterialLibrary *new_HMaterialLibrary(void) { return calloc(1, sizeof(MaterialLibrary)); }
 
-EXPORT void delete_HMaterialLibrary(MaterialLibrary *library) {
-  for (int i = 0; i < library->materials.count; i++) {
-    Material *material = library->materials.items[i];
+static void free_materials(List *materials) {
+  for (int i = 0; i < materials->count; i++) {
+    Material *material = materials->items[i];
     free(material->name);
     free(material);
   }
-  free(library->materials.items);
+  free(materials->items);
+}
+
+EXPORT void delete_HMaterialLibrary(MaterialLibrary *library) {
+  free_materials(&library->materials);
+  free_materials(&library->environments);
+  for (int i = 0; i < library->applied.count; i++) {
+    free(((Applied *)library->applied.items[i])->material);
+    free(library->applied.items[i]);
+  }
+  free(library->applied.items);
+  free(library->directory);
+  free(library->environment);
   if (library == the_library) the_library = NULL;
   free(library);
 }
@@ -41,28 +63,45 @@ EXPORT void delete_HMaterialLibrary(MaterialLibrary *library) {
 EXPORT void HDB_SetMaterialLibrary(MaterialLibrary *library) { the_library = library; }
 EXPORT MaterialLibrary *HDB_GetMaterialLibrary(void) { return the_library; }
 
-static Material *find(MaterialLibrary *library, const char *name) {
-  for (int i = 0; i < library->materials.count; i++)
-    if (strcmp(((Material *)library->materials.items[i])->name, name) == 0) return library->materials.items[i];
+static Material *find_in(List *materials, const char *name) {
+  for (int i = 0; name && i < materials->count; i++)
+    if (strcmp(((Material *)materials->items[i])->name, name) == 0) return materials->items[i];
   return NULL;
 }
 
-static void read_material(MaterialLibrary *library, const char *directory, const char *file) {
-  char path[4096], line[512];
-  snprintf(path, sizeof path, "%s/%s", directory, file);
-  FILE *in = fopen(path, "r");
-  if (!in) return;
-  Material *material = calloc(1, sizeof *material);
-  material->name = strdup(file);
-  char *dot = strrchr(material->name, '.');
-  if (dot && dot != material->name) *dot = 0;
-  while (fgets(line, sizeof line, in) && material->tweakable_count < 16) {
+static Material *find(MaterialLibrary *library, const char *name) { return find_in(&library->materials, name); }
+
+/* A line of a tweakable; a line "material" and a name, in a stream's buffer, starts a material. */
+static void read_lines(MaterialLibrary *library, Material *material, FILE *in) {
+  char line[512], name[256];
+  while (fgets(line, sizeof line, in)) {
+    if (sscanf(line, "material %255s", name) == 1) {
+      material = calloc(1, sizeof *material);
+      material->name = strdup(name);
+      list_add(&library->materials, material);
+      continue;
+    }
+    if (!material || material->tweakable_count >= 16) continue;
     Tweakable *t = &material->tweakables[material->tweakable_count];
     if (sscanf(line, "%63s %31s %f %f %f %f", t->name, t->type, &t->values[0], &t->values[1], &t->values[2], &t->values[3]) >= 2)
       material->tweakable_count++;
   }
+}
+
+/* Reads a material, or an environment, of the directory into the library's list. */
+static Material *read_material(MaterialLibrary *library, const char *directory, const char *file) {
+  char path[4096];
+  snprintf(path, sizeof path, "%s/%s", directory, file);
+  FILE *in = fopen(path, "r");
+  if (!in) return NULL;
+  Material *material = calloc(1, sizeof *material);
+  material->name = strdup(file);
+  char *dot = strrchr(material->name, '.');
+  if (dot && dot != material->name) *dot = 0;
+  read_lines(library, material, in);
   fclose(in);
-  list_add(&library->materials, material);
+  list_add(strcasecmp(standin_extension(file), "env") == 0 ? &library->environments : &library->materials, material);
+  return material;
 }
 
 static int by_name(const void *a, const void *b) {
@@ -77,6 +116,7 @@ EXPORT int HMaterialLibrary_RegisterMaterials__SWIG_0(MaterialLibrary *library, 
     if (entry->d_name[0] != '.') list_add(&files, strdup(entry->d_name));
   closedir(dir);
   qsort(files.items, files.count, sizeof *files.items, by_name);
+  standin_set_text(&library->directory, directory);
   for (int i = 0; i < files.count; i++) {
     read_material(library, directory, files.items[i]);
     free(files.items[i]);
@@ -89,21 +129,139 @@ static const char *name_of(const void *material) {
   return ((const Material *)material)->name;
 }
 
-EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_2(MaterialLibrary *library) {
-  return standin_join(&library->materials, name_of);
+/* A list, or a name, is also written into the caller's buffer, as much of it as the buffer holds. */
+static char *to_buffer(char *text, char *buffer, int length) {
+  if (buffer && length > 0) snprintf(buffer, length, "%s", text);
+  return text;
 }
 
-/* The list is also written into the caller's buffer, as much of it as the buffer holds. */
-EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_0(MaterialLibrary *library, char *buffer, int length) {
-  char *list = HMaterialLibrary_GetMaterialList__SWIG_2(library);
-  if (buffer && length > 0) snprintf(buffer, length, "%s", list);
-  return list;
+#define LIST(METHOD, WORK) \
+  EXPORT char *HMaterialLibrary_##METHOD##__SWIG_0(MaterialLibrary *l, char *buffer, int length) { return to_buffer(WORK, buffer, length); } \
+  EXPORT char *HMaterialLibrary_##METHOD##__SWIG_1(MaterialLibrary *l, char *buffer) { return to_buffer(WORK, buffer, INT_MAX); } \
+  EXPORT char *HMaterialLibrary_##METHOD##__SWIG_2(MaterialLibrary *l) { return WORK; }
+
+LIST(GetMaterialList, standin_join(&l->materials, name_of))
+LIST(GetEnvironmentList, standin_join(&l->environments, name_of))
+LIST(GetCurrentEnvironment, standin_strdup(l->environment))
+
+EXPORT int HMaterialLibrary_IsValidEnvironment(MaterialLibrary *library, const char *name) { return find_in(&library->environments, name) != NULL; }
+EXPORT int HMaterialLibrary_EnsureEnvironmentInitialized(MaterialLibrary *library, const char *name) { return HMaterialLibrary_IsValidEnvironment(library, name); }
+
+EXPORT int HMaterialLibrary_SetEnvironment(MaterialLibrary *library, const char *name) {
+  if (!HMaterialLibrary_IsValidEnvironment(library, name)) return 0;
+  standin_set_text(&library->environment, name);
+  return 1;
 }
 
-EXPORT char *HMaterialLibrary_GetMaterialList__SWIG_1(MaterialLibrary *library, char *buffer) {
-  char *list = HMaterialLibrary_GetMaterialList__SWIG_2(library);
-  if (buffer) strcpy(buffer, list);
-  return list;
+/* A material applied to the open segment; the materials that the segments of a tree reference. */
+EXPORT int HMaterialLibrary_ApplyMaterial(MaterialLibrary *library, const char *name) {
+  if (!find(library, name) || !standin_item(standin_open_segment())) return 0;
+  Applied *applied = malloc(sizeof *applied);
+  *applied = (Applied){standin_open_segment(), strdup(name)};
+  list_add(&library->applied, applied);
+  return 1;
+}
+
+EXPORT int HMaterialLibrary_FindReferencedMaterials(MaterialLibrary *library, long long tree, char *list, int size) {
+  List found = {0};
+  for (int i = 0; i < library->applied.count; i++) {
+    Applied *applied = library->applied.items[i];
+    Material *material = find(library, applied->material);
+    for (Item *item = standin_item(applied->segment); material && item; item = standin_item(item->owner))
+      if (item->key == tree) {
+        if (list_index(&found, material) < 0) list_add(&found, material);
+        break;
+      }
+  }
+  free(to_buffer(standin_join(&found, name_of), list, size));
+  free(found.items);
+  return found.count > 0;
+}
+
+/* The library keeps a segment of a style for each material, in its container segment. */
+static const char *const container = "/material library";
+EXPORT char *HMaterialLibrary_GetContainerSegment(MaterialLibrary *library) { return strdup(container); }
+
+EXPORT int HMaterialLibrary_ApplyStyles(MaterialLibrary *library) {
+  char path[512];
+  for (int i = 0; i < library->materials.count; i++) {
+    snprintf(path, sizeof path, "%s/%s", container, ((Material *)library->materials.items[i])->name);
+    standin_segment(path, 1);
+  }
+  return 1;
+}
+
+/* A valid material is ready to use and to compile; reloading reads its file again. */
+EXPORT int HMaterialLibrary_EnsureMaterialInitialized(MaterialLibrary *library, const char *name) { return find(library, name) != NULL; }
+EXPORT int HMaterialLibrary_Compile(MaterialLibrary *library, const char *name) { return find(library, name) != NULL; }
+
+EXPORT int HMaterialLibrary_ReloadMaterial(MaterialLibrary *library, const char *name) {
+  Material *material = find(library, name);
+  DIR *dir = material && library->directory ? opendir(library->directory) : NULL;
+  if (!dir) return 0;
+  Material *reloaded = NULL;
+  for (struct dirent *entry; !reloaded && (entry = readdir(dir)) != NULL;) {
+    size_t length = strlen(name);
+    if (strncmp(entry->d_name, name, length) == 0 && (entry->d_name[length] == '.' || !entry->d_name[length]) && strcasecmp(standin_extension(entry->d_name), "env") != 0)
+      reloaded = read_material(library, library->directory, entry->d_name);
+  }
+  closedir(dir);
+  if (!reloaded) return 0;
+  list_remove(&library->materials, reloaded);
+  free(reloaded->name);
+  reloaded->name = material->name;
+  *material = *reloaded;
+  free(reloaded);
+  return 1;
+}
+
+/* The number of tweakables of the type in all the materials. */
+EXPORT int HMaterialLibrary_CountFromType(MaterialLibrary *library, const char *type) {
+  int count = 0;
+  for (int i = 0; type && i < library->materials.count; i++) {
+    Material *material = library->materials.items[i];
+    for (int t = 0; t < material->tweakable_count; t++) count += strcmp(material->tweakables[t].type, type) == 0;
+  }
+  return count;
+}
+
+/* A stream's buffer: the size of the materials named in the list, to write, and their text read. */
+static void write_material(FILE *out, Material *material) {
+  fprintf(out, "material %s\n", material->name);
+  for (int t = 0; t < material->tweakable_count; t++) {
+    Tweakable *w = &material->tweakables[t];
+    fprintf(out, "%s %s %g %g %g %g\n", w->name, w->type, w->values[0], w->values[1], w->values[2], w->values[3]);
+  }
+}
+
+EXPORT int HMaterialLibrary_InitWrite(MaterialLibrary *library, const char *list, int *size) {
+  char *names = standin_strdup(list), *rest = names, *text = NULL;
+  size_t length = 0;
+  int valid = 1;
+  FILE *out = open_memstream(&text, &length);
+  for (char *name; (name = strtok_r(rest, ";", &rest)) != NULL;) {
+    Material *material = find(library, name);
+    if (material) write_material(out, material);
+    else valid = 0;
+  }
+  fclose(out);
+  size[0] = length;
+  free(text);
+  free(names);
+  return valid;
+}
+
+EXPORT int HMaterialLibrary_InitRead(MaterialLibrary *library, int version) { return 1; }
+
+enum { TK_NORMAL = 0, TK_ERROR = -1 };
+
+EXPORT int HMaterialLibrary_ParseBuffer(MaterialLibrary *library, const char *buffer, int size) {
+  FILE *in = buffer && size > 0 ? fmemopen((void *)buffer, size, "r") : NULL;
+  if (!in) return TK_ERROR;
+  int before = library->materials.count;
+  read_lines(library, NULL, in);
+  fclose(in);
+  return library->materials.count > before ? TK_NORMAL : TK_ERROR;
 }
 
 SETGET(HMaterialLibrary_SetReadFlags, HMaterialLibrary_GetReadFlags, MaterialLibrary, int, read_flags)
@@ -154,6 +312,17 @@ EXPORT int HMaterialLibrary_GetTweakableByIndex(MaterialLibrary *library, const 
   strcpy(tweakable_name, t->name);
   strcpy(type, t->type);
   return 1;
+}
+
+EXPORT int HMaterialLibrary_GetTweakableByName(MaterialLibrary *library, const char *name, const char *tweakable_name, int *index, char *type) {
+  Material *material = find(library, name);
+  for (int i = 0; material && tweakable_name && i < material->tweakable_count; i++)
+    if (strcmp(material->tweakables[i].name, tweakable_name) == 0) {
+      index[0] = i;
+      strcpy(type, material->tweakables[i].type);
+      return 1;
+    }
+  return 0;
 }
 
 EXPORT int HMaterialLibrary_GetTweakableDefaults(MaterialLibrary *library, const char *name, int index, float *values) {

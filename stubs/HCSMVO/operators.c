@@ -13,6 +13,7 @@
 enum { LBUTTON = 1, RBUTTON = 2, SHIFT = 4, CONTROL = 8, MBUTTON = 16 };
 enum { ALT = 32, LEFT_SHIFT = 64, RIGHT_SHIFT = 128, LEFT_CONTROL = 256, RIGHT_CONTROL = 512, LEFT_ALT = 1024, RIGHT_ALT = 2048 };
 enum { KEY_SHIFT = 0x10, KEY_CONTROL, KEY_ALT, KEY_LEFT = 0x25, KEY_UP, KEY_RIGHT, KEY_DOWN, KEY_LEFT_SHIFT = 0xA0, KEY_RIGHT_ALT = 0xA5 };
+/* MAX_TOUCHES is the most touches that an event tells of. */
 enum { HOP_OK = 0, MAX_TOUCHES = 10 };
 enum {
   SLOT_CLONE = SLOT_OnTouchesUp + 1, SLOT_STARTED, SLOT_NAME, SLOT_OnLButtonDownAndMove, SLOT_OnMButtonDownAndMove,

@@ -1,8 +1,8 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the selection set, a plain list of
  * selection items (its m_pSelItemsList), and its highlight settings (job 6). An item keeps the
  * key it selects with its include path, and a subentity or region item its faces, vertices or
- * region; the set selects a copy of an item handed in, highlighted. Items are found by key (and
- * region); nothing is drawn, so a highlight is a flag of the item. */
+ * region; the set selects a copy of an item handed in, highlighted. Items are found by key, and
+ * region items by key and region; nothing is drawn, so a highlight is a flag of the item. */
 #include <math.h>
 #include <stdint.h>
 #include "standin.h"
@@ -345,16 +345,20 @@ static void init(Selection *selection) { (void)selection; }
 TWINS(void, Init, (Selection *selection), init(selection))
 TWINS(void, Reset, (Selection *selection), reset(selection))
 
-/* The item that selects the key, or the key's region. */
+/* The item that selects the key, or the region of the key; and the item that selects what a given
+ * item does. */
+static int is_region(SelectionItem *item) { return strcmp(item->name, "HRegionSelItem") == 0; }
+
 static SelectionItem *find_region(Selection *selection, long long key, int region) {
   for (int i = 0; i < selection->items->count; i++) {
     SelectionItem *item = selection->items->items[i];
-    if (item->key == key && item->region == region) return item;
+    if (item->key == key && (region < 0 ? !is_region(item) : is_region(item) && item->region == region)) return item;
   }
   return NULL;
 }
 
-static SelectionItem *find(Selection *selection, long long key) { return find_region(selection, key, 0); }
+static SelectionItem *find(Selection *selection, long long key) { return find_region(selection, key, -1); }
+static SelectionItem *find_like(Selection *selection, SelectionItem *item) { return item ? find_region(selection, item->key, is_region(item) ? item->region : -1) : NULL; }
 
 static void add(Selection *selection, SelectionItem *item) {
   item->selection = selection;
@@ -368,7 +372,7 @@ static void select_key(Selection *selection, long long key, int include_count, l
 
 /* An item handed in selects its copy. */
 static void select_item(Selection *selection, SelectionItem *given) {
-  if (given && !find_region(selection, given->key, given->region)) add(selection, copy_item(given));
+  if (given && !find_like(selection, given)) add(selection, copy_item(given));
 }
 
 OVERLOADS(void, Select, 0, (Selection *s, long long key, int count, long long *includes, int emit), select_key(s, key, count, includes))
@@ -382,21 +386,23 @@ OVERLOADS(void, Select, 5, (Selection *s, long long key, const char *path, long 
 static void select_subentity(Selection *selection, long long key, int include_count, long long *includes, int count, int *faces,
                              int *vertex1, int *vertex2) {
   SelectionItem *old = find(selection, key);
-  SelectionItem *item = new_item("HSubentitySelItem", key, selection, include_count, includes, (old ? old->face_count : 0) + count, NULL,
-                                 (old ? old->vertex_count : 0) + count, NULL, NULL);
-  item->face_count = item->vertex_count = 0;
-  for (SelectionItem *from = old; from; from = NULL) {
-    memcpy(item->faces, from->faces, from->face_count * sizeof *item->faces);
-    memcpy(item->vertex1, from->vertex1, from->vertex_count * sizeof *item->vertex1);
-    memcpy(item->vertex2, from->vertex2, from->vertex_count * sizeof *item->vertex2);
-    item->face_count = from->face_count, item->vertex_count = from->vertex_count;
+  int face_count = old ? old->face_count : 0, vertex_count = old ? old->vertex_count : 0;
+  int *f = malloc((face_count + count + 1) * sizeof *f), *v1 = malloc((vertex_count + count + 1) * sizeof *v1), *v2 = malloc((vertex_count + count + 1) * sizeof *v2);
+  if (old) {
+    memcpy(f, old->faces, face_count * sizeof *f);
+    memcpy(v1, old->vertex1, vertex_count * sizeof *v1);
+    memcpy(v2, old->vertex2, vertex_count * sizeof *v2);
   }
-  if (faces) memcpy(item->faces + item->face_count, faces, count * sizeof *faces), item->face_count += count;
+  if (faces) memcpy(f + face_count, faces, count * sizeof *f), face_count += count;
   if (vertex1) {
-    memcpy(item->vertex1 + item->vertex_count, vertex1, count * sizeof *vertex1);
-    memcpy(item->vertex2 + item->vertex_count, vertex2 ? vertex2 : vertex1, count * sizeof *vertex2);
-    item->vertex_count += count;
+    memcpy(v1 + vertex_count, vertex1, count * sizeof *v1);
+    memcpy(v2 + vertex_count, vertex2 ? vertex2 : vertex1, count * sizeof *v2);
+    vertex_count += count;
   }
+  SelectionItem *item = new_item("HSubentitySelItem", key, selection, include_count, includes, face_count, f, vertex_count, v1, v2);
+  free(f);
+  free(v1);
+  free(v2);
   if (old) list_remove(selection->items, old), free_item(old);
   add(selection, item);
 }
@@ -420,8 +426,8 @@ OVERLOADS(void, DeSelect, 0, (Selection *s, long long key, int emit), deselect(s
 OVERLOADS(void, DeSelect, 1, (Selection *s, long long key), deselect(s, key))
 OVERLOADS(void, DeSelect, 2, (Selection *s, long long key, int n, long long *includes, int emit), deselect(s, key))
 OVERLOADS(void, DeSelect, 3, (Selection *s, long long key, int n, long long *includes), deselect(s, key))
-OVERLOADS(void, DeSelect, 4, (Selection *s, SelectionItem *item, int emit), deselect_item(s, item ? find_region(s, item->key, item->region) : NULL))
-OVERLOADS(void, DeSelect, 5, (Selection *s, SelectionItem *item), deselect_item(s, item ? find_region(s, item->key, item->region) : NULL))
+OVERLOADS(void, DeSelect, 4, (Selection *s, SelectionItem *item, int emit), deselect_item(s, find_like(s, item)))
+OVERLOADS(void, DeSelect, 5, (Selection *s, SelectionItem *item), deselect_item(s, find_like(s, item)))
 
 /* Deselected subentities leave the key's item, and an item left with none leaves the set. */
 static void deselect_subentity(Selection *selection, long long key, int count, int *faces, int *vertex1, int *vertex2) {
@@ -454,11 +460,16 @@ OVERLOADS(void, DeSelectRegion, 1, (Selection *s, void *shell, int n, long long 
 OVERLOADS(void, DeSelectRegion, 2, (Selection *s, void *shell, int n, long long *includes, int region), deselect_region(s, shell, region))
 TWINS(int, IsRegionSelected, (Selection *s, long long key, int n, long long *includes, int region), find_region(s, key, region) != NULL)
 
-/* Removes each item through DeSelect, the C# override when one is connected. */
+/* Removes each item through DeSelect, the C# override when one is connected; region items, which
+ * DeSelect by key does not reach, are removed as they are. */
 static void deselect_all(Selection *selection) {
-  int count = selection->items->count;
-  long long *keys = malloc((count + 1) * sizeof *keys);
-  for (int i = 0; i < count; i++) keys[i] = ((SelectionItem *)selection->items->items[i])->key;
+  int count = 0;
+  long long *keys = malloc((selection->items->count + 1) * sizeof *keys);
+  for (int i = selection->items->count - 1; i >= 0; i--) {
+    SelectionItem *item = selection->items->items[i];
+    if (is_region(item)) deselect_item(selection, item);
+  }
+  for (int i = 0; i < selection->items->count; i++) keys[count++] = ((SelectionItem *)selection->items->items[i])->key;
   for (int i = 0; i < count; i++) {
     if (selection->director[SLOT_DESELECT]) ((void (*)(long long, int))selection->director[SLOT_DESELECT])(keys[i], 0);
     else deselect(selection, keys[i]);
@@ -481,7 +492,7 @@ OVERLOADS(int, DeleteSelection, 1, (Selection *s), delete_selection(s))
 
 OVERLOADS(int, IsSelected, 0, (Selection *s, long long key), find(s, key) != NULL)
 OVERLOADS(int, IsSelected, 1, (Selection *s, long long key, int n, long long *includes), find(s, key) != NULL)
-OVERLOADS(int, IsSelected, 2, (Selection *s, SelectionItem *item), item && find_region(s, item->key, item->region) != NULL)
+OVERLOADS(int, IsSelected, 2, (Selection *s, SelectionItem *item), find_like(s, item) != NULL)
 EXPORT unsigned HSelectionSet_GetSize(Selection *selection) { return selection->items->count; }
 
 static SelectionItem *item_at(Selection *selection, unsigned index) {
@@ -516,7 +527,7 @@ static int deinstance(SelectionItem *item) {
   return 1;
 }
 
-EXPORT int HSelectionSet_DeInstance__SWIG_0(Selection *selection, SelectionItem *item) { return deinstance(item ? find_region(selection, item->key, item->region) : NULL); }
+EXPORT int HSelectionSet_DeInstance__SWIG_0(Selection *selection, SelectionItem *item) { return deinstance(find_like(selection, item)); }
 EXPORT int HSelectionSet_DeInstance__SWIG_1(Selection *selection, unsigned index) { return deinstance(item_at(selection, index)); }
 
 /* The bounding box of the points of what is selected, and of what it holds. */

@@ -1,7 +1,8 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the quad tree, the shell-to-region
  * mapper, BREP topology, boxes inserted as shells into the open segment, the shell, region and
- * face views of a shell, and the model statistics counted over the segments held here
- * (jobs 12, 13 and 14). */
+ * face views of a shell, and the model statistics counted over the segments held here: the
+ * geometry of each kind (none of a kind that the stand-in never inserts), includes, the segments
+ * that include, modelling matrices and the triangles of shells (jobs 12, 13 and 14). */
 #include "standin.h"
 
 enum { INSERT_SUCCESS = 2, INSERT_BAD_FIT = 4 };
@@ -34,6 +35,19 @@ EXPORT void delete_HQuadTree(QuadTree *tree) {
   free(tree);
 }
 
+/* A node of a quad tree: its bounds, and the node it lies in. */
+typedef struct QuadTreeNode {
+  Rectangle bounds;
+  struct QuadTreeNode *parent;
+} QuadTreeNode;
+
+EXPORT QuadTreeNode *new_HQuadTreeNode(float left, float bottom, float right, float top, QuadTreeNode *parent) {
+  QuadTreeNode *node = malloc(sizeof *node);
+  *node = (QuadTreeNode){{left, bottom, right, top}, parent};
+  return node;
+}
+
+EXPORT void delete_HQuadTreeNode(QuadTreeNode *node) { free(node); }
 EXPORT void *HQuadTreeUpcast(void *p) { return p; }
 EXPORT void *HQuadTreeNodeUpcast(void *p) { return p; }
 EXPORT void *HQuadTreeItemUpcast(void *p) { return p; }
@@ -70,7 +84,7 @@ typedef struct Mapping {
 } Mapping;
 
 typedef struct Mapper {
-  List mappings;
+  List mappings, segment_mappings;
   void *region_to_shell, *shell_to_region, *shell_to_segment;
 } Mapper;
 
@@ -78,8 +92,47 @@ EXPORT Mapper *new_ShellToRegionMapper(void) { return calloc(1, sizeof(Mapper));
 
 EXPORT void delete_ShellToRegionMapper(Mapper *mapper) {
   for (int i = 0; i < mapper->mappings.count; i++) free(mapper->mappings.items[i]);
+  for (int i = 0; i < mapper->segment_mappings.count; i++) free(mapper->segment_mappings.items[i]);
   free(mapper->mappings.items);
+  free(mapper->segment_mappings.items);
   free(mapper);
+}
+
+/* Which segment each original shell lies in: a mapping whose region is not used. */
+EXPORT void ShellToRegionMapper_AddSegmentMapping(Mapper *mapper, long long original, long long segment) {
+  Mapping *mapping = malloc(sizeof *mapping);
+  *mapping = (Mapping){original, segment, 0};
+  list_add(&mapper->segment_mappings, mapping);
+}
+
+/* The shells at and below the model, each in the segment that holds it. */
+EXPORT void ShellToRegionMapper_MapSegmentTree(Mapper *mapper, long long model) {
+  GUARD;
+  for (int i = 0; i < standin_item_count(); i++) {
+    Item *item = standin_item_at(i);
+    if (item->kind != KIND_SHELL) continue;
+    for (Item *above = item; above; above = standin_item(above->owner))
+      if (above->key == model) {
+        ShellToRegionMapper_AddSegmentMapping(mapper, item->key, item->owner);
+        break;
+      }
+  }
+}
+
+/* The segments below the old one are made again, by name, below the new one; each shell of an old
+ * segment is mapped to the new segment that stands for it. */
+EXPORT void ShellToRegionMapper_BuildSegmentTreeRecursive(Mapper *mapper, long long old, long long new_key) {
+  GUARD;
+  int count = standin_item_count();
+  for (int i = 0; i < count; i++) {
+    Item *item = standin_item_at(i);
+    if (item->owner != old) continue;
+    if (item->kind == KIND_SHELL) ShellToRegionMapper_AddSegmentMapping(mapper, item->key, new_key);
+    if (item->kind != KIND_SEGMENT) continue;
+    long long copy = standin_insert(new_key, KIND_SEGMENT);
+    standin_set_text(&standin_item(copy)->text, item->text);
+    ShellToRegionMapper_BuildSegmentTreeRecursive(mapper, item->key, copy);
+  }
 }
 
 EXPORT void ShellToRegionMapper_AddRegion__SWIG_1(Mapper *mapper, long long original, long long shell, int region) {
@@ -161,6 +214,7 @@ FIELD(BREP_Topology, m_FaceHash, Topology, List *, faces)
 FIELD(BREP_Topology, m_EdgeHash, Topology, List *, edges)
 FIELD(BREP_Topology, m_VertexHash, Topology, List *, vertices)
 FIELD(BREP_Topology, m_CurrentFace, Topology, Face *, current_face)
+GETTER(BREP_Topology_GetCurrentFace, Topology, Face *, current_face)
 
 EXPORT Face *BREP_Topology_GetFace(Topology *topology, long long key) {
   for (int i = 0; topology->faces && i < topology->faces->count; i++)
@@ -174,6 +228,19 @@ EXPORT Face *BREP_Topology_AddFace(Topology *topology, long long key) {
   face->coedges = calloc(1, sizeof(List));
   if (topology->faces) list_add(topology->faces, face);
   return face;
+}
+
+EXPORT Face *new_BREP_Face(long long key) {
+  Face *face = calloc(1, sizeof *face);
+  face->key = key;
+  face->coedges = calloc(1, sizeof(List));
+  return face;
+}
+
+EXPORT void delete_BREP_Face(Face *face) {
+  free(face->coedges->items);
+  free(face->coedges);
+  free(face);
 }
 
 FIELD(BREP_Face, m_facekey, Face, long long, key)
@@ -193,6 +260,21 @@ EXPORT Edge *BREP_Topology_AddEdge(Topology *topology, void *id, long long key) 
   return edge;
 }
 
+EXPORT Edge *new_BREP_Edge(long long key) {
+  Edge *edge = calloc(1, sizeof *edge);
+  edge->key = key;
+  return edge;
+}
+
+EXPORT void delete_BREP_Edge(Edge *edge) { free(edge); }
+
+EXPORT CoEdge *new_BREP_CoEdge(Edge *edge) {
+  CoEdge *coedge = malloc(sizeof *coedge);
+  coedge->edge = edge;
+  return coedge;
+}
+
+EXPORT void delete_BREP_CoEdge(CoEdge *coedge) { free(coedge); }
 FIELD(BREP_Edge, m_edgekey, Edge, long long, key)
 FIELD(BREP_Edge, m_vertex1, Edge, long long, vertex1)
 FIELD(BREP_Edge, m_vertex2, Edge, long long, vertex2)
@@ -281,7 +363,7 @@ typedef struct ShellObject {
 
 typedef struct ShellFace {
   Item *shell;
-  int index;
+  int index, open_edge;
 } ShellFace;
 
 static int face_start(Item *shell, int index) {
@@ -315,20 +397,48 @@ EXPORT void HShellObject_GetFlist__SWIG_1(ShellObject *object, int *face_list) {
   memcpy(face_list, object->shell->face_list, object->shell->face_list_length * sizeof *face_list);
 }
 
-EXPORT ShellObject *HShellObject_GetRegion(ShellObject *object, int index) {
+EXPORT ShellObject *new_HShellRegion(ShellObject *object, int index) {
   ShellObject *region = malloc(sizeof *region);
-  region->shell = index == 0 ? object->shell : NULL;
+  region->shell = index == 0 && object ? object->shell : NULL;
   return region;
 }
+
+EXPORT ShellObject *HShellObject_GetRegion(ShellObject *object, int index) { return new_HShellRegion(object, index); }
 
 EXPORT void delete_HShellRegion(ShellObject *region) { free(region); }
 EXPORT int HShellRegion_GetFaceCount(ShellObject *region) { return face_count(region->shell); }
 
 EXPORT ShellFace *HShellRegion_GetFace(ShellObject *region, int index) {
   ShellFace *face = malloc(sizeof *face);
-  *face = (ShellFace){region->shell, index};
+  *face = (ShellFace){region->shell, index, -1};
   return face;
 }
+
+EXPORT ShellFace *new_HShellFace(ShellObject *object, int index) { return HShellRegion_GetFace(object, index); }
+
+/* An edge of the face is open for work until it is closed. */
+EXPORT void HShellFace_OpenEdge(ShellFace *face, int index) { face->open_edge = index; }
+EXPORT void HShellFace_CloseEdge(ShellFace *face) { face->open_edge = -1; }
+
+/* A face's indices of its normal, texture coordinate and next face, and the pairs of a shared
+ * vertex (a plain list). */
+typedef struct FaceWithNormalInfo {
+  int nindex, tcindex, nextindex;
+} FaceWithNormalInfo;
+
+EXPORT FaceWithNormalInfo *new_FaceWithNormalInfo(void) { return calloc(1, sizeof(FaceWithNormalInfo)); }
+EXPORT void delete_FaceWithNormalInfo(FaceWithNormalInfo *info) { free(info); }
+FIELD(FaceWithNormalInfo, nindex, FaceWithNormalInfo, int, nindex)
+FIELD(FaceWithNormalInfo, tcindex, FaceWithNormalInfo, int, tcindex)
+FIELD(FaceWithNormalInfo, nextindex, FaceWithNormalInfo, int, nextindex)
+EXPORT List *new_SharedVertex(void) { return calloc(1, sizeof(List)); }
+
+EXPORT void delete_SharedVertex(List *pairs) {
+  free(pairs->items);
+  free(pairs);
+}
+
+EXPORT List *SharedVertex_IndexToPair_get(List *pairs) { return pairs; }
 
 EXPORT void delete_HShellFace(ShellFace *face) { free(face); }
 
@@ -358,6 +468,7 @@ EXPORT void delete_HShellEdge(ShellEdge *edge) { free(edge); }
 typedef struct ModelInfo {
   long long key;
   int segments, shells, faces, vertices;
+  int kinds[KIND_COUNT], includers, matrices, triangles;
 } ModelInfo;
 
 /* The key itself and, with recurse, everything below it; without, what it holds directly. */
@@ -382,12 +493,20 @@ EXPORT void HModelInfo_ComputeModelInfo__SWIG_0(ModelInfo *info, long long key, 
   for (int i = 0; i < standin_item_count(); i++) {
     Item *item = standin_item_at(i);
     if (!is_below(item->key, key, recurse)) continue;
+    info->kinds[item->kind]++;
+    info->matrices += item->has_matrix;
     if (item->kind == KIND_SEGMENT) info->segments++;
     if (item->kind == KIND_SHELL) {
       info->shells++;
       info->faces += face_count(item);
       info->vertices += item->point_count;
+      info->triangles += triangle_count(item);
     }
+    for (int j = 0; item->kind == KIND_SEGMENT && j < standin_item_count(); j++)
+      if (standin_item_at(j)->owner == item->key && standin_item_at(j)->kind == KIND_INCLUDE) {
+        info->includers++;
+        break;
+      }
   }
 }
 
@@ -398,3 +517,39 @@ EXPORT int HModelInfo_GetTotalSegments(ModelInfo *info) { return info->segments;
 EXPORT int HModelInfo_GetTotalShell(ModelInfo *info) { return info->shells; }
 EXPORT int HModelInfo_GetTotalFaces(ModelInfo *info) { return info->faces; }
 EXPORT int HModelInfo_GetTotalVertices(ModelInfo *info) { return info->vertices; }
+
+#define TOTAL(NAME, KIND) EXPORT int HModelInfo_GetTotal##NAME(ModelInfo *info) { return info->kinds[KIND]; }
+#define NO_TOTAL(NAME) EXPORT int HModelInfo_GetTotal##NAME(ModelInfo *info) { return 0; }
+TOTAL(Circle, KIND_CIRCLE)
+TOTAL(CuttingPlane, KIND_CUTTING_PLANE)
+TOTAL(Cylinders, KIND_CYLINDER)
+TOTAL(Grid, KIND_GRID)
+TOTAL(Includes, KIND_INCLUDE)
+TOTAL(Line, KIND_LINE)
+TOTAL(Marker, KIND_MARKER)
+TOTAL(Mesh, KIND_MESH)
+TOTAL(NURBSSurfaces, KIND_NURBS_SURFACE)
+TOTAL(Others, KIND_OTHER)
+TOTAL(PolyCylinders, KIND_POLYCYLINDER)
+TOTAL(Polygon, KIND_POLYGON)
+TOTAL(Polyline, KIND_POLYLINE)
+TOTAL(Text, KIND_TEXT)
+NO_TOTAL(CircularArc)
+NO_TOTAL(CircularChord)
+NO_TOTAL(CircularWedge)
+NO_TOTAL(DistantLight)
+NO_TOTAL(Ellipse)
+NO_TOTAL(EllipticalArc)
+NO_TOTAL(Image)
+NO_TOTAL(InfiniteLines)
+NO_TOTAL(InfiniteRays)
+NO_TOTAL(LocalLight)
+NO_TOTAL(NURBSCurves)
+NO_TOTAL(References)
+NO_TOTAL(Spheres)
+NO_TOTAL(SpotLight)
+NO_TOTAL(StringCursor)
+NO_TOTAL(Tristrips)
+EXPORT int HModelInfo_GetTotalIncluders(ModelInfo *info) { return info->includers; }
+EXPORT int HModelInfo_GetTotalMatrices(ModelInfo *info) { return info->matrices; }
+EXPORT int HModelInfo_GetTotalTriangles(ModelInfo *info) { return info->triangles; }

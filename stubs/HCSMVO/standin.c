@@ -123,7 +123,8 @@ static void free_item(Item *item) {
 }
 
 const char *const standin_kind_names[KIND_COUNT] = {
-  "", "segment", "shell", "text", "marker", "other", "line", "polyline", "polygon", "include", "circle", "cylinder", "polycylinder"
+  "", "segment", "shell", "text", "marker", "other", "line", "polyline", "polygon", "include", "circle", "cylinder", "polycylinder", "cutting plane", "grid", "mesh",
+  "nurbs surface"
 };
 
 /* A component of a path names the segment in the owner. */

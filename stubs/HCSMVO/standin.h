@@ -80,7 +80,7 @@ typedef struct Camera {
  * segment's user options are a text of name=value pairs separated by commas. */
 enum {
   KIND_SEGMENT = 1, KIND_SHELL, KIND_TEXT, KIND_MARKER, KIND_OTHER, KIND_LINE, KIND_POLYLINE, KIND_POLYGON, KIND_INCLUDE,
-  KIND_CIRCLE, KIND_CYLINDER, KIND_POLYCYLINDER, KIND_COUNT
+  KIND_CIRCLE, KIND_CYLINDER, KIND_POLYCYLINDER, KIND_CUTTING_PLANE, KIND_GRID, KIND_MESH, KIND_NURBS_SURFACE, KIND_COUNT
 };
 typedef struct Item {
   long long key;

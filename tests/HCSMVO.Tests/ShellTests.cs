@@ -76,12 +76,14 @@ public class ShellTests {
     model.Init();
     InsertBox(model);
     InsertBox(model);
+    HUtility.InsertRectangle("", 0, 0, 1, 1);
     HModelInfo info = new HModelInfo(model.GetModelKey());
     info.ComputeModelInfo(model.GetModelKey());
     Assert.Equal(2, info.GetTotalSegments());
     Assert.Equal(2, info.GetTotalShell());
     Assert.Equal(12, info.GetTotalFaces());
     Assert.Equal(16, info.GetTotalVertices());
+    Assert.Equal(new[] { 1, 0, 24 }, new[] { info.GetTotalPolyline(), info.GetTotalPolygon(), info.GetTotalTriangles() });
   }
 
   [Fact]

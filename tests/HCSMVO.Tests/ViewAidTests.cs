@@ -31,6 +31,8 @@ public class ViewAidTests {
     Assert.True(touches.RemoveTouch(7));
     Assert.False(touches.RemoveTouch(99));
     Assert.Equal(1, touches.GetTouchCount());
+    touches.ClearTouches();
+    Assert.Equal(0, touches.GetTouchCount());
   }
 
   [Fact]
@@ -51,6 +53,9 @@ public class ViewAidTests {
     long handleKey = handle.Insert(new HPoint(1, 2, 3));
     Assert.Equal(handleKey, HUtilityGeomHandle.IsGeomHandle(handleKey));
     Assert.Equal(0, HUtilityGeomHandle.IsGeomHandle(handleKey + 1000));
+    HPoint onPlane = new HPoint(1, 2, 7);
+    handle.CalculatePositionOnPlane(handleKey, onPlane, 0, 0, 2, -6);
+    Assert.Equal(new[] { 1f, 2f, 3f }, new[] { onPlane.x, onPlane.y, onPlane.z });
 
     HNurbsSurface surface = new HNurbsSurface();
     surface.UpdateVertex(3, 1, 2, 3);
