@@ -1,6 +1,7 @@
 /* Stand-in for the native HCSMVO library: the maker's engine, which cannot be had here. It is a
  * plain C replacement that keeps what the wrapper hands it, so that the C# wrapper runs; nothing
- * is drawn. This header holds what its files share. */
+ * is drawn. Its files export every entry point that src/HCSMVOPINVOKE.cs declares. This header
+ * holds what its files share. */
 #ifndef STANDIN_H
 #define STANDIN_H
 
