@@ -167,11 +167,7 @@ EXPORT int HMaterialLibrary_FindReferencedMaterials(MaterialLibrary *library, lo
   for (int i = 0; i < library->applied.count; i++) {
     Applied *applied = library->applied.items[i];
     Material *material = find(library, applied->material);
-    for (Item *item = standin_item(applied->segment); material && item; item = standin_item(item->owner))
-      if (item->key == tree) {
-        if (list_index(&found, material) < 0) list_add(&found, material);
-        break;
-      }
+    if (material && standin_within(applied->segment, tree) && list_index(&found, material) < 0) list_add(&found, material);
   }
   free(to_buffer(standin_join(&found, name_of), list, size));
   free(found.items);

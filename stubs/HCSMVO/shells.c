@@ -111,11 +111,7 @@ EXPORT void ShellToRegionMapper_MapSegmentTree(Mapper *mapper, long long model) 
   for (int i = 0; i < standin_item_count(); i++) {
     Item *item = standin_item_at(i);
     if (item->kind != KIND_SHELL) continue;
-    for (Item *above = item; above; above = standin_item(above->owner))
-      if (above->key == model) {
-        ShellToRegionMapper_AddSegmentMapping(mapper, item->key, item->owner);
-        break;
-      }
+    if (standin_within(item->key, model)) ShellToRegionMapper_AddSegmentMapping(mapper, item->key, item->owner);
   }
 }
 
@@ -473,9 +469,8 @@ typedef struct ModelInfo {
 
 /* The key itself and, with recurse, everything below it; without, what it holds directly. */
 static int is_below(long long key, long long top, int recurse) {
-  for (Item *item = standin_item(key); item; item = recurse ? standin_item(item->owner) : NULL)
-    if (item->key == top || (!recurse && item->owner == top)) return 1;
-  return 0;
+  Item *item = standin_item(key);
+  return recurse ? standin_within(key, top) : item && (item->key == top || item->owner == top);
 }
 
 EXPORT ModelInfo *new_HModelInfo__SWIG_0(long long key) {

@@ -237,6 +237,12 @@ void standin_delete(long long key) {
   free_item(item);
 }
 
+int standin_within(long long key, long long top) {
+  for (Item *item = standin_item(key); item; item = standin_item(item->owner))
+    if (item->key == top) return 1;
+  return 0;
+}
+
 Item *standin_item(long long key) {
   for (int i = 0; i < items.count; i++)
     if (((Item *)items.items[i])->key == key) return items.items[i];

@@ -123,6 +123,9 @@ int standin_bounds(long long key, Point *min, Point *max);
 void standin_get_matrix(long long key, float *matrix);
 void standin_set_matrix(long long key, const float *matrix);
 
+/* Whether the key is the top one or lies below it. */
+int standin_within(long long key, long long top);
+
 /* Inserts geometry of the kind into the segment, with its own copy of the points. */
 Item *standin_insert_points(long long owner, int kind, int count, const Point *points);
 

@@ -743,7 +743,7 @@ static int path_up(long long owner, long long child, long long *keys, int room) 
 
 EXPORT int HUtility_IsChildOf__SWIG_0(long long owner, long long child, long long *keys) { return path_up(owner, child, keys, INT_MAX); }
 EXPORT int HUtility_IsChildOf__SWIG_1(long long owner, long long child) { return path_up(owner, child, NULL, 0); }
-EXPORT int HUtility_IsModelKey(long long model, long long key) { return path_up(model, key, NULL, 0) > 0; }
+EXPORT int HUtility_IsModelKey(long long model, long long key) { return standin_within(key, model); }
 
 /* The keys from the start up to the top, then the view's scene that shows them. */
 EXPORT int HUtility_CalculateKeyPath(long long start, View *view, long long *keys, int room) {

@@ -394,11 +394,7 @@ EXPORT void HUtilityAnnotation_ChangeAllFonts__SWIG_0(View *view, const char *fo
   if (!segment && view) segment = view->scene_key;
   for (int i = 0; i < annotations.count; i++) {
     Annotation *annotation = annotations.items[i];
-    for (Item *item = standin_item(annotation->key); item; item = standin_item(item->owner))
-      if (item->key == segment) {
-        standin_set_text(&annotation->font, font);
-        break;
-      }
+    if (standin_within(annotation->key, segment)) standin_set_text(&annotation->font, font);
   }
 }
 
@@ -815,24 +811,18 @@ EXPORT void HUtilityGeomHandle_ShowHandle__SWIG_1(GeomHandle *h, long long key, 
 EXPORT void HUtilityGeomHandle_ShowHandle__SWIG_2(GeomHandle *h, long long key) { show(key, 1); }
 EXPORT void HUtilityGeomHandle_TurnOff(GeomHandle *h, long long key) { show(key, 0); }
 
-static int is_at_or_below(long long key, long long top) {
-  for (Item *item = standin_item(key); item; item = standin_item(item->owner))
-    if (item->key == top) return 1;
-  return 0;
-}
-
 EXPORT void HUtilityGeomHandle_SetVisibilityForAll(long long start, const char *visibility) {
   GUARD;
   for (int i = 0; i < handles.count; i++) {
     Handle *handle = handles.items[i];
-    if (is_at_or_below(handle->key, start)) handle->visible = !visibility || strcasecmp(visibility, "off") != 0;
+    if (standin_within(handle->key, start)) handle->visible = !visibility || strcasecmp(visibility, "off") != 0;
   }
 }
 
 EXPORT int HUtilityGeomHandle_ContainsGeomHandles(long long key) {
   GUARD;
   for (int i = 0; i < handles.count; i++)
-    if (standin_item(((Handle *)handles.items[i])->key) && is_at_or_below(((Handle *)handles.items[i])->key, key)) return 1;
+    if (standin_within(((Handle *)handles.items[i])->key, key)) return 1;
   return 0;
 }
 
@@ -1118,7 +1108,7 @@ static void cutting_geometry(long long source, long long target) {
   int count = standin_item_count();
   for (int i = 0; i < count; i++) {
     Item *plane = standin_item_at(i);
-    if (plane->kind == KIND_CUTTING_PLANE && plane->point_count == 3 && is_at_or_below(plane->key, target)) cut_shells(source, plane, target);
+    if (plane->kind == KIND_CUTTING_PLANE && plane->point_count == 3 && standin_within(plane->key, target)) cut_shells(source, plane, target);
   }
 }
 
