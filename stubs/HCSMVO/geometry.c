@@ -4,6 +4,28 @@
 #include <math.h>
 #include "standin.h"
 
+Point point_unit(Point a) {
+  float length = sqrtf(point_dot(a, a));
+  return length > 0 ? point_scale(a, 1 / length) : a;
+}
+
+Point point_transform(Point p, const float *m) {
+  return (Point){p.x * m[0] + p.y * m[4] + p.z * m[8] + m[12], p.x * m[1] + p.y * m[5] + p.z * m[9] + m[13], p.x * m[2] + p.y * m[6] + p.z * m[10] + m[14]};
+}
+
+void matrix_multiply(const float *a, const float *b, float *out) {
+  float m[16];
+  for (int r = 0; r < 4; r++)
+    for (int c = 0; c < 4; c++) m[4 * r + c] = a[4 * r] * b[c] + a[4 * r + 1] * b[4 + c] + a[4 * r + 2] * b[8 + c] + a[4 * r + 3] * b[12 + c];
+  memcpy(out, m, sizeof m);
+}
+
+void camera_axes(const Camera *camera, Point *right, Point *up, Point *direction) {
+  *direction = point_unit(point_sub(camera->target, camera->position));
+  *right = point_unit(point_cross(camera->up_vector, *direction));
+  *up = point_cross(*direction, *right);
+}
+
 Point *standin_new_point(Point p) {
   Point *point = malloc(sizeof *point);
   *point = p;
@@ -155,14 +177,13 @@ EXPORT void HCamera_Show(Camera *camera) {
 /* Cameras differ by angle when they look, or hold their up vectors, in directions that are not
  * the same within the stand-in's tolerance. */
 static int same_direction(Point a, Point b) {
-  double la = sqrt((double)a.x * a.x + a.y * a.y + a.z * a.z), lb = sqrt((double)b.x * b.x + b.y * b.y + b.z * b.z);
-  return la > 0 && lb > 0 ? ((double)a.x * b.x + (double)a.y * b.y + (double)a.z * b.z) / (la * lb) >= 1 - EH_EPSILON : la == lb;
+  double la = sqrt(point_dot(a, a)), lb = sqrt(point_dot(b, b));
+  return la > 0 && lb > 0 ? point_dot(a, b) / (la * lb) >= 1 - EH_EPSILON : la == lb;
 }
 
 EXPORT int HCamera_CameraDifferentByAngle(Camera *camera, Camera *other) {
   if (!standin_given(other, "cam")) return 0;
-  Point d1 = {camera->target.x - camera->position.x, camera->target.y - camera->position.y, camera->target.z - camera->position.z};
-  Point d2 = {other->target.x - other->position.x, other->target.y - other->position.y, other->target.z - other->position.z};
+  Point d1 = point_sub(camera->target, camera->position), d2 = point_sub(other->target, other->position);
   return !same_direction(d1, d2) || !same_direction(camera->up_vector, other->up_vector);
 }
 

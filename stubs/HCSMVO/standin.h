@@ -161,6 +161,19 @@ typedef struct Pixel {
   unsigned char r, g, b, a;
 } Pixel;
 
+/* Arithmetic on points, and on 4x4 matrices, row by row, for row vectors. */
+static inline Point point_add(Point a, Point b) { return (Point){a.x + b.x, a.y + b.y, a.z + b.z}; }
+static inline Point point_sub(Point a, Point b) { return (Point){a.x - b.x, a.y - b.y, a.z - b.z}; }
+static inline Point point_scale(Point a, float s) { return (Point){a.x * s, a.y * s, a.z * s}; }
+static inline double point_dot(Point a, Point b) { return (double)a.x * b.x + (double)a.y * b.y + (double)a.z * b.z; }
+static inline Point point_cross(Point a, Point b) { return (Point){a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x}; }
+Point point_unit(Point a);
+Point point_transform(Point p, const float *m);
+void matrix_multiply(const float *a, const float *b, float *out);
+
+/* A camera's axes: right, up and the direction it looks in. */
+void camera_axes(const Camera *camera, Point *right, Point *up, Point *direction);
+
 /* The model and the view that most classes are handed. */
 typedef struct Model {
   void *director[46];

@@ -179,31 +179,8 @@ EXPORT void *new_HUtility(void) { return calloc(1, 1); }
 EXPORT void delete_HUtility(void *utility) { free(utility); }
 
 /* Vectors */
-static Point sub(Point a, Point b) { return (Point){a.x - b.x, a.y - b.y, a.z - b.z}; }
-static Point add(Point a, Point b) { return (Point){a.x + b.x, a.y + b.y, a.z + b.z}; }
-static Point scale(Point a, float s) { return (Point){a.x * s, a.y * s, a.z * s}; }
-static float dot(Point a, Point b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
-static Point cross(Point a, Point b) { return (Point){a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x}; }
-
-static Point unit(Point a) {
-  float length = sqrtf(dot(a, a));
-  return length > 0 ? scale(a, 1 / length) : a;
-}
-
 static int near(Point a, Point b) {
   return fabsf(a.x - b.x) <= EH_EPSILON && fabsf(a.y - b.y) <= EH_EPSILON && fabsf(a.z - b.z) <= EH_EPSILON;
-}
-
-/* A point times a 4x4 matrix, for row vectors. */
-static Point transform(Point p, const float *m) {
-  return (Point){p.x * m[0] + p.y * m[4] + p.z * m[8] + m[12], p.x * m[1] + p.y * m[5] + p.z * m[9] + m[13], p.x * m[2] + p.y * m[6] + p.z * m[10] + m[14]};
-}
-
-static void multiply(const float *a, const float *b, float *out) {
-  float m[16];
-  for (int r = 0; r < 4; r++)
-    for (int c = 0; c < 4; c++) m[4 * r + c] = a[4 * r] * b[c] + a[4 * r + 1] * b[4 + c] + a[4 * r + 2] * b[8 + c] + a[4 * r + 3] * b[12 + c];
-  memcpy(out, m, sizeof m);
 }
 
 /* The matrix whose rows are the axes x, y, z and the translation t. */
@@ -214,23 +191,16 @@ static void axes_matrix(Point x, Point y, Point z, Point t, float *m) {
 
 /* The rotation that turns the unit vector a onto the unit vector b. */
 static void rotation_between(Point a, Point b, float *m) {
-  Point v = cross(a, b);
-  float c = dot(a, b), k = c > -1 + EH_EPSILON ? 1 / (1 + c) : 0;
+  Point v = point_cross(a, b);
+  float c = point_dot(a, b), k = c > -1 + EH_EPSILON ? 1 / (1 + c) : 0;
   if (k == 0) {
-    Point axis = unit(fabsf(a.x) < 0.9f ? cross(a, (Point){1, 0, 0}) : cross(a, (Point){0, 1, 0}));
-    axes_matrix(sub(scale(scale(axis, axis.x), 2), (Point){1, 0, 0}), sub(scale(scale(axis, axis.y), 2), (Point){0, 1, 0}),
-                sub(scale(scale(axis, axis.z), 2), (Point){0, 0, 1}), (Point){0, 0, 0}, m);
+    Point axis = point_unit(fabsf(a.x) < 0.9f ? point_cross(a, (Point){1, 0, 0}) : point_cross(a, (Point){0, 1, 0}));
+    axes_matrix(point_sub(point_scale(point_scale(axis, axis.x), 2), (Point){1, 0, 0}), point_sub(point_scale(point_scale(axis, axis.y), 2), (Point){0, 1, 0}),
+                point_sub(point_scale(point_scale(axis, axis.z), 2), (Point){0, 0, 1}), (Point){0, 0, 0}, m);
     return;
   }
   axes_matrix((Point){c + k * v.x * v.x, k * v.x * v.y + v.z, k * v.x * v.z - v.y}, (Point){k * v.y * v.x - v.z, c + k * v.y * v.y, k * v.y * v.z + v.x},
               (Point){k * v.z * v.x + v.y, k * v.z * v.y - v.x, c + k * v.z * v.z}, (Point){0, 0, 0}, m);
-}
-
-/* A camera's axes: right, up and the direction it looks in. */
-static void camera_axes(const Camera *camera, Point *right, Point *up, Point *direction) {
-  *direction = unit(sub(camera->target, camera->position));
-  *right = unit(cross(camera->up_vector, *direction));
-  *up = cross(*direction, *right);
 }
 
 static Camera *view_camera(View *view) { return view ? standin_camera(view->scene_key) : NULL; }
@@ -254,21 +224,21 @@ EXPORT void HUtility_Order(Point *one, Point *two) {
 
 EXPORT void HUtility_IntersectionLinePlane(Point *p1, Point *p2, float *plane, Point *result) {
   if (!p1 || !p2 || !plane || !result) return;
-  Point normal = {plane[0], plane[1], plane[2]}, d = sub(*p2, *p1);
-  float along = dot(normal, d);
-  if (fabsf(along) > EH_EPSILON) *result = add(*p1, scale(d, -(dot(normal, *p1) + plane[3]) / along));
+  Point normal = {plane[0], plane[1], plane[2]}, d = point_sub(*p2, *p1);
+  float along = point_dot(normal, d);
+  if (fabsf(along) > EH_EPSILON) *result = point_add(*p1, point_scale(d, -(point_dot(normal, *p1) + plane[3]) / along));
 }
 
 EXPORT void HUtility_ComputeVectorToVectorRotationMatrix(float *matrix, Point *v1, Point *v2) {
-  if (standin_given(v1, "v1") && standin_given(v2, "v2")) rotation_between(unit(*v1), unit(*v2), matrix);
+  if (standin_given(v1, "v1") && standin_given(v2, "v2")) rotation_between(point_unit(*v1), point_unit(*v2), matrix);
 }
 
 /* The translation of the matrix, kept along the vector only. */
 EXPORT int HUtility_ConstrainToVector(float *in, Point *vector, float *out) {
   if (!standin_given(vector, "vector")) return 0;
-  Point v = unit(*vector), t = {in[12], in[13], in[14]};
+  Point v = point_unit(*vector), t = {in[12], in[13], in[14]};
   memcpy(out, in, 16 * sizeof *out);
-  t = scale(v, dot(t, v));
+  t = point_scale(v, point_dot(t, v));
   out[12] = t.x, out[13] = t.y, out[14] = t.z;
   return 1;
 }
@@ -278,31 +248,31 @@ EXPORT void HUtility_InterpolateNormalAlongEdge(Point *p1, Point *n1, Point *p2,
   if (!standin_given(p1, "p1") || !standin_given(n1, "n1") || !standin_given(p2, "p2") || !standin_given(n2, "n2") || !standin_given(p3, "p3") ||
       !standin_given(n3, "n3"))
     return;
-  Point edge = sub(*p2, *p1);
-  float length = dot(edge, edge), t = length > 0 ? dot(sub(*p3, *p1), edge) / length : 0;
-  *n3 = unit(add(scale(*n1, 1 - t), scale(*n2, t)));
+  Point edge = point_sub(*p2, *p1);
+  float length = point_dot(edge, edge), t = length > 0 ? point_dot(point_sub(*p3, *p1), edge) / length : 0;
+  *n3 = point_unit(point_add(point_scale(*n1, 1 - t), point_scale(*n2, t)));
 }
 
 /* A position moved onto the plane through a point, facing the view's camera. */
 EXPORT void HUtility_AdjustPositionToPlane(View *view, Point *position, Point *point) {
   if (!standin_given(position, "position") || !standin_given(point, "point_in_plane") || !view) return;
   Camera *camera = view_camera(view);
-  Point normal = unit(sub(camera->target, camera->position));
-  *position = sub(*position, scale(normal, dot(sub(*position, *point), normal)));
+  Point normal = point_unit(point_sub(camera->target, camera->position));
+  *position = point_sub(*position, point_scale(normal, point_dot(point_sub(*position, *point), normal)));
 }
 
 /* The segment's bounds, their size and their middle. */
 EXPORT void HUtility_CalculateBoundingInfo(long long key, Point *min, Point *max, Point *delta, Point *mid) {
   if (!standin_given(min, "min") || !standin_given(max, "max") || !standin_given(delta, "delta") || !standin_given(mid, "mid")) return;
   standin_bounds(key, min, max);
-  *delta = sub(*max, *min);
-  *mid = scale(add(*min, *max), 0.5f);
+  *delta = point_sub(*max, *min);
+  *mid = point_scale(point_add(*min, *max), 0.5f);
 }
 
 /* The average of the points at and below the segment, moved by the matrix. */
 static void sum_points(long long key, Point *sum, int *count) {
   Item *item = standin_item(key);
-  for (int i = 0; item && i < item->point_count; i++) *sum = add(*sum, item->points[i]), ++*count;
+  for (int i = 0; item && i < item->point_count; i++) *sum = point_add(*sum, item->points[i]), ++*count;
   for (int i = 0; i < standin_item_count(); i++)
     if (standin_item_at(i)->owner == key) sum_points(standin_item_at(i)->key, sum, count);
 }
@@ -312,11 +282,11 @@ static Point centroid(long long key) {
   Point sum = {0, 0, 0};
   int count = 0;
   sum_points(key, &sum, &count);
-  return count ? scale(sum, 1.0f / count) : sum;
+  return count ? point_scale(sum, 1.0f / count) : sum;
 }
 
 EXPORT Point *HUtility_GetCentroid(long long key) { return standin_new_point(centroid(key)); }
-EXPORT Point *HUtility_GetTransformedCentroid__SWIG_0(long long key, float *matrix) { return standin_new_point(transform(centroid(key), matrix)); }
+EXPORT Point *HUtility_GetTransformedCentroid__SWIG_0(long long key, float *matrix) { return standin_new_point(point_transform(centroid(key), matrix)); }
 
 EXPORT Point *HUtility_GetTransformedCentroid__SWIG_1(long long key) {
   float matrix[16];
@@ -327,7 +297,7 @@ EXPORT Point *HUtility_GetTransformedCentroid__SWIG_1(long long key) {
 /* The axis nearest to the direction that the view's camera looks in. */
 EXPORT int HUtility_CalculateMajorAxis(View *view) {
   Camera *camera = view_camera(view);
-  Point d = camera ? sub(camera->target, camera->position) : (Point){0, 0, 0};
+  Point d = camera ? point_sub(camera->target, camera->position) : (Point){0, 0, 0};
   float x = fabsf(d.x), y = fabsf(d.y), z = fabsf(d.z);
   return x >= y && x >= z ? X : y >= z ? Y : Z;
 }
@@ -336,7 +306,7 @@ EXPORT int HUtility_CalculateMajorAxis(View *view) {
 EXPORT int HUtility_CreateAxisCircle__SWIG_0(Point *center, float radius, int axis, int convert) {
   if (!standin_given(center, "center")) return 0;
   Point u = axis == X ? (Point){0, 1, 0} : (Point){1, 0, 0}, v = axis == Z ? (Point){0, 1, 0} : (Point){0, 0, 1};
-  Point points[3] = {add(*center, scale(u, radius)), add(*center, scale(v, radius)), sub(*center, scale(u, radius))};
+  Point points[3] = {point_add(*center, point_scale(u, radius)), point_add(*center, point_scale(v, radius)), point_sub(*center, point_scale(u, radius))};
   standin_insert_points(standin_open_segment(), KIND_CIRCLE, 3, points);
   return 1;
 }
@@ -350,9 +320,9 @@ EXPORT void HUtility_ComputeShellNormal(long long key, Point *normal) {
   Point n = {0, 0, 0};
   for (int i = 0; shell && shell->face_list_length && i < abs(shell->face_list[0]); i++) {
     Point a = shell->points[shell->face_list[1 + i]], b = shell->points[shell->face_list[1 + (i + 1) % abs(shell->face_list[0])]];
-    n = add(n, cross(a, b));
+    n = point_add(n, point_cross(a, b));
   }
-  *normal = unit(n);
+  *normal = point_unit(n);
 }
 
 /* The rotation that turns the z axis onto the direction from start to end, for the open segment;
@@ -360,7 +330,7 @@ EXPORT void HUtility_ComputeShellNormal(long long key, Point *normal) {
 EXPORT void HUtility_RotateToVector__SWIG_0(Point *start, Point *end, int translate) {
   if (!standin_given(start, "start") || !standin_given(end, "end")) return;
   float matrix[16];
-  rotation_between((Point){0, 0, 1}, unit(sub(*end, *start)), matrix);
+  rotation_between((Point){0, 0, 1}, point_unit(point_sub(*end, *start)), matrix);
   if (translate) matrix[12] = start->x, matrix[13] = start->y, matrix[14] = start->z;
   standin_set_matrix(standin_open_segment(), matrix);
 }
@@ -397,7 +367,7 @@ EXPORT int HUtility_ClipPolygonAgainstPlane__SWIG_0(int count, Point *vertices, 
     float da = plane[0] * a.x + plane[1] * a.y + plane[2] * a.z + plane[3], db = plane[0] * b.x + plane[1] * b.y + plane[2] * b.z + plane[3];
     if (da >= 0) result[kept++] = a;
     else cut = 1;
-    if ((da >= 0) != (db >= 0)) result[kept++] = add(a, scale(sub(b, a), da / (da - db)));
+    if ((da >= 0) != (db >= 0)) result[kept++] = point_add(a, point_scale(point_sub(b, a), da / (da - db)));
   }
   if (no_cut) no_cut[0] = !cut;
   return kept;
@@ -413,7 +383,7 @@ EXPORT int HUtility_IsPointInsideAllEdges(float *pt, float *points, int length, 
   for (int i = 0; i < length; i++) {
     float *a = points + 3 * face[i], *b = points + 3 * face[(i + 1) % length];
     Point edge = {b[0] - a[0], b[1] - a[1], b[2] - a[2]}, to = {p.x - a[0], p.y - a[1], p.z - a[2]};
-    if (dot(cross(edge, to), normal) < -fudge) return 0;
+    if (point_dot(point_cross(edge, to), normal) < -fudge) return 0;
   }
   return 1;
 }
@@ -432,14 +402,14 @@ EXPORT void HUtility_Camera_To_Transform(Camera *camera, float *position, float 
   camera_axes(camera, &right, &up, &direction);
   Point eye = camera->position;
   float view[16] = {right.x, up.x, direction.x, 0, right.y, up.y, direction.y, 0, right.z, up.z, direction.z, 0,
-                    -dot(right, eye), -dot(up, eye), -dot(direction, eye), 1};
-  float distance = sqrtf(dot(sub(camera->target, eye), sub(camera->target, eye)));
+                    -point_dot(right, eye), -point_dot(up, eye), -point_dot(direction, eye), 1};
+  float distance = sqrtf(point_dot(point_sub(camera->target, eye), point_sub(camera->target, eye)));
   int perspective = camera->projection && strncasecmp(camera->projection, "persp", 5) == 0;
   float w = camera->field_width ? 2 / camera->field_width : 0, h = camera->field_height ? 2 / camera->field_height : 0;
   float p[16] = {w * (perspective ? distance : 1), 0, 0, 0, 0, h * (perspective ? distance : 1), 0, 0, 0, 0, 1, perspective, 0, 0, 0, !perspective};
   if (position) position[0] = eye.x, position[1] = eye.y, position[2] = eye.z;
   if (projection) memcpy(projection, p, sizeof p);
-  if (complete) multiply(view, p, complete);
+  if (complete) matrix_multiply(view, p, complete);
 }
 
 /* A camera from an OpenGL frustum: the eye at the origin looking down -z at the near plane. */
@@ -463,14 +433,14 @@ EXPORT void HUtility_GetMatrixFromCamera(Point *target, Point *position, Point *
   Camera camera = {1, *position, *target, *up};
   Point x, y, z;
   camera_axes(&camera, &x, &y, &z);
-  axes_matrix(x, y, z, add(*position, *translation), matrix);
+  axes_matrix(x, y, z, point_add(*position, *translation), matrix);
 }
 
 /* And back: the position is the matrix's translation, the target one unit along its z axis. */
 EXPORT void HUtility_GetCameraFromMatrix(float *matrix, Point *target, Point *position, Point *up, Point *translation) {
   Point t = {matrix[12], matrix[13], matrix[14]};
   if (position) *position = t;
-  if (target) *target = add(t, (Point){matrix[8], matrix[9], matrix[10]});
+  if (target) *target = point_add(t, (Point){matrix[8], matrix[9], matrix[10]});
   if (up) *up = (Point){matrix[4], matrix[5], matrix[6]};
   if (translation) *translation = t;
 }
@@ -479,9 +449,9 @@ EXPORT void HUtility_GetCameraFromMatrix(float *matrix, Point *target, Point *po
 EXPORT void HUtility_LocalPixelsToWorld(Camera *camera, int right_handed, float xres, float yres, int x, int y, float *result) {
   Point right, up, direction;
   camera_axes(camera, &right, &up, &direction);
-  if (right_handed) right = scale(right, -1);
+  if (right_handed) right = point_scale(right, -1);
   float wx = xres ? 2 * x / xres - 1 : 0, wy = yres ? 1 - 2 * y / yres : 0;
-  Point p = add(camera->target, add(scale(right, wx * camera->field_width / 2), scale(up, wy * camera->field_height / 2)));
+  Point p = point_add(camera->target, point_add(point_scale(right, wx * camera->field_width / 2), point_scale(up, wy * camera->field_height / 2)));
   result[0] = p.x, result[1] = p.y, result[2] = p.z;
 }
 
@@ -552,7 +522,7 @@ EXPORT void HUtility_SmoothQuaternionTransition(View *view, const char *old_segm
 /* The target moves to the middle of the model's bounds. */
 EXPORT void HUtility_ReadjustTarget(View *view) {
   Point min, max;
-  if (view && view->model && standin_bounds(view->model->model_key, &min, &max)) view_camera(view)->target = scale(add(min, max), 0.5f);
+  if (view && view->model && standin_bounds(view->model->model_key, &min, &max)) view_camera(view)->target = point_scale(point_add(min, max), 0.5f);
 }
 
 /* Texts */
@@ -1134,10 +1104,10 @@ EXPORT void HUtility_ShowNormals(long long key, float length) {
     Point middle = {0, 0, 0}, normal = {0, 0, 0};
     for (int v = 0; v < n; v++) {
       Point a = shell->points[shell->face_list[i + 1 + v]], b = shell->points[shell->face_list[i + 1 + (v + 1) % n]];
-      middle = add(middle, scale(a, 1.0f / n));
-      normal = add(normal, cross(a, b));
+      middle = point_add(middle, point_scale(a, 1.0f / n));
+      normal = point_add(normal, point_cross(a, b));
     }
-    Point line[2] = {middle, add(middle, scale(unit(normal), length))};
+    Point line[2] = {middle, point_add(middle, point_scale(point_unit(normal), length))};
     standin_insert_points(shell->owner, KIND_LINE, 2, line);
   }
 }
@@ -1149,7 +1119,7 @@ EXPORT void HUtility_ProjectShell(long long key) {
   HUtility_ComputeShellNormal(key, &normal);
   if (!shell || !shell->point_count || !shell->face_list_length) return;
   Point origin = shell->points[shell->face_list[1]];
-  for (int i = 0; i < shell->point_count; i++) shell->points[i] = sub(shell->points[i], scale(normal, dot(sub(shell->points[i], origin), normal)));
+  for (int i = 0; i < shell->point_count; i++) shell->points[i] = point_sub(shell->points[i], point_scale(normal, point_dot(point_sub(shell->points[i], origin), normal)));
 }
 
 /* Merging shells: one shell of all their points and faces, in the first one's segment. */
@@ -1285,8 +1255,8 @@ EXPORT void HUtility_MergePointsIntoShell(int count, Point *points, int face_lis
   for (int m = 0; m < merge_count; m++) {
     int found = -1;
     for (int p = 0; p < count && found < 0; p++) {
-      Point d = sub(points[p], merge_points[m]);
-      if (dot(d, d) <= tolerance * tolerance) found = p;
+      Point d = point_sub(points[p], merge_points[m]);
+      if (point_dot(d, d) <= tolerance * tolerance) found = p;
     }
     indices[m] = found >= 0 ? found : add_extra ? total++ : -1;
   }
@@ -1307,7 +1277,7 @@ EXPORT void HUtility_SubdivideShells__SWIG_0(long long segment, long long start,
   long long *cells = calloc(nx * ny * nz, sizeof *cells);
   for (int i = 0; i < found.count; i++) {
     Item *shell = found.items[i];
-    Point middle = centroid(shell->key), size = sub(max, min);
+    Point middle = centroid(shell->key), size = point_sub(max, min);
     int x = size.x > 0 ? fminf(nx - 1, (middle.x - min.x) / size.x * nx) : 0, y = size.y > 0 ? fminf(ny - 1, (middle.y - min.y) / size.y * ny) : 0;
     int z = size.z > 0 ? fminf(nz - 1, (middle.z - min.z) / size.z * nz) : 0, cell = (z * ny + y) * nx + x;
     if (!cells[cell]) cells[cell] = standin_insert(target, KIND_SEGMENT);

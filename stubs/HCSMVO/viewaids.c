@@ -7,16 +7,6 @@
 #include <strings.h>
 #include "standin.h"
 
-static Point sub(Point a, Point b) { return (Point){a.x - b.x, a.y - b.y, a.z - b.z}; }
-static Point add(Point a, Point b) { return (Point){a.x + b.x, a.y + b.y, a.z + b.z}; }
-static Point scale(Point a, float s) { return (Point){a.x * s, a.y * s, a.z * s}; }
-static Point cross(Point a, Point b) { return (Point){a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x}; }
-
-static Point unit(Point a) {
-  float length = sqrtf(a.x * a.x + a.y * a.y + a.z * a.z);
-  return length > 0 ? scale(a, 1 / length) : a;
-}
-
 /* Snap grid: the grid points are origin + i (ref1 - origin) + j (ref2 - origin), for i up to
  * count1 and j up to count2; the grid is inserted in its segment in the view's scene. */
 typedef struct SnapGrid {
@@ -63,10 +53,6 @@ EXPORT int HSnapGrid_Create__SWIG_2(SnapGrid *grid, Point *origin, Point *ref1, 
 
 SETGET(HSnapGrid_SetOnTop, HSnapGrid_GetOnTop, SnapGrid, int, on_top)
 
-static double dot(Point a, Point b) {
-  return (double)a.x * b.x + (double)a.y * b.y + (double)a.z * b.z;
-}
-
 static double snap(double steps, int count) {
   double nearest = round(steps);
   return nearest < 0 ? 0 : nearest > count ? count : nearest;
@@ -76,8 +62,8 @@ static double snap(double steps, int count) {
 EXPORT int HSnapGrid_GetSnappedWorldPos(SnapGrid *grid, Point *p) {
   if (!standin_given(p, "in_out")) return 0;
   Point d = {p->x - grid->origin.x, p->y - grid->origin.y, p->z - grid->origin.z};
-  double uu = dot(grid->u, grid->u), uv = dot(grid->u, grid->v), vv = dot(grid->v, grid->v);
-  double du = dot(d, grid->u), dv = dot(d, grid->v), det = uu * vv - uv * uv;
+  double uu = point_dot(grid->u, grid->u), uv = point_dot(grid->u, grid->v), vv = point_dot(grid->v, grid->v);
+  double du = point_dot(d, grid->u), dv = point_dot(d, grid->v), det = uu * vv - uv * uv;
   if (det == 0) return 0;
   double s = snap((du * vv - dv * uv) / det, grid->count1), t = snap((dv * uu - du * uv) / det, grid->count2);
   p->x = grid->origin.x + s * grid->u.x + t * grid->v.x;
@@ -91,11 +77,12 @@ EXPORT int HSnapGrid_GetSnappedViewpointPos(SnapGrid *grid, Point *p) {
   if (!standin_given(p, "in_out")) return 0;
   Camera *camera = grid->view ? standin_camera(grid->view->scene_key) : NULL;
   if (!camera) return HSnapGrid_GetSnappedWorldPos(grid, p);
-  Point direction = unit(sub(camera->target, camera->position)), right = unit(cross(camera->up_vector, direction)), up = cross(direction, right);
-  Point world = add(camera->target, add(scale(right, p->x), add(scale(up, p->y), scale(direction, p->z))));
+  Point right, up, direction;
+  camera_axes(camera, &right, &up, &direction);
+  Point world = point_add(camera->target, point_add(point_scale(right, p->x), point_add(point_scale(up, p->y), point_scale(direction, p->z))));
   if (!HSnapGrid_GetSnappedWorldPos(grid, &world)) return 0;
-  Point d = sub(world, camera->target);
-  *p = (Point){dot(d, right), dot(d, up), dot(d, direction)};
+  Point d = point_sub(world, camera->target);
+  *p = (Point){point_dot(d, right), point_dot(d, up), point_dot(d, direction)};
   return 1;
 }
 
@@ -497,7 +484,7 @@ static void move_text(Annotation *annotation, Point *target, Point *position, Ca
   Point *t = annotation_point(annotation, 0), *p = annotation_point(annotation, 1);
   if (target && t) *t = *target;
   if (position && p) *p = *position;
-  if (camera) annotation->facing = unit(sub(camera->position, camera->target)), annotation->up = camera->up_vector;
+  if (camera) annotation->facing = point_unit(point_sub(camera->position, camera->target)), annotation->up = camera->up_vector;
 }
 
 EXPORT void HUtilityAnnotation_MoveText__SWIG_0(Annotation *a, Point *pos, Camera *camera) { if (standin_given(pos, "pos") && standin_given(camera, "camera")) move_text(a, NULL, pos, camera); }
@@ -609,7 +596,7 @@ EXPORT void delete_HUtilityGeomHandle(GeomHandle *handle) { free(handle); }
 static long long insert_handle(long long segment, Point position, int constraint, Point p1, Point p2, Point p3) {
   GUARD;
   Handle *handle = calloc(1, sizeof *handle);
-  *handle = (Handle){standin_insert_points(segment, KIND_MARKER, 1, &position)->key, constraint, 1, {p1, p2, p3}, position, unit(sub(p2, p1))};
+  *handle = (Handle){standin_insert_points(segment, KIND_MARKER, 1, &position)->key, constraint, 1, {p1, p2, p3}, position, point_unit(point_sub(p2, p1))};
   list_add(&handles, handle);
   return handle->key;
 }
@@ -633,7 +620,7 @@ static void constrain(long long key, int constraint, Point *p1, Point *p2, Point
   Point *given[3] = {p1, p2, p3};
   for (int i = 0; i < 3; i++)
     if (given[i]) handle->p[i] = *given[i];
-  if (p1 && p2) handle->axis = unit(sub(*p2, *p1));
+  if (p1 && p2) handle->axis = point_unit(point_sub(*p2, *p1));
 }
 
 #define CONSTRAIN2(METHOD, KIND) \
@@ -681,18 +668,18 @@ EXPORT void HUtilityGeomHandle_ShowBasePosition(GeomHandle *h, long long key, Po
 
 /* Projections: onto the line through a and b, and onto the plane a x + b y + c z + d = 0. */
 static Point onto_line(Point p, Point a, Point b) {
-  Point d = sub(b, a);
-  double length = dot(d, d);
-  return length > 0 ? add(a, scale(d, dot(sub(p, a), d) / length)) : a;
+  Point d = point_sub(b, a);
+  double length = point_dot(d, d);
+  return length > 0 ? point_add(a, point_scale(d, point_dot(point_sub(p, a), d) / length)) : a;
 }
 
 static Point onto_plane(Point p, float a, float b, float c, float d) {
   Point n = {a, b, c};
-  double length = dot(n, n);
-  return length > 0 ? sub(p, scale(n, (dot(p, n) + d) / length)) : p;
+  double length = point_dot(n, n);
+  return length > 0 ? point_sub(p, point_scale(n, (point_dot(p, n) + d) / length)) : p;
 }
 
-static Point plane_normal(Handle *handle) { return unit(cross(sub(handle->p[1], handle->p[0]), sub(handle->p[2], handle->p[0]))); }
+static Point plane_normal(Handle *handle) { return point_unit(point_cross(point_sub(handle->p[1], handle->p[0]), point_sub(handle->p[2], handle->p[0]))); }
 
 EXPORT void HUtilityGeomHandle_AdjustPositionToRay(GeomHandle *h, long long key, Point *c, Point *a, Point *b) {
   if (standin_given(c, "C") && standin_given(a, "A") && standin_given(b, "B")) *c = onto_line(*c, *a, *b);
@@ -707,9 +694,9 @@ EXPORT void HUtilityGeomHandle_AdjustPositionToPlane(GeomHandle *h, long long ke
   if (!standin_given(p, "p")) return;
   Item *segment = standin_item(camera_key);
   Camera *camera = segment && segment->camera ? segment->camera : NULL;
-  Point n = {a, b, c}, direction = camera ? sub(camera->target, camera->position) : n;
-  double along = dot(direction, n);
-  *p = fabs(along) > EH_EPSILON ? sub(*p, scale(direction, (dot(*p, n) + d) / along)) : onto_plane(*p, a, b, c, d);
+  Point n = {a, b, c}, direction = camera ? point_sub(camera->target, camera->position) : n;
+  double along = point_dot(direction, n);
+  *p = fabs(along) > EH_EPSILON ? point_sub(*p, point_scale(direction, (point_dot(*p, n) + d) / along)) : onto_plane(*p, a, b, c, d);
 }
 
 EXPORT void HUtilityGeomHandle_AdjustPointToRay(GeomHandle *h, long long key, Point *p, long long camera_key, View *view) {
@@ -722,7 +709,7 @@ EXPORT float HUtilityGeomHandle_CalculatePlaneZ(GeomHandle *h, long long key, Po
   Handle *handle = handle_of(key);
   if (!standin_given(p, "point") || !handle) return 0;
   Point n = plane_normal(handle);
-  return fabsf(n.z) > EH_EPSILON ? (float)(dot(n, handle->p[0]) - n.x * p->x - n.y * p->y) / n.z : p->z;
+  return fabsf(n.z) > EH_EPSILON ? (float)(point_dot(n, handle->p[0]) - n.x * p->x - n.y * p->y) / n.z : p->z;
 }
 
 /* The segment whose modelling matrix moves a handle is the one that holds it. */
@@ -731,26 +718,21 @@ EXPORT long long HUtilityGeomHandle_GetMMSegment(long long key) {
   return item ? item->owner : 0;
 }
 
-static Point transformed(Point p, const float *m) {
-  return (Point){p.x * m[0] + p.y * m[4] + p.z * m[8] + m[12], p.x * m[1] + p.y * m[5] + p.z * m[9] + m[13], p.x * m[2] + p.y * m[6] + p.z * m[10] + m[14]};
-}
-
 EXPORT void HUtilityGeomHandle_CalculateTransformedPosition(GeomHandle *h, long long key, Point *t, View *view) {
   float matrix[16];
   Point *position = position_of(key);
   if (!standin_given(t, "t") || !position) return;
   standin_get_matrix(HUtilityGeomHandle_GetMMSegment(key), matrix);
-  *t = transformed(*position, matrix);
+  *t = point_transform(*position, matrix);
 }
 
 /* Applies a matrix after the modelling matrix of the handle's segment. */
 static void apply(long long key, const float *m) {
-  float old[16], out[16];
+  float matrix[16];
   long long segment = HUtilityGeomHandle_GetMMSegment(key);
-  standin_get_matrix(segment, old);
-  for (int r = 0; r < 4; r++)
-    for (int c = 0; c < 4; c++) out[4 * r + c] = old[4 * r] * m[c] + old[4 * r + 1] * m[4 + c] + old[4 * r + 2] * m[8 + c] + old[4 * r + 3] * m[12 + c];
-  standin_set_matrix(segment, out);
+  standin_get_matrix(segment, matrix);
+  matrix_multiply(matrix, m, matrix);
+  standin_set_matrix(segment, matrix);
 }
 
 /* A handle moves, as far as its constraint lets it, by the translation of its segment. */
@@ -761,10 +743,10 @@ static void move(long long key, Point *to) {
   HUtilityGeomHandle_CalculateTransformedPosition(NULL, key, &current, NULL);
   switch (handle->constraint) {
   case CONSTRAIN_TO_RAY: target = onto_line(target, handle->p[0], handle->p[1]); break;
-  case CONSTRAIN_TO_PLANE: n = plane_normal(handle), target = onto_plane(target, n.x, n.y, n.z, -dot(n, handle->p[0])); break;
-  case CONSTRAIN_TO_ON_OFF: target = dot(sub(target, handle->p[0]), sub(target, handle->p[0])) <= dot(sub(target, handle->p[1]), sub(target, handle->p[1])) ? handle->p[0] : handle->p[1]; break;
+  case CONSTRAIN_TO_PLANE: n = plane_normal(handle), target = onto_plane(target, n.x, n.y, n.z, -point_dot(n, handle->p[0])); break;
+  case CONSTRAIN_TO_ON_OFF: target = point_dot(point_sub(target, handle->p[0]), point_sub(target, handle->p[0])) <= point_dot(point_sub(target, handle->p[1]), point_sub(target, handle->p[1])) ? handle->p[0] : handle->p[1]; break;
   }
-  Point delta = sub(target, current);
+  Point delta = point_sub(target, current);
   float m[16] = {1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, delta.x, delta.y, delta.z, 1};
   apply(key, m);
 }
@@ -780,7 +762,7 @@ EXPORT void HUtilityGeomHandle_Rotate(GeomHandle *h, long long key, float degree
   float c = cosf(degrees * (float)M_PI / 180), s = sinf(degrees * (float)M_PI / 180), t = 1 - c;
   float r[16] = {t * a.x * a.x + c, t * a.x * a.y + s * a.z, t * a.x * a.z - s * a.y, 0, t * a.x * a.y - s * a.z, t * a.y * a.y + c,
                  t * a.y * a.z + s * a.x, 0, t * a.x * a.z + s * a.y, t * a.y * a.z - s * a.x, t * a.z * a.z + c, 0, 0, 0, 0, 1};
-  Point moved = transformed(o, r);
+  Point moved = point_transform(o, r);
   r[12] = o.x - moved.x, r[13] = o.y - moved.y, r[14] = o.z - moved.z;
   apply(key, r);
 }
@@ -841,7 +823,7 @@ EXPORT void HUtilityGeomHandle_GetCenterPoint(long long key, Point *center) {
   Point min, max;
   if (!standin_given(center, "centerpoint")) return;
   standin_bounds(key, &min, &max);
-  *center = scale(add(min, max), 0.5f);
+  *center = point_scale(point_add(min, max), 0.5f);
 }
 
 /* Selecting by a world position: the handle at it, or the first item with a point within the
@@ -850,7 +832,7 @@ EXPORT long long HUtilityGeomHandle_SelectHandle(View *view, Point *p) {
   GUARD;
   for (int i = 0; p && i < handles.count; i++) {
     Point *position = position_of(((Handle *)handles.items[i])->key);
-    if (position && dot(sub(*position, *p), sub(*position, *p)) <= EH_EPSILON * EH_EPSILON) return ((Handle *)handles.items[i])->key;
+    if (position && point_dot(point_sub(*position, *p), point_sub(*position, *p)) <= EH_EPSILON * EH_EPSILON) return ((Handle *)handles.items[i])->key;
   }
   return 0;
 }
@@ -861,7 +843,7 @@ EXPORT long long HUtilityGeomHandle_SelectObject__SWIG_0(View *view, Point *p, l
     Item *item = standin_item_at(i);
     if (exclude && item->key == old) continue;
     for (int j = 0; j < item->point_count; j++)
-      if (dot(sub(item->points[j], *p), sub(item->points[j], *p)) <= (double)proximity * proximity) return item->key;
+      if (point_dot(point_sub(item->points[j], *p), point_sub(item->points[j], *p)) <= (double)proximity * proximity) return item->key;
   }
   return 0;
 }
@@ -887,13 +869,13 @@ EXPORT long long HUtilityGeomHandle_SetupManipulator__SWIG_0(long long start, Vi
   Point m = middle_of(start, mp), axes[3] = {{1, 0, 0}, {0, 1, 0}, {0, 0, 1}};
   long long segment = standin_insert(start, KIND_SEGMENT);
   for (int i = 0; i < 3; i++) {
-    Point tip = add(m, axes[i]), side = add(m, axes[(i + 1) % 3]);
+    Point tip = point_add(m, axes[i]), side = point_add(m, axes[(i + 1) % 3]);
     if (axis_move) insert_handle(segment, tip, CONSTRAIN_TO_RAY, m, tip, tip);
     if (axis_rotate) insert_handle(segment, side, CONSTRAIN_TO_ROTATION_VECTOR, m, tip, tip);
-    if (plane) insert_handle(segment, add(tip, axes[(i + 1) % 3]), CONSTRAIN_TO_PLANE, m, tip, side);
-    if (nonuniform) insert_handle(segment, scale(add(m, tip), 0.5f), CONSTRAIN_TO_SCALE, m, tip, tip);
+    if (plane) insert_handle(segment, point_add(tip, axes[(i + 1) % 3]), CONSTRAIN_TO_PLANE, m, tip, side);
+    if (nonuniform) insert_handle(segment, point_scale(point_add(m, tip), 0.5f), CONSTRAIN_TO_SCALE, m, tip, tip);
   }
-  Point corner = add(m, (Point){1, 1, 1});
+  Point corner = point_add(m, (Point){1, 1, 1});
   if (scale_handle) insert_handle(segment, corner, CONSTRAIN_TO_SCALE, m, corner, corner);
   if (viewplane) insert_handle(segment, m, CONSTRAIN_TO_VIEWPLANE, m, m, m);
   return segment;
@@ -918,14 +900,14 @@ EXPORT void HUtilityGeomHandle_SetupTextObject__SWIG_1(long long key, View *view
 EXPORT void HUtilityGeomHandle_SetupTextObject__SWIG_2(long long key, View *view) { HUtilityGeomHandle_SetupObject__SWIG_0(key, view, 0); }
 
 EXPORT void HUtilityGeomHandle_SetupCuttingPlane(long long key, View *view) {
-  Point m = middle_of(key, NULL), points[3] = {m, add(m, (Point){1, 0, 0}), add(m, (Point){0, 1, 0})};
+  Point m = middle_of(key, NULL), points[3] = {m, point_add(m, (Point){1, 0, 0}), point_add(m, (Point){0, 1, 0})};
   standin_insert_points(key, KIND_CUTTING_PLANE, 3, points);
 }
 
 EXPORT void HUtilityGeomHandle_SetupCuttingPlaneManipulator__SWIG_0(long long start, View *view, Point *mp, int omit_rotate) {
-  Point m = middle_of(start, mp), normal = add(m, (Point){0, 0, 1});
+  Point m = middle_of(start, mp), normal = point_add(m, (Point){0, 0, 1});
   insert_handle(start, normal, CONSTRAIN_TO_RAY, m, normal, normal);
-  if (!omit_rotate) insert_handle(start, add(m, (Point){1, 0, 0}), CONSTRAIN_TO_ROTATION_VECTOR, m, add(m, (Point){0, 1, 0}), m);
+  if (!omit_rotate) insert_handle(start, point_add(m, (Point){1, 0, 0}), CONSTRAIN_TO_ROTATION_VECTOR, m, point_add(m, (Point){0, 1, 0}), m);
 }
 
 EXPORT void HUtilityGeomHandle_SetupCuttingPlaneManipulator__SWIG_1(long long s, View *v, Point *mp) { HUtilityGeomHandle_SetupCuttingPlaneManipulator__SWIG_0(s, v, mp, 0); }
@@ -986,10 +968,10 @@ EXPORT void HNurbsSurface_Recalculate(NurbsSurface *surface) {
  * plane across the axis. */
 EXPORT void HNurbsSurface_CreateDefaultVertices(NurbsSurface *surface, Point *center, Point *axis) {
   if (!center || !axis) return;
-  Point n = unit(*axis), a = unit(cross(fabsf(n.x) < 0.9f ? (Point){1, 0, 0} : (Point){0, 1, 0}, n)), b = cross(n, a);
+  Point n = point_unit(*axis), a = point_unit(point_cross(fabsf(n.x) < 0.9f ? (Point){1, 0, 0} : (Point){0, 1, 0}, n)), b = point_cross(n, a);
   for (int j = 0; j < surface->v; j++)
     for (int i = 0; i < surface->u; i++) {
-      Point p = add(*center, add(scale(a, i - (surface->u - 1) / 2.0f), scale(b, j - (surface->v - 1) / 2.0f)));
+      Point p = point_add(*center, point_add(point_scale(a, i - (surface->u - 1) / 2.0f), point_scale(b, j - (surface->v - 1) / 2.0f)));
       HNurbsSurface_UpdateVertex(surface, j * surface->u + i, p.x, p.y, p.z);
     }
 }
@@ -1084,8 +1066,8 @@ EXPORT float HImCuttingGeometry_GetSmallestFeature(CuttingGeometry *c) { return 
 /* The cutting geometry: for each cutting plane of the target's scene (the target and what lies
  * below it), the lines where it cuts the faces of the source's shells, put in the target. */
 static void cut_shells(long long source, Item *plane, long long target) {
-  Point n = unit(cross(sub(plane->points[1], plane->points[0]), sub(plane->points[2], plane->points[0])));
-  float d = -dot(n, plane->points[0]);
+  Point n = point_unit(point_cross(point_sub(plane->points[1], plane->points[0]), point_sub(plane->points[2], plane->points[0])));
+  float d = -point_dot(n, plane->points[0]);
   for (int i = 0; i < standin_item_count(); i++) {
     Item *shell = standin_item_at(i);
     if (shell->kind == KIND_SEGMENT && shell->owner == source) cut_shells(shell->key, plane, target);
@@ -1095,8 +1077,8 @@ static void cut_shells(long long source, Item *plane, long long target) {
       int found = 0, count = abs(shell->face_list[f]);
       for (int v = 0; v < count && found < 2; v++) {
         Point a = shell->points[shell->face_list[f + 1 + v]], b = shell->points[shell->face_list[f + 1 + (v + 1) % count]];
-        float da = dot(n, a) + d, db = dot(n, b) + d;
-        if ((da < 0) != (db < 0)) ends[found++] = add(a, scale(sub(b, a), da / (da - db)));
+        float da = point_dot(n, a) + d, db = point_dot(n, b) + d;
+        if ((da < 0) != (db < 0)) ends[found++] = point_add(a, point_scale(point_sub(b, a), da / (da - db)));
       }
       if (found == 2) standin_insert_points(target, KIND_LINE, 2, ends);
     }
