@@ -313,16 +313,19 @@ EXPORT int HUtility_CreateAxisCircle__SWIG_0(Point *center, float radius, int ax
 
 EXPORT int HUtility_CreateAxisCircle__SWIG_1(Point *center, float radius, int axis) { return HUtility_CreateAxisCircle__SWIG_0(center, radius, axis, 0); }
 
+/* The unit normal of the face that starts at the index of a shell's face list. */
+static Point face_normal(Item *shell, int start) {
+  int count = abs(shell->face_list[start]);
+  Point n = {0, 0, 0};
+  for (int v = 0; v < count; v++) n = point_add(n, point_cross(shell->points[shell->face_list[start + 1 + v]], shell->points[shell->face_list[start + 1 + (v + 1) % count]]));
+  return point_unit(n);
+}
+
 /* The normal of a shell's first face. */
 EXPORT void HUtility_ComputeShellNormal(long long key, Point *normal) {
   if (!standin_given(normal, "tnormal")) return;
   Item *shell = standin_item(key);
-  Point n = {0, 0, 0};
-  for (int i = 0; shell && shell->face_list_length && i < abs(shell->face_list[0]); i++) {
-    Point a = shell->points[shell->face_list[1 + i]], b = shell->points[shell->face_list[1 + (i + 1) % abs(shell->face_list[0])]];
-    n = point_add(n, point_cross(a, b));
-  }
-  *normal = point_unit(n);
+  *normal = shell && shell->face_list_length ? face_normal(shell, 0) : (Point){0, 0, 0};
 }
 
 /* The rotation that turns the z axis onto the direction from start to end, for the open segment;
@@ -1101,13 +1104,9 @@ EXPORT void HUtility_ShowNormals(long long key, float length) {
   Item *shell = standin_item(key);
   for (int i = 0; shell && shell->kind == KIND_SHELL && i < shell->face_list_length; i += 1 + abs(shell->face_list[i])) {
     int n = abs(shell->face_list[i]);
-    Point middle = {0, 0, 0}, normal = {0, 0, 0};
-    for (int v = 0; v < n; v++) {
-      Point a = shell->points[shell->face_list[i + 1 + v]], b = shell->points[shell->face_list[i + 1 + (v + 1) % n]];
-      middle = point_add(middle, point_scale(a, 1.0f / n));
-      normal = point_add(normal, point_cross(a, b));
-    }
-    Point line[2] = {middle, point_add(middle, point_scale(point_unit(normal), length))};
+    Point middle = {0, 0, 0};
+    for (int v = 0; v < n; v++) middle = point_add(middle, point_scale(shell->points[shell->face_list[i + 1 + v]], 1.0f / n));
+    Point line[2] = {middle, point_add(middle, point_scale(face_normal(shell, i), length))};
     standin_insert_points(shell->owner, KIND_LINE, 2, line);
   }
 }

@@ -679,7 +679,8 @@ static Point onto_plane(Point p, float a, float b, float c, float d) {
   return length > 0 ? point_sub(p, point_scale(n, (point_dot(p, n) + d) / length)) : p;
 }
 
-static Point plane_normal(Handle *handle) { return point_unit(point_cross(point_sub(handle->p[1], handle->p[0]), point_sub(handle->p[2], handle->p[0]))); }
+/* The unit normal of the plane through three points. */
+static Point plane_normal(const Point *p) { return point_unit(point_cross(point_sub(p[1], p[0]), point_sub(p[2], p[0]))); }
 
 EXPORT void HUtilityGeomHandle_AdjustPositionToRay(GeomHandle *h, long long key, Point *c, Point *a, Point *b) {
   if (standin_given(c, "C") && standin_given(a, "A") && standin_given(b, "B")) *c = onto_line(*c, *a, *b);
@@ -708,7 +709,7 @@ EXPORT void HUtilityGeomHandle_AdjustPointToRay(GeomHandle *h, long long key, Po
 EXPORT float HUtilityGeomHandle_CalculatePlaneZ(GeomHandle *h, long long key, Point *p) {
   Handle *handle = handle_of(key);
   if (!standin_given(p, "point") || !handle) return 0;
-  Point n = plane_normal(handle);
+  Point n = plane_normal(handle->p);
   return fabsf(n.z) > EH_EPSILON ? (float)(point_dot(n, handle->p[0]) - n.x * p->x - n.y * p->y) / n.z : p->z;
 }
 
@@ -743,7 +744,7 @@ static void move(long long key, Point *to) {
   HUtilityGeomHandle_CalculateTransformedPosition(NULL, key, &current, NULL);
   switch (handle->constraint) {
   case CONSTRAIN_TO_RAY: target = onto_line(target, handle->p[0], handle->p[1]); break;
-  case CONSTRAIN_TO_PLANE: n = plane_normal(handle), target = onto_plane(target, n.x, n.y, n.z, -point_dot(n, handle->p[0])); break;
+  case CONSTRAIN_TO_PLANE: n = plane_normal(handle->p), target = onto_plane(target, n.x, n.y, n.z, -point_dot(n, handle->p[0])); break;
   case CONSTRAIN_TO_ON_OFF: target = point_dot(point_sub(target, handle->p[0]), point_sub(target, handle->p[0])) <= point_dot(point_sub(target, handle->p[1]), point_sub(target, handle->p[1])) ? handle->p[0] : handle->p[1]; break;
   }
   Point delta = point_sub(target, current);
@@ -1066,7 +1067,7 @@ EXPORT float HImCuttingGeometry_GetSmallestFeature(CuttingGeometry *c) { return 
 /* The cutting geometry: for each cutting plane of the target's scene (the target and what lies
  * below it), the lines where it cuts the faces of the source's shells, put in the target. */
 static void cut_shells(long long source, Item *plane, long long target) {
-  Point n = point_unit(point_cross(point_sub(plane->points[1], plane->points[0]), point_sub(plane->points[2], plane->points[0])));
+  Point n = plane_normal(plane->points);
   float d = -point_dot(n, plane->points[0]);
   for (int i = 0; i < standin_item_count(); i++) {
     Item *shell = standin_item_at(i);
