@@ -738,7 +738,7 @@ EXPORT void HUtility_Find_Relative_Path(long long from, long long to, char *path
   long long common = from, below[256];
   int count = 0;
   path[0] = 0;
-  for (Item *item = standin_item(common); item && !path_up(common, to, NULL, 0); item = standin_item(common)) {
+  for (Item *item = standin_item(common); item && !standin_within(to, common); item = standin_item(common)) {
     strcat(path, path[0] ? "/.." : "..");
     common = item->owner;
   }
