@@ -14,7 +14,7 @@ typedef int (*TickFunction)(float request_time, float actual_time, void *user_da
 
 typedef struct TimerClient {
   float interval, next_request;
-  int style, priority;
+  int style, priority, requested;
   TickFunction tick;
   void *user_data;
 } TimerClient;
@@ -65,9 +65,37 @@ static int client_tick(TimerClient *client, float request_time, float actual_tim
   return client->tick ? client->tick(request_time, actual_time, client->user_data) != 0 : 0;
 }
 
+enum { HTCS_ONCE = 1, HTCS_PERIODIC_SKIP = 3 };
+
+/* Calls a client for each of its requests that the tick reaches, with the request time: a
+ * periodic one for each request it missed, a skipping one once, its next request then the first
+ * after the tick, and a once-only one once, after which it leaves the manager. A client with no
+ * request yet is due at its first tick, and one with no interval at every tick. */
+static void tick_client(TimerManager *manager, TimerClient *client, float time) {
+  if (!client->requested) client->next_request = time, client->requested = 1;
+  while (client->next_request <= time) {
+    client_tick(client, client->next_request, time);
+    if (client->style == HTCS_ONCE) {
+      HTManager_UnRegisterClient(manager, client);
+      return;
+    }
+    if (client->interval <= 0) {
+      client->next_request = time;
+      return;
+    }
+    client->next_request += client->interval;
+    while (client->style == HTCS_PERIODIC_SKIP && client->next_request <= time) client->next_request += client->interval;
+  }
+}
+
 EXPORT void HTManager_Tick(TimerManager *manager, float time) {
   GUARD;
-  for (int i = 0; i < manager->clients.count; i++) client_tick(manager->clients.items[i], time, time);
+  for (int i = 0; i < manager->clients.count; i++) {
+    TimerClient *client = manager->clients.items[i];
+    tick_client(manager, client, time);
+    /* A client that left the manager during its tick leaves its place to the next one. */
+    if (i < manager->clients.count && manager->clients.items[i] != client) i--;
+  }
 }
 
 static void init_client(TimerClient *client, float interval, int style, TickFunction tick, void *user_data) {
@@ -105,7 +133,12 @@ EXPORT void HTClient_SetPriorityLowest(TimerClient *client) { client->priority =
 
 SETGET(HTClient_SetInterval, HTClient_GetInterval, TimerClient, float, interval)
 SETGET(HTClient_SetStyle, HTClient_GetStyle, TimerClient, int, style)
-SETGET(HTClient_SetNextRequest, HTClient_GetNextRequest, TimerClient, float, next_request)
+EXPORT void HTClient_SetNextRequest(TimerClient *client, float next_request) {
+  client->next_request = next_request;
+  client->requested = 1;
+}
+
+GETTER(HTClient_GetNextRequest, TimerClient, float, next_request)
 SETGET(HTClient_SetTickFunction, HTClient_GetTickFunction, TimerClient, TickFunction, tick)
 SETGET(HTClient_SetUserData, HTClient_GetUserData, TimerClient, void *, user_data)
 

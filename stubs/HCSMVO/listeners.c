@@ -1,7 +1,7 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event listeners, and the managers that
  * fan an event out to their listeners by priority, highest first (job 5). An event sent to a
  * listener that is no manager goes to its own C# override, if it has one. HMouseListener's events
- * reach an operator's mouse handlers in the same way. */
+ * reach each operator's mouse handler, its C# override or the stock operator's own. */
 #include "standin.h"
 
 enum { UPDATE_LISTENER = 1, ANIMATION_LISTENER = 3, SENSOR_LISTENER = 4, OBJECT_MANIPULATION_LISTENER = 6 };
@@ -218,10 +218,14 @@ EVENT(HAnimationListener, KeyframeAddedEvent, 3, int (*)(void), (Listener *liste
 EVENT(HAnimationListener, ObjectCollisionEvent, 4, ObjectEvent, (Listener *listener, void *target), target)
 EVENT(HAnimationListener, ObjectNoCollisionEvent, 5, ObjectEvent, (Listener *listener, void *target), target)
 
-/* HMouseListener's events: an operator's C# handler, or those of a manager's listeners. */
+/* HMouseListener's events: an operator's handler, or those of a manager's listeners. */
 static int mouse_event(Listener *listener, int slot, void *event) {
   if (!standin_given(event, "hevent")) return 0;
-  FAN_OUT(listener, 1, slot, int (*)(void *), event);
+  GUARD;
+  if (!listener->manager) return standin_mouse_event(listener, slot, event);
+  List *entries = &listener->manager->entries;
+  for (int i = 0; i < entries->count; i++) standin_mouse_event(((Entry *)entries->items[i])->listener, slot, event);
+  return 0;
 }
 
 #define MOUSE_EVENT(METHOD) EXPORT int HMouseListener_##METHOD(Listener *listener, void *event) { return mouse_event(listener, SLOT_##METHOD, event); }

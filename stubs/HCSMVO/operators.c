@@ -186,6 +186,17 @@ static int move(Operator *op, EventInfo *event) {
 #define WORK_OnTouchesMove nothing
 #define WORK_OnTouchesUp nothing
 
+#define WORK(METHOD) [SLOT_##METHOD] = WORK_##METHOD
+
+int standin_mouse_event(void *op, int slot, void *event) {
+  static const Default work[] = {
+    WORK(OnLButtonDown), WORK(OnMouseMove), WORK(OnLButtonUp), WORK(OnLButtonDblClk), WORK(OnMButtonDown), WORK(OnMButtonUp),
+    WORK(OnMButtonDblClk), WORK(OnRButtonDown), WORK(OnRButtonUp), WORK(OnRButtonDblClk), WORK(OnMouseWheel), WORK(OnKeyDown),
+    WORK(OnKeyUp), WORK(OnTouchesDown), WORK(OnTouchesMove), WORK(OnTouchesUp)
+  };
+  return handle(op, slot, work[slot], event);
+}
+
 static Operator *new_operator(View *view, const char *name, int do_repeat, int do_capture) {
   Operator *op = calloc(1, sizeof *op);
   op->view = view;

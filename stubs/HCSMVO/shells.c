@@ -302,8 +302,15 @@ EXPORT Edge *BREP_Face_AddCoEdge(Face *face, Topology *topology, void *id, long 
 
 /* Segments and boxes */
 
+/* The segment's path, from the top, is written into the text given. */
+void HUtility_Find_Relative_Path(long long from, long long to, char *path);
+
 EXPORT long long HUtility_OpenSegmentFromKey(long long key, char *segment) {
   standin_set_open_segment(key);
+  if (segment) {
+    segment[0] = '/';
+    HUtility_Find_Relative_Path(0, key, segment + 1);
+  }
   return key;
 }
 

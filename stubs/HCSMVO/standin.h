@@ -198,6 +198,10 @@ enum {
   SLOT_OnMouseWheel, SLOT_OnKeyDown, SLOT_OnKeyUp, SLOT_OnTouchesDown, SLOT_OnTouchesMove, SLOT_OnTouchesUp
 };
 
+/* An HMouseListener event in its slot, as the operator's class handles it: its C# override where
+ * one is connected, else the stock operator's own handler. */
+int standin_mouse_event(void *op, int slot, void *event);
+
 /* Takes a listener that is being deleted out of every manager. */
 void standin_forget_listener(void *listener);
 

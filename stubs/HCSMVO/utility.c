@@ -7,6 +7,7 @@
 #include <dirent.h>
 #include <limits.h>
 #include <math.h>
+#include <stdint.h>
 #include <stdio.h>
 #include <strings.h>
 #include <time.h>
@@ -599,8 +600,9 @@ EXPORT int HUtility_RLECompress(int in_length, unsigned char *in, int *out_lengt
 }
 
 /* The value of an option in a text of comma-separated options ("name=value", "name" or "no
- * name"): 1 when on, 0 when off, -1 when absent; the value is copied into the buffer given. */
-static int texture_option(const char *text, const char *name, char *value) {
+ * name"): 1 when on, 0 when off, -1 when absent; as much of the value as the room holds is copied
+ * into the buffer given. */
+static int texture_option(const char *text, const char *name, char *value, size_t room) {
   size_t length = strlen(name);
   for (const char *c = text; c && *c;) {
     while (*c == ',' || isspace((unsigned char)*c)) c++;
@@ -613,7 +615,7 @@ static int texture_option(const char *text, const char *name, char *value) {
       if (value && equals) {
         equals++;
         while (isspace((unsigned char)*equals)) equals++;
-        snprintf(value, end - equals + 1, "%s", equals);
+        snprintf(value, (size_t)(end - equals) < room ? (size_t)(end - equals) + 1 : room, "%s", equals);
       }
       return !off;
     }
@@ -625,14 +627,14 @@ static int texture_option(const char *text, const char *name, char *value) {
 static void texture_text(const char *text, const char *name, char *value) {
   if (!value) return;
   value[0] = 0;
-  texture_option(text, name, value);
+  texture_option(text, name, value, SIZE_MAX);
 }
 
 EXPORT void HUtility_DecipherTextureString__SWIG_0(char *texdef, char *source, int *down_sampling, int *down_sampling_set, char *parameterization,
                                                    char *interpolation, char *decimation, char *layout, char *tiling, int *value_scale_set,
                                                    int *value_scale, float *value_min, float *value_max, char *blending) {
   texture_text(texdef, "source", source);
-  int down = texture_option(texdef, "down sampling", NULL);
+  int down = texture_option(texdef, "down sampling", NULL, 0);
   if (down_sampling) down_sampling[0] = down == 1;
   if (down_sampling_set) down_sampling_set[0] = down >= 0;
   texture_text(texdef, "parameterization source", parameterization);
@@ -641,7 +643,7 @@ EXPORT void HUtility_DecipherTextureString__SWIG_0(char *texdef, char *source, i
   texture_text(texdef, "layout", layout);
   texture_text(texdef, "tiling", tiling);
   char range[256] = "";
-  int scaled = texture_option(texdef, "value scale", range);
+  int scaled = texture_option(texdef, "value scale", range, sizeof range);
   if (value_scale_set) value_scale_set[0] = scaled >= 0;
   if (value_scale) value_scale[0] = scaled == 1;
   float low = 0, high = 0;

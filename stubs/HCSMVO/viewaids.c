@@ -8,7 +8,8 @@
 #include "standin.h"
 
 /* Snap grid: the grid points are origin + i (ref1 - origin) + j (ref2 - origin), for i up to
- * count1 and j up to count2; the grid is inserted in its segment in the view's scene. */
+ * count1 and j up to count2, and without bound where a count is 0; the grid is inserted in its
+ * segment in the view's scene. */
 typedef struct SnapGrid {
   View *view;
   Point origin, u, v;
@@ -55,7 +56,7 @@ SETGET(HSnapGrid_SetOnTop, HSnapGrid_GetOnTop, SnapGrid, int, on_top)
 
 static double snap(double steps, int count) {
   double nearest = round(steps);
-  return nearest < 0 ? 0 : nearest > count ? count : nearest;
+  return count == 0 ? nearest : nearest < 0 ? 0 : nearest > count ? count : nearest;
 }
 
 /* Moves the point onto the nearest grid point of the grid's plane. */

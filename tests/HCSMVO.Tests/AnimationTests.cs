@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Xunit;
 
 public class AnimationTests {
@@ -47,6 +50,26 @@ public class AnimationTests {
     client.SetStyle(HTCStyle.HTCS_Periodic);
     Assert.Equal(0.25f, client.GetInterval());
     Assert.Equal(HTCStyle.HTCS_Periodic, client.GetStyle());
+  }
+
+  delegate bool TickFunction(float request_time, float actual_time, IntPtr user_data);
+
+  [Fact]
+  public void TimerManagerCallsClientsAtTheirRequestsByStyle() {
+    List<string> calls = new List<string>();
+    TickFunction tick = (request, actual, client) => { calls.Add(FormattableString.Invariant($"{client}@{request}/{actual}")); return true; };
+    SWIGTYPE_p_f_float_float_p_void__bool function = new SWIGTYPE_p_f_float_float_p_void__bool(Marshal.GetFunctionPointerForDelegate(tick), false);
+    HTManager timers = new HTManager();
+    HTClient periodic = new HTClient(1, HTCStyle.HTCS_Periodic, function, 1), once = new HTClient(5, HTCStyle.HTCS_Once, function, 2);
+    HTClient skip = new HTClient(2, HTCStyle.HTCS_PeriodicSkip, function, 3);
+    timers.RegisterClient(periodic);
+    timers.RegisterClient(once);
+    timers.RegisterClient(skip);
+    foreach (float time in new[] { 100, 100.5f, 101, 103.2f, 106 }) timers.Tick(time);
+    Assert.Equal(new[] { "1@100/100", "2@100/100", "3@100/100", "1@101/101", "1@102/103.2", "1@103/103.2", "3@102/103.2",
+                         "1@104/106", "1@105/106", "1@106/106", "3@104/106" }, calls);
+    Assert.Equal(108, skip.GetNextRequest());
+    GC.KeepAlive(tick);
   }
 
   [Fact]

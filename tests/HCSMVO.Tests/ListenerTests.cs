@@ -90,11 +90,14 @@ public class ListenerTests {
     Mouse low = new Mouse(view, "low"), high = new Mouse(view, "high");
     listeners.GetEventListenerManager().AddEventListener(low, 1);
     listeners.GetEventListenerManager().AddEventListener(high, 2);
+    HOpCameraZoom zoom = new HOpCameraZoom(view);
+    listeners.GetEventListenerManager().AddEventListener(zoom, 0);
     HMouseListener mouse = new HMouseListener(HEventListener.getCPtr(listeners).Handle, false);
     HEventInfo e = new HEventInfo(view);
     e.SetPoint(HEventType.HE_LButtonDown, 7, 8, 1);
     mouse.OnLButtonDown(e);
     Assert.Equal(new[] { "high down 7", "low down 7" }, heard);
-    System.GC.KeepAlive(new object[] { low, high });
+    Assert.True(zoom.OperatorStarted());
+    System.GC.KeepAlive(new object[] { low, high, zoom });
   }
 }

@@ -14,6 +14,10 @@ public class ViewAidTests {
     p.Set(50, -3, 0);
     grid.GetSnappedWorldPos(p);
     Assert.Equal(new[] { 20f, 0f }, new[] { p.x, p.y });
+    grid.Create(new HPoint(0, 0, 0), new HPoint(1, 0, 0), new HPoint(0, 0, 1));
+    p.Set(-2.6f, 1, 0.4f);
+    grid.GetSnappedWorldPos(p);
+    Assert.Equal(new[] { -3f, 0f, 0f }, new[] { p.x, p.y, p.z });
 
     HAbsoluteWindow window = new HAbsoluteWindow(view, 0, 10, 10, 100, 50);
     Assert.True(window.IsPositionInWindow(50, 30));
