@@ -192,7 +192,7 @@ public class HBhvBehaviorManager : HTClient {
   }
 
   public static IntPtr XMLCallback(SWIGTYPE_p_HUtilityXMLTag xt, bool open, IntPtr m_pExtraData) {
-    IntPtr ret = new IntPtr((int)HCSMVOPINVOKE.HBhvBehaviorManager_XMLCallback(SWIGTYPE_p_HUtilityXMLTag.getCPtr(xt), open, m_pExtraData));
+    IntPtr ret = HCSMVOPINVOKE.HBhvBehaviorManager_XMLCallback(SWIGTYPE_p_HUtilityXMLTag.getCPtr(xt), open, m_pExtraData);
     return ret;
   }
 

@@ -534,7 +534,7 @@ public class HCSMVOPINVOKE {
   [DllImport("HCSMVO")] public static extern void HBhvBehaviorManager_Stop(HandleRef jarg1);
   [DllImport("HCSMVO")] public static extern bool HBhvBehaviorManager_Tick(HandleRef jarg1, float jarg2, float jarg3);
   [DllImport("HCSMVO")] public static extern void HBhvBehaviorManager_WriteToFile__SWIG_0(HandleRef jarg1, string jarg2);
-  [DllImport("HCSMVO")] public static extern int HBhvBehaviorManager_XMLCallback(HandleRef jarg1, bool jarg2, IntPtr jarg3);
+  [DllImport("HCSMVO")] public static extern IntPtr HBhvBehaviorManager_XMLCallback(HandleRef jarg1, bool jarg2, IntPtr jarg3);
   [DllImport("HCSMVO")] public static extern IntPtr HBhvUtility_AddAnimation(HandleRef jarg1, StringBuilder jarg2, StringBuilder jarg3, HandleRef jarg4);
   [DllImport("HCSMVO")] public static extern void HBhvUtility_AddInstanceCreateKeyframe(HandleRef jarg1, StringBuilder jarg2, int jarg3, StringBuilder jarg4, StringBuilder jarg5, StringBuilder jarg6);
   [DllImport("HCSMVO")] public static extern void HBhvUtility_AddMatrixKeyframe(HandleRef jarg1, HandleRef jarg2, int jarg3, [In, Out] float[] jarg4);

@@ -520,7 +520,7 @@ EXPORT void HBhvBehaviorManager_Serialize(BehaviorManager *manager, char **text)
 }
 
 /* The stand-in has no XML tags of its own to answer. */
-EXPORT int HBhvBehaviorManager_XMLCallback(void *tag, int open, void *extra) { return 0; }
+EXPORT void *HBhvBehaviorManager_XMLCallback(void *tag, int open, void *extra) { return NULL; }
 
 /* The current tick as a percentage of the last tick. */
 EXPORT void HBhvBehaviorManager_SetCurrentTickByPercentage(BehaviorManager *manager, float percentage) {
