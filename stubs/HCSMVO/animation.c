@@ -1,6 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the timer managers that tick their
  * registered clients, the behaviour manager with its animations and keyframes, and the helpers
- * of HBhvUtility (job 8). An animation keeps the ticks of its keyframes and the kinds of its
+ * of HBhvUtility. An animation keeps the ticks of its keyframes and the kinds of its
  * interpolators (named as the calls that add them: "Position", "Color", ...); the values of a
  * keyframe are not kept. A behaviour manager is written to a file, and read back, in the
  * stand-in's plain text form: a line "tps N", then a line an animation of its name, target and

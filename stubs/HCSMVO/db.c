@@ -1,5 +1,5 @@
-/* Stand-in for the native HCSMVO library (see standin.h): the database, the model and the view
- * (job 1). The publish exchange licence always answers that it is not set. */
+/* Stand-in for the native HCSMVO library (see standin.h): the database, the model and the view.
+ * The publish exchange licence always answers that it is not set. */
 #include <stdio.h>
 #include "standin.h"
 

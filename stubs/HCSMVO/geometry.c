@@ -1,5 +1,5 @@
 /* Stand-in for the native HCSMVO library (see standin.h): points, planes, cameras and the other
- * geometry values, with the arithmetic that their names state (job 10). A camera is set on, and
+ * geometry values, with the arithmetic that their names state. A camera is set on, and
  * shown from, the open segment; a view's camera is that of its scene. */
 #include <math.h>
 #include "standin.h"

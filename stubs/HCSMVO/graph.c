@@ -1,6 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): a pie chart with its slices, slice
  * labels, title, labels and legend entries, kept as plain lists and read back into the caller's
- * buffers (job 9). A text set as UTF-16 is the same text as the one set as UTF-8. Nothing is
+ * buffers. A text set as UTF-16 is the same text as the one set as UTF-8. Nothing is
  * drawn, so an update has nothing to do. */
 #include <math.h>
 #include "standin.h"

@@ -1,6 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the file I/O managers, input and output
  * handlers registered by file extension, their options, and their progress and information
- * notices (job 2). A handler's virtual calls reach the C# override in its director slot when one
+ * notices. A handler's virtual calls reach the C# override in its director slot when one
  * is connected; else, and in their explicit twins, the handler's own default: its stored name and
  * types, style 0, no default hidden-surface options, and a file that is not handled. The model
  * reads and writes through the database's current manager. */

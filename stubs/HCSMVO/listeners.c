@@ -1,5 +1,5 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event listeners, and the managers that
- * fan an event out to their listeners by priority, highest first (job 5). An event sent to a
+ * fan an event out to their listeners by priority, highest first. An event sent to a
  * listener that is no manager goes to its own C# override, if it has one. HMouseListener's events
  * reach each operator's mouse handler, its C# override or the stock operator's own. */
 #include "standin.h"

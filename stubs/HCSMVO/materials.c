@@ -1,7 +1,7 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the material library. A material is a
  * file in the directory that RegisterMaterials is given, named by its file name without the
  * extension; each of its lines declares a tweakable: a name, a type and up to four default
- * values (job 14). A file with the extension env is an environment, named in the same way. A
+ * values. A file with the extension env is an environment, named in the same way. A
  * material applied to the open segment is referenced by it. The library's buffer for a stream is
  * the plain text of its materials: a line "material" and the name, then the material's lines. */
 #include <dirent.h>

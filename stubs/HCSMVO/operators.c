@@ -1,5 +1,5 @@
 /* Stand-in for the native HCSMVO library (see standin.h): event information, the base operator
- * and the built-in operators (jobs 3 and 4). Every operator shares the base operator's handling:
+ * and the built-in operators. Every operator shares the base operator's handling:
  * a button press starts it and records the first and the new point, a drag records the new
  * point, a release or a double click records it and ends the operator; keys, the wheel, the timer
  * and touches change nothing. A move is dispatched by the buttons held. Each handler calls the C#

@@ -1,5 +1,5 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the selection set, a plain list of
- * selection items (its m_pSelItemsList), and its highlight settings (job 6). An item keeps the
+ * selection items (its m_pSelItemsList), and its highlight settings. An item keeps the
  * key it selects with its include path, and a subentity or region item its faces, vertices or
  * region; the set selects a copy of an item handed in, highlighted. Items are found by key, and
  * region items by key and region; nothing is drawn, so a highlight is a flag of the item. */

@@ -2,7 +2,7 @@
  * mapper, BREP topology, boxes inserted as shells into the open segment, the shell, region and
  * face views of a shell, and the model statistics counted over the segments held here: the
  * geometry of each kind (none of a kind that the stand-in never inserts), includes, the segments
- * that include, modelling matrices and the triangles of shells (jobs 12, 13 and 14). */
+ * that include, modelling matrices and the triangles of shells. */
 #include "standin.h"
 
 enum { INSERT_SUCCESS = 2, INSERT_BAD_FIT = 4 };

@@ -1,5 +1,5 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the undo manager, a plain list of undo
- * items with the position of the next one to undo, and its item kinds (job 7). The camera and
+ * items with the position of the next one to undo, and its item kinds. The camera and
  * matrix items undo and redo by swapping what they keep with what the view and the segments
  * hold, so an undo hands back the old state and a redo the new one. */
 #include "standin.h"

@@ -1,6 +1,6 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the HUtility helpers whose names state
- * their arithmetic, file-name and URI text handling, and zlib compression, which hands on to zlib
- * (job 11); and the helpers over the stand-in's segments: their names, contents, includes, user
+ * their arithmetic, file-name and URI text handling, and zlib compression, which hands on to zlib;
+ * and the helpers over the stand-in's segments: their names, contents, includes, user
  * options, pushed attributes and the geometry that they insert. Points, vectors and matrices are
  * worked out for real; matrices are 4x4, row by row, for row vectors. */
 #include <ctype.h>

@@ -1,7 +1,7 @@
 /* Stand-in for the native HCSMVO library (see standin.h): the view aids (snap grid, absolute
  * windows, touches, annotations, geometry handles, NURBS surfaces) and the render settings
  * (shadows, cutting geometry, the debug z-buffer, U3D options and the frame-rate simplification
- * types) (jobs 15 and 16). Positions are worked out for real; nothing is drawn, so rendering
+ * types). Positions are worked out for real; nothing is drawn, so rendering
  * callbacks and redraws have nothing to do. */
 #include <math.h>
 #include <strings.h>
