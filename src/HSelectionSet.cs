@@ -636,14 +636,13 @@ public class HSelectionSet : IDisposable {
   }
 
   /// <summary>
-  /// The parameter is spelled emit_messag here and in its delegate. Like SelectRegion, this
-  /// rethrows any exception the native side recorded.
+  /// Like SelectRegion, this rethrows any exception the native side recorded.
   /// </summary>
-  public virtual void DeSelectRegion(HShellObject oShell, int region, bool emit_messag) {
+  public virtual void DeSelectRegion(HShellObject oShell, int region, bool emit_message) {
     if (GetType() == typeof(HSelectionSet))
-      HCSMVOPINVOKE.HSelectionSet_DeSelectRegion__SWIG_0(swigCPtr, HShellObject.getCPtr(oShell), region, emit_messag);
+      HCSMVOPINVOKE.HSelectionSet_DeSelectRegion__SWIG_0(swigCPtr, HShellObject.getCPtr(oShell), region, emit_message);
     else
-      HCSMVOPINVOKE.HSelectionSet_DeSelectRegionSwigExplicitHSelectionSet__SWIG_0(swigCPtr, HShellObject.getCPtr(oShell), region, emit_messag);
+      HCSMVOPINVOKE.HSelectionSet_DeSelectRegionSwigExplicitHSelectionSet__SWIG_0(swigCPtr, HShellObject.getCPtr(oShell), region, emit_message);
     if (HCSMVOPINVOKE.SWIGPendingException.Pending) throw HCSMVOPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -1733,9 +1732,9 @@ public class HSelectionSet : IDisposable {
     DeSelect((remove_sel == IntPtr.Zero) ? null : new HSelectionItem(remove_sel, false));
   }
 
-  private void SwigDirectorDeSelectRegion__SWIG_0(IntPtr oShell, int region, bool emit_messag) {
+  private void SwigDirectorDeSelectRegion__SWIG_0(IntPtr oShell, int region, bool emit_message) {
     // Like SelectRegion's callback, this wraps oShell without checking for zero.
-    DeSelectRegion(new HShellObject(oShell, false), region, emit_messag);
+    DeSelectRegion(new HShellObject(oShell, false), region, emit_message);
   }
 
   private void SwigDirectorDeSelectRegion__SWIG_1(IntPtr oShell, int num_include_keys, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] long[] include_keys, int region, bool emit_message) {
@@ -2078,7 +2077,7 @@ public class HSelectionSet : IDisposable {
   public delegate void SwigDelegateHSelectionSet_18(long key, int num_include_keys, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] long[] include_keys);
   public delegate void SwigDelegateHSelectionSet_19(IntPtr remove_sel, bool emit_message);
   public delegate void SwigDelegateHSelectionSet_20(IntPtr remove_sel);
-  public delegate void SwigDelegateHSelectionSet_21(IntPtr oShell, int region, bool emit_messag);
+  public delegate void SwigDelegateHSelectionSet_21(IntPtr oShell, int region, bool emit_message);
   public delegate void SwigDelegateHSelectionSet_22(IntPtr oShell, int num_include_keys, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] long[] include_keys, int region, bool emit_message);
   public delegate void SwigDelegateHSelectionSet_23(IntPtr oShell, int num_include_keys, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] long[] include_keys, int region);
   public delegate void SwigDelegateHSelectionSet_24(long key, int num_include_keys, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=1)] long[] include_keys, int count, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=3)] int[] faces, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=3)] int[] vertex1, [MarshalAs(UnmanagedType.LPArray, SizeParamIndex=3)] int[] vertex2, bool emit_message);
