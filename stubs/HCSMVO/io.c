@@ -327,7 +327,7 @@ FIELD(HOutputHandler, m_OutputOps, Handler, unsigned, ops)
 EXPORT char *HOutputHandler_GetOutputName(Handler *handler) { return handler_text(handler, 0, handler->name); }
 EXPORT char *HOutputHandler_GetOutputTypesString(Handler *handler) { return handler_text(handler, 6, handler->types); }
 EXPORT int HOutputHandler_GetOutputStyle(Handler *handler) { return BY_SLOT(handler, 7, int (*)(void), 0); }
-EXPORT char *HOutputHandler_GetOutputDefaultHSRA(Handler *handler) { return handler->director[8] ? ((char *(*)(void))handler->director[8])() : NULL; }
+EXPORT char *HOutputHandler_GetOutputDefaultHSRA(Handler *handler) { return BY_SLOT(handler, 8, char *(*)(void), NULL); }
 EXPORT char *HOutputHandler_GetOutputDefaultHSRASwigExplicitHOutputHandler(Handler *handler) { return NULL; }
 
 EXPORT void HOutputHandler_RegisterOutputHandlerTypes(Handler *handler) {
